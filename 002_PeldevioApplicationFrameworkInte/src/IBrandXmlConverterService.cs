@@ -1,0 +1,10 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IBrandXmlConverterService
+    {
+        bool IsConversionNeeded(string projectFilePath, Version lastConverterVersion);
+        bool Convert(string projectFilePath, Version lastConverterVersion);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ICommandStateNotification
+    {
+        bool IsCanExecuteRequeryEnabled { get; }
+
+        void NotifyCanExecuteChanged();
+    }
+}

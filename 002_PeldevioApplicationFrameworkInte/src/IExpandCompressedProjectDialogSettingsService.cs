@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IExpandCompressedProjectDialogSettingsService
+    {
+        bool IsDestinationFolderSelectionEnabled { get; }
+
+        string DestinationFolderPath { get; }
+    }
+}

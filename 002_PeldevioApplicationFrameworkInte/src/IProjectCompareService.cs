@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public interface IProjectCompareService
+	{
+		bool CompareProjectVersionFile(string filePath);
+	}
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+using Microsoft.Practices.Prism.Regions;
+using Peldevio.ApplicationFramework.Interfaces.Events;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	/// <summary>
+	/// Defines the interface for the IDE only recipe service functions.
+	/// </summary>
+	public interface IRecipeServiceIde
+	{
+		void CopyRecipe(IRecipe recipe);
+	}
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public interface IReferencedAssemblyInfo
+	{
+		string Filename { get; set; }
+
+		string FilePath { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public interface IRibbonGroupViewModel
+	{
+		void UpdateContent();
+	}
+}

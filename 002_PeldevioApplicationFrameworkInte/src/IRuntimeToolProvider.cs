@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public interface IRuntimeToolProvider
+	{
+		IEnumerable<Type> RunTimeTools { get; }
+	}
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public interface IScreenObjectDecoratorService
+	{
+		void SetPropertiesOnFrameworkElement(FrameworkElement element);
+	}
+}

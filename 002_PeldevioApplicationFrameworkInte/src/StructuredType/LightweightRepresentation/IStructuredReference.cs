@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces.StructuredType.LightweightRepresentation
+{
+  public interface IStructuredReference : ITagImportReference, IIdentifier, IName
+  {
+    IStructuredTypeInfo ReferenceType { get; }
+  }
+}

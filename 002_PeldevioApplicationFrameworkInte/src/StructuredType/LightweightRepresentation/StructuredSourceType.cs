@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces.StructuredType.LightweightRepresentation
+{
+  public enum StructuredSourceType
+  {
+    OpcUa,
+    OpcClassic,
+    InMemory
+  }
+}

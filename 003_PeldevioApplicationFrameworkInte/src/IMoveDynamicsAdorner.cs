@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IMoveDynamicsAdorner : IDynamicsAdorner
+    {
+        double DynamicsLeft { get; set; }
+        double DynamicsTop { get; set; }
+    }
+}

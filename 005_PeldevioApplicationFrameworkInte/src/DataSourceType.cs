@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public enum DataSourceType
+	{
+		DataSourceOpcClassicInprocess,
+		DataSourceOpcClassicExternal,
+        DataSourceOpcUaExternal
+	};
+}

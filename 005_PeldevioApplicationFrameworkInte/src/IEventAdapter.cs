@@ -1,0 +1,17 @@
+using System;
+using Peldevio.ApplicationFramework.Common;
+using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Interop.DataSource;
+using Peldevio.ApplicationFramework.Tools.DataItemOps;
+using Peldevio.ApplicationFramework.Interop.OPC;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IEventAdapter
+    {
+        event System.Windows.Forms.MouseEventHandler MouseDown;
+        event System.Windows.Forms.MouseEventHandler MouseUp;
+        event EventHandler MouseEnter;
+        event EventHandler MouseLeave;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+   public interface IRenderableControl
+   {
+      /// <summary>
+      /// Returns the Renderable Background
+      /// </summary>
+      INativeBitmap RenderableBackground { get; }
+   }
+}

@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IScreenOwner
+    {
+        string ScreenOwnerName { get; set; }
+    }
+}

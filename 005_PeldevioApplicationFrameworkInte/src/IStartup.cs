@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IStartup
+    {
+        void Init();
+        void Run();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ISubItemsBase
+    {
+        ICollection Items { get; }
+    }
+}

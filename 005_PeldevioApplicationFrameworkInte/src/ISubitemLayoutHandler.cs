@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ISubitemLayoutHandler
+    {
+        bool IsInitialized { get; }
+        void Initialize();
+    }
+}

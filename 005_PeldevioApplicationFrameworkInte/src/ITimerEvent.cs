@@ -1,0 +1,10 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ITimerEvent : IDisposable
+    {
+        event Action<int, bool> Tick;
+        int EventCount{ get;}
+    }
+}

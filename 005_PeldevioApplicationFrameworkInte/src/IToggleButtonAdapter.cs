@@ -1,0 +1,9 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IToggleButtonAdapter
+    {
+        event EventHandler Click;
+    }
+}

@@ -1,0 +1,29 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public enum ComPort
+	{
+		COM1,
+		COM2,
+		COM3,
+		COM4
+	}
+
+	public enum ConnectionType
+	{
+		USB,
+		ETHERNET,
+		SERIAL,
+	}
+
+	public enum ConnectionStatus
+	{
+		Connected,
+		Disconnected
+	}
+
+	public enum HandshakeType
+	{
+		XONXOFF,
+		CTSRTS
+	}
+}

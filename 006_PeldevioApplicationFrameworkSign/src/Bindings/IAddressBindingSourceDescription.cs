@@ -1,0 +1,12 @@
+using Peldevio.ApplicationFramework.SignatureInterfaces.Data;
+
+namespace Peldevio.ApplicationFramework.SignatureInterfaces.Bindings
+{
+    [SignatureInterface(Reasons.ElleTecSeltefenStructTagBindingSupport, Versions.Release26, false)]
+    public interface IAddressBindingSourceDescription
+    {
+        string FullName { get; }
+
+        IAddressDescriptor AddressDescriptor { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using Peldevio.ApplicationFramework.Transfer.TargetDescription;
+
+namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecoder
+{
+    internal interface IReplyDecoder
+    {
+        TerminalInfo GetTerminaInfo(string[] commands);
+    }
+}

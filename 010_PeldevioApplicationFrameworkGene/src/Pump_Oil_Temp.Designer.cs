@@ -1,0 +1,1144 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    using System;
+    using System.Windows.Forms;
+    using System.Drawing;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    
+    using Peldevio.ApplicationFramework.Tools;
+    using Peldevio.ApplicationFramework.Tools.Toolbox;
+    using Peldevio.ApplicationFramework.Interfaces;
+    
+    using Peldevio.ApplicationFramework.Controls;
+    using Peldevio.ApplicationFramework.Controls.Configuration.CE;
+    using Peldevio.ApplicationFramework.Controls.Controls;
+    using Peldevio.ApplicationFramework.Controls.Script;
+    using Peldevio.ApplicationFramework.Controls.Symbol;
+    
+    using Peldevio.ApplicationFramework.Common;
+    using Peldevio.ApplicationFramework.Common.Alias.Entities;
+    using Peldevio.ApplicationFramework.Common.Data;
+    using Peldevio.ApplicationFramework.Common.Dynamics;
+    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+    using Peldevio.ApplicationFramework.Common.MultiLanguage;
+    using Peldevio.ApplicationFramework.Common.Utilities;
+    
+    using Peldevio.ApplicationFramework.Tools.ExplorerBar;
+    using Peldevio.ApplicationFramework.Tools.MultiLanguage;
+    using Peldevio.ApplicationFramework.Tools.CEConfiguration;
+    using Peldevio.ApplicationFramework.Tools.ReportCreator;
+    using Peldevio.ApplicationFramework.Tools.Trending;
+    using Peldevio.ApplicationFramework.Tools.OpcClient;
+    using Peldevio.ApplicationFramework.Tools.ProjectManager;
+    using Peldevio.ApplicationFramework.Tools.Symbol;
+    using Peldevio.ApplicationFramework.Tools.QuickReference;
+    
+    
+    /// <summary>
+    /// Summary description for Pump_Oil_Temp.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class Pump_Oil_Temp : Background
+    {
+        #region Fields
+        
+        private RectangleCF m_Rectangle7;
+        
+        private SymbolViewboxCF m_SymbolControl2;
+        
+        private SymbolViewboxCF m_SymbolControl1;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text5;
+        
+        private AnalogNumeric m_AnalogNumeric1;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1;
+        
+        private AnalogNumeric m_AnalogNumeric2;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text2;
+        
+        private AnalogNumeric m_numFullScaleCounts;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnGetFullScale;
+        
+        private AnalogNumeric m_AnalogNumeric4;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text6;
+        
+        private AnalogNumeric m_numMinScaleCounts;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text7;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnGetMinScale;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text8;
+        
+        private PictureCF m_Picture2;
+        
+        private AnalogNumeric m_numCurrentCounts;
+        
+        private PictureCF m_Picture1;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text15;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnSave;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_lblSave;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text9;
+        
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text10;
+        
+        private System.ComponentModel.IContainer components;
+        #endregion
+        
+        #region Constructor & Destructor
+        
+        public Pump_Oil_Temp() :
+                base()
+        {
+            //This call is required by the Windows Form Designer.
+            InitializeComponent();
+            
+            //Register event handlers for any user-generated events.
+            this.btnGetFullScale.Click += new EventHandler(this.btnGetFullScale_Click);
+            this.btnGetMinScale.Click += new EventHandler(this.btnGetMinScale_Click);
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.lblSave.MouseUp += new MouseEventHandler(this.lblSave_MouseUp);
+            this.m_Picture1.MouseUp += new System.EventHandler(this.m_Picture1_Action_MouseUp);
+            this.m_Text15.MouseUp += new System.EventHandler(this.m_Text15_Action_MouseUp);
+            // will be called on first time
+            ApplyLanguageInternal();
+        }
+        #endregion
+        
+        protected ShapeCFAdapter Rectangle7
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<ShapeCFAdapter>(this.m_Rectangle7);
+            }
+        }
+        
+        protected RenderableCFAdapter SymbolControl2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_SymbolControl2);
+            }
+        }
+        
+        protected RenderableCFAdapter SymbolControl1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_SymbolControl1);
+            }
+        }
+        
+        protected TextControlCFAdapter Text5
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text5);
+            }
+        }
+        
+        protected AnalogNumericCFAdapter AnalogNumeric1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric1);
+            }
+        }
+        
+        protected TextControlCFAdapter Text1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text1);
+            }
+        }
+        
+        protected AnalogNumericCFAdapter AnalogNumeric2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric2);
+            }
+        }
+        
+        protected TextControlCFAdapter Text2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text2);
+            }
+        }
+        
+        protected AnalogNumericCFAdapter numFullScaleCounts
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_numFullScaleCounts);
+            }
+        }
+        
+        protected TextControlCFAdapter Text3
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text3);
+            }
+        }
+        
+        protected ButtonCFAdapter btnGetFullScale
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<ButtonCFAdapter>(this.m_btnGetFullScale);
+            }
+        }
+        
+        protected AnalogNumericCFAdapter AnalogNumeric4
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric4);
+            }
+        }
+        
+        protected TextControlCFAdapter Text6
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text6);
+            }
+        }
+        
+        protected AnalogNumericCFAdapter numMinScaleCounts
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_numMinScaleCounts);
+            }
+        }
+        
+        protected TextControlCFAdapter Text7
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text7);
+            }
+        }
+        
+        protected ButtonCFAdapter btnGetMinScale
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<ButtonCFAdapter>(this.m_btnGetMinScale);
+            }
+        }
+        
+        protected TextControlCFAdapter Text8
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text8);
+            }
+        }
+        
+        protected RenderableCFAdapter Picture2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_Picture2);
+            }
+        }
+        
+        protected AnalogNumericCFAdapter numCurrentCounts
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_numCurrentCounts);
+            }
+        }
+        
+        protected RenderableCFAdapter Picture1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_Picture1);
+            }
+        }
+        
+        protected TextControlCFAdapter Text15
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text15);
+            }
+        }
+        
+        protected ButtonCFAdapter btnSave
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<ButtonCFAdapter>(this.m_btnSave);
+            }
+        }
+        
+        protected TextControlCFAdapter lblSave
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_lblSave);
+            }
+        }
+        
+        protected TextControlCFAdapter Text9
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text9);
+            }
+        }
+        
+        protected TextControlCFAdapter Text10
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text10);
+            }
+        }
+        
+        #region Component Designer generated code
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.messagelibrarydynamicsconvertercf2 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.components = new System.ComponentModel.Container();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf2 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf3 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf4 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf5 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf6 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf7 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper2 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf8 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf9 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf10 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper3 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf11 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf12 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf13 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver1 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf14 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            this.m_Rectangle7 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_SymbolControl2 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+            this.m_SymbolControl1 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+            this.m_Text5 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric1 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric2 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text2 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_numFullScaleCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnGetFullScale = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+            this.m_AnalogNumeric4 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text6 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_numMinScaleCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text7 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnGetMinScale = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+            this.m_Text8 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_Picture2 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_numCurrentCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Picture1 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_Text15 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnSave = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+            this.m_lblSave = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text9 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text10 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numFullScaleCounts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetFullScale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numMinScaleCounts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetMinScale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numCurrentCounts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnSave)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_lblSave)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text10)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // Pump_Oil_Temp
+            // 
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.FixedSingle;
+            this.ControlBox = false;
+
+            // 
+            // m_Rectangle7
+            // 
+
+            this.m_Rectangle7.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle7.BlinkDynamicsValue = false;
+            this.m_Rectangle7.EnabledDynamicsValue = true;
+            this.m_Rectangle7.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(62)))), ((int)(((byte)(101)))), ((int)(((byte)(178))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Rectangle7.Height = 34;
+            this.m_Rectangle7.Left = 171;
+            this.m_Rectangle7.Name = "m_Rectangle7";
+            this.m_Rectangle7.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_Rectangle7.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Rectangle7.Top = 82;
+            this.m_Rectangle7.VisibleDynamicsValue = true;
+            this.m_Rectangle7.Width = 496;
+            // 
+            // m_SymbolControl2
+            // 
+            this.m_SymbolControl2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_SymbolControl2.BlinkDynamicsValue = false;
+            this.m_SymbolControl2.EnabledDynamicsValue = true;
+            this.m_SymbolControl2.Height = 197;
+            this.m_SymbolControl2.IndicatorMargin = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(null));
+            this.m_SymbolControl2.Left = 175;
+            this.m_SymbolControl2.Name = "m_SymbolControl2";
+            this.m_SymbolControl2.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_SymbolControl2.Top = 356;
+            this.m_SymbolControl2.Value = 0;
+            this.m_SymbolControl2.VisibleDynamicsValue = true;
+            this.m_SymbolControl2.Width = 240;
+            // 
+            // m_SymbolControl1
+            // 
+            this.m_SymbolControl1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_SymbolControl1.BlinkDynamicsValue = false;
+            this.m_SymbolControl1.EnabledDynamicsValue = true;
+            this.m_SymbolControl1.Height = 197;
+            this.m_SymbolControl1.IndicatorMargin = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(null));
+            this.m_SymbolControl1.Left = 175;
+            this.m_SymbolControl1.Name = "m_SymbolControl1";
+            this.m_SymbolControl1.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_SymbolControl1.Top = 148;
+            this.m_SymbolControl1.Value = 0;
+            this.m_SymbolControl1.VisibleDynamicsValue = true;
+            this.m_SymbolControl1.Width = 240;
+            // 
+            // m_Text5
+            // 
+            this.m_Text5.AutoSize = false;
+            this.m_Text5.BlinkDynamicsValue = false;
+            this.m_Text5.Bold = true;
+            this.m_Text5.EnabledDynamicsValue = true;
+            this.m_Text5.FontSizePixels = 24;
+            this.m_Text5.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.m_Text5.Height = 34;
+            this.m_Text5.Left = 172;
+            this.m_Text5.Name = "m_Text5";
+            this.m_Text5.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_Text5.TextHorizontalAlignment = "Center";
+            stringintervalmappercf1.DefaultValue = "PUMP OIL TEMPERATURE";
+            this.m_Text5.TextIntervalMapper = stringintervalmappercf1;
+            this.m_Text5.TextVerticalAlignment = "Center";
+            this.m_Text5.Top = 80;
+            this.m_Text5.VisibleDynamicsValue = true;
+            this.m_Text5.Width = 496;
+            // 
+            // m_AnalogNumeric1
+            // 
+            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Diagonal2);
+            this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TOP_LEFT);
+            this.m_AnalogNumeric1.BlinkDynamicsValue = false;
+            this.m_AnalogNumeric1.Bold = true;
+            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_AnalogNumeric1.EnabledDynamicsValue = true;
+            this.m_AnalogNumeric1.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric1.FontSizePixels = 22;
+            this.m_AnalogNumeric1.Height = 42;
+            this.m_AnalogNumeric1.Left = 474;
+            this.m_AnalogNumeric1.Name = "m_AnalogNumeric1";
+            this.m_AnalogNumeric1.NumberOfDecimals = 4;
+            this.m_AnalogNumeric1.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_AnalogNumeric1.Top = 212;
+            this.m_AnalogNumeric1.VisibleDynamicsValue = true;
+            this.m_AnalogNumeric1.Width = 169;
+            // 
+            // m_Text1
+            // 
+            this.m_Text1.AutoSize = false;
+            this.m_Text1.BlinkDynamicsValue = false;
+            this.m_Text1.Bold = true;
+            this.m_Text1.EnabledDynamicsValue = true;
+            this.m_Text1.FontFamily = "Arial Unicode MS";
+            this.m_Text1.FontSizePixels = 22;
+            this.m_Text1.Height = 42;
+            this.m_Text1.Left = 456;
+            this.m_Text1.Name = "m_Text1";
+            this.m_Text1.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_Text1.TextHorizontalAlignment = "Center";
+            stringintervalmappercf2.DefaultValue = "Average Counts";
+            this.m_Text1.TextIntervalMapper = stringintervalmappercf2;
+            this.m_Text1.Top = 170;
+            this.m_Text1.VisibleDynamicsValue = true;
+            this.m_Text1.Width = 206;
+            // 
+            // m_AnalogNumeric2
+            // 
+            this.m_AnalogNumeric2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Diagonal2);
+            this.m_AnalogNumeric2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TOP_LEFT);
+            this.m_AnalogNumeric2.BlinkDynamicsValue = false;
+            this.m_AnalogNumeric2.Bold = true;
+            this.m_AnalogNumeric2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_AnalogNumeric2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DateTime;
+            this.m_AnalogNumeric2.EnabledDynamicsValue = true;
+            this.m_AnalogNumeric2.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric2.FontSizePixels = 22;
+            this.m_AnalogNumeric2.Height = 42;
+            this.m_AnalogNumeric2.Left = 198;
+            this.m_AnalogNumeric2.Name = "m_AnalogNumeric2";
+            this.m_AnalogNumeric2.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_AnalogNumeric2.Top = 193;
+            this.m_AnalogNumeric2.VisibleDynamicsValue = true;
+            this.m_AnalogNumeric2.Width = 125;
+            // 
+            // m_Text2
+            // 
+            this.m_Text2.AutoSize = false;
+            this.m_Text2.BlinkDynamicsValue = false;
+            this.m_Text2.Bold = true;
+            this.m_Text2.EnabledDynamicsValue = true;
+            this.m_Text2.FontFamily = "Arial Unicode MS";
+            this.m_Text2.FontSizePixels = 22;
+            this.m_Text2.Height = 42;
+            this.m_Text2.Left = 188;
+            this.m_Text2.Name = "m_Text2";
+            this.m_Text2.ScreenOwnerName = "Pump_Oil_Temp";
+            stringintervalmappercf3.DefaultValue = "Full-Scale Reading";
+            this.m_Text2.TextIntervalMapper = stringintervalmappercf3;
+            this.m_Text2.Top = 151;
+            this.m_Text2.VisibleDynamicsValue = true;
+            this.m_Text2.Width = 234;
+            // 
+            // m_numFullScaleCounts
+            // 
+            this.m_numFullScaleCounts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Diagonal2);
+            this.m_numFullScaleCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TOP_LEFT);
+            this.m_numFullScaleCounts.BlinkDynamicsValue = false;
+            this.m_numFullScaleCounts.Bold = true;
+            this.m_numFullScaleCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_numFullScaleCounts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_numFullScaleCounts.EnabledDynamicsValue = true;
+            this.m_numFullScaleCounts.FontFamily = "Arial Unicode MS";
+            this.m_numFullScaleCounts.FontSizePixels = 22;
+            this.m_numFullScaleCounts.Height = 42;
+            this.m_numFullScaleCounts.Left = 198;
+            this.m_numFullScaleCounts.Name = "m_numFullScaleCounts";
+            this.m_numFullScaleCounts.NumberOfDecimals = 4;
+            this.m_numFullScaleCounts.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_numFullScaleCounts.Top = 289;
+            this.m_numFullScaleCounts.VisibleDynamicsValue = true;
+            this.m_numFullScaleCounts.Width = 125;
+            // 
+            // m_Text3
+            // 
+            this.m_Text3.AutoSize = false;
+            this.m_Text3.BlinkDynamicsValue = false;
+            this.m_Text3.Bold = true;
+            this.m_Text3.EnabledDynamicsValue = true;
+            this.m_Text3.FontFamily = "Arial Unicode MS";
+            this.m_Text3.FontSizePixels = 22;
+            this.m_Text3.Height = 42;
+            this.m_Text3.Left = 188;
+            this.m_Text3.Name = "m_Text3";
+            this.m_Text3.ScreenOwnerName = "Pump_Oil_Temp";
+            stringintervalmappercf4.DefaultValue = "Full-Scale Counts";
+            this.m_Text3.TextIntervalMapper = stringintervalmappercf4;
+            this.m_Text3.Top = 247;
+            this.m_Text3.VisibleDynamicsValue = true;
+            this.m_Text3.Width = 234;
+            // 
+            // m_btnGetFullScale
+            // 
+            this.m_btnGetFullScale.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_btnGetFullScale.BlinkDynamicsValue = false;
+            this.m_btnGetFullScale.Bold = true;
+            this.m_btnGetFullScale.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_btnGetFullScale.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_btnGetFullScale.EnabledDynamicsValue = true;
+            this.m_btnGetFullScale.FontFamily = "Arial Unicode MS";
+            this.m_btnGetFullScale.FontSizePixels = 22;
+            this.m_btnGetFullScale.Height = 43;
+            this.m_btnGetFullScale.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(0, 1, 0, 1);
+            this.m_btnGetFullScale.IndicatorMargin = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(null));
+            this.m_btnGetFullScale.Left = 335;
+            this.m_btnGetFullScale.Name = "m_btnGetFullScale";
+            this.m_btnGetFullScale.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_btnGetFullScale.SymbolHeight = 35;
+            this.m_btnGetFullScale.SymbolIntervalMapper = symbolintervalmapper1;
+            this.m_btnGetFullScale.SymbolName = "camera3";
+            this.m_btnGetFullScale.SymbolTransparent = true;
+            this.m_btnGetFullScale.SymbolWidth = 45;
+            this.m_btnGetFullScale.TextHeight = 30;
+            stringintervalmappercf5.DefaultValue = "";
+            this.m_btnGetFullScale.TextIntervalMapper = stringintervalmappercf5;
+            this.m_btnGetFullScale.TextValue = 0;
+            this.m_btnGetFullScale.TextWidth = 56;
+            this.m_btnGetFullScale.Top = 288;
+            this.m_btnGetFullScale.Value = 0;
+            this.m_btnGetFullScale.VisibleDynamicsValue = true;
+            this.m_btnGetFullScale.Width = 66;
+            // 
+            // m_AnalogNumeric4
+            // 
+            this.m_AnalogNumeric4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Diagonal2);
+            this.m_AnalogNumeric4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TOP_LEFT);
+            this.m_AnalogNumeric4.BlinkDynamicsValue = false;
+            this.m_AnalogNumeric4.Bold = true;
+            this.m_AnalogNumeric4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_AnalogNumeric4.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DateTime;
+            this.m_AnalogNumeric4.EnabledDynamicsValue = true;
+            this.m_AnalogNumeric4.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric4.FontSizePixels = 22;
+            this.m_AnalogNumeric4.Height = 42;
+            this.m_AnalogNumeric4.Left = 198;
+            this.m_AnalogNumeric4.Name = "m_AnalogNumeric4";
+            this.m_AnalogNumeric4.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_AnalogNumeric4.Top = 401;
+            this.m_AnalogNumeric4.VisibleDynamicsValue = true;
+            this.m_AnalogNumeric4.Width = 125;
+            // 
+            // m_Text6
+            // 
+            this.m_Text6.AutoSize = false;
+            this.m_Text6.BlinkDynamicsValue = false;
+            this.m_Text6.Bold = true;
+            this.m_Text6.EnabledDynamicsValue = true;
+            this.m_Text6.FontFamily = "Arial Unicode MS";
+            this.m_Text6.FontSizePixels = 22;
+            this.m_Text6.Height = 42;
+            this.m_Text6.Left = 188;
+            this.m_Text6.Name = "m_Text6";
+            this.m_Text6.ScreenOwnerName = "Pump_Oil_Temp";
+            stringintervalmappercf6.DefaultValue = "Min-Scale Reading";
+            this.m_Text6.TextIntervalMapper = stringintervalmappercf6;
+            this.m_Text6.Top = 359;
+            this.m_Text6.VisibleDynamicsValue = true;
+            this.m_Text6.Width = 234;
+            // 
+            // m_numMinScaleCounts
+            // 
+            this.m_numMinScaleCounts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Diagonal2);
+            this.m_numMinScaleCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TOP_LEFT);
+            this.m_numMinScaleCounts.BlinkDynamicsValue = false;
+            this.m_numMinScaleCounts.Bold = true;
+            this.m_numMinScaleCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_numMinScaleCounts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_numMinScaleCounts.EnabledDynamicsValue = true;
+            this.m_numMinScaleCounts.FontFamily = "Arial Unicode MS";
+            this.m_numMinScaleCounts.FontSizePixels = 22;
+            this.m_numMinScaleCounts.Height = 42;
+            this.m_numMinScaleCounts.Left = 198;
+            this.m_numMinScaleCounts.Name = "m_numMinScaleCounts";
+            this.m_numMinScaleCounts.NumberOfDecimals = 4;
+            this.m_numMinScaleCounts.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_numMinScaleCounts.Top = 497;
+            this.m_numMinScaleCounts.VisibleDynamicsValue = true;
+            this.m_numMinScaleCounts.Width = 125;
+            // 
+            // m_Text7
+            // 
+            this.m_Text7.AutoSize = false;
+            this.m_Text7.BlinkDynamicsValue = false;
+            this.m_Text7.Bold = true;
+            this.m_Text7.EnabledDynamicsValue = true;
+            this.m_Text7.FontFamily = "Arial Unicode MS";
+            this.m_Text7.FontSizePixels = 22;
+            this.m_Text7.Height = 42;
+            this.m_Text7.Left = 188;
+            this.m_Text7.Name = "m_Text7";
+            this.m_Text7.ScreenOwnerName = "Pump_Oil_Temp";
+            stringintervalmappercf7.DefaultValue = "Min-Scale Counts";
+            this.m_Text7.TextIntervalMapper = stringintervalmappercf7;
+            this.m_Text7.Top = 455;
+            this.m_Text7.VisibleDynamicsValue = true;
+            this.m_Text7.Width = 234;
+            // 
+            // m_btnGetMinScale
+            // 
+            this.m_btnGetMinScale.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_btnGetMinScale.BlinkDynamicsValue = false;
+            this.m_btnGetMinScale.Bold = true;
+            this.m_btnGetMinScale.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_btnGetMinScale.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_btnGetMinScale.EnabledDynamicsValue = true;
+            this.m_btnGetMinScale.FontFamily = "Arial Unicode MS";
+            this.m_btnGetMinScale.FontSizePixels = 22;
+            this.m_btnGetMinScale.Height = 43;
+            this.m_btnGetMinScale.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(0, 1, 0, 1);
+            this.m_btnGetMinScale.IndicatorMargin = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(null));
+            this.m_btnGetMinScale.Left = 335;
+            this.m_btnGetMinScale.Name = "m_btnGetMinScale";
+            this.m_btnGetMinScale.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_btnGetMinScale.SymbolHeight = 35;
+            this.m_btnGetMinScale.SymbolIntervalMapper = symbolintervalmapper2;
+            this.m_btnGetMinScale.SymbolName = "camera3";
+            this.m_btnGetMinScale.SymbolTransparent = true;
+            this.m_btnGetMinScale.SymbolWidth = 45;
+            this.m_btnGetMinScale.TextHeight = 30;
+            stringintervalmappercf8.DefaultValue = "";
+            this.m_btnGetMinScale.TextIntervalMapper = stringintervalmappercf8;
+            this.m_btnGetMinScale.TextValue = 0;
+            this.m_btnGetMinScale.TextWidth = 56;
+            this.m_btnGetMinScale.Top = 496;
+            this.m_btnGetMinScale.Value = 0;
+            this.m_btnGetMinScale.VisibleDynamicsValue = true;
+            this.m_btnGetMinScale.Width = 66;
+            // 
+            // m_Text8
+            // 
+            this.m_Text8.AutoSize = false;
+            this.m_Text8.BlinkDynamicsValue = false;
+            this.m_Text8.Bold = true;
+            this.m_Text8.EnabledDynamicsValue = true;
+            this.m_Text8.FontFamily = "Arial Unicode MS";
+            this.m_Text8.FontSizePixels = 22;
+            this.m_Text8.Height = 104;
+            this.m_Text8.Left = 428;
+            this.m_Text8.MultiLine = true;
+            this.m_Text8.Name = "m_Text8";
+            this.m_Text8.ScreenOwnerName = "Pump_Oil_Temp";
+            stringintervalmappercf9.DefaultValue = "Press the        button\nto capture the current counts";
+            this.m_Text8.TextIntervalMapper = stringintervalmappercf9;
+            this.m_Text8.Top = 307;
+            this.m_Text8.VisibleDynamicsValue = true;
+            this.m_Text8.Width = 244;
+            this.m_Text8.WordWrap = true;
+            // 
+            // m_Picture2
+            // 
+            this.m_Picture2.BlinkDynamicsValue = false;
+            this.m_Picture2.EnabledDynamicsValue = true;
+            this.m_Picture2.Height = 30;
+            this.m_Picture2.Left = 543;
+            this.m_Picture2.Name = "m_Picture2";
+            this.m_Picture2.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_Picture2.SymbolName = "camera small";
+            this.m_Picture2.Top = 309;
+            this.m_Picture2.VisibleDynamicsValue = true;
+            this.m_Picture2.Width = 39;
+            // 
+            // m_numCurrentCounts
+            // 
+            this.m_numCurrentCounts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Diagonal2);
+            this.m_numCurrentCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TOP_LEFT);
+            this.m_numCurrentCounts.BlinkDynamicsValue = false;
+            this.m_numCurrentCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_numCurrentCounts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_numCurrentCounts.EnabledDynamicsValue = true;
+            this.m_numCurrentCounts.FontSizePixels = 20;
+            this.m_numCurrentCounts.Height = 30;
+            this.m_numCurrentCounts.Left = 518;
+            this.m_numCurrentCounts.Name = "m_numCurrentCounts";
+            this.m_numCurrentCounts.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_numCurrentCounts.Top = 432;
+            this.m_numCurrentCounts.Visible = false;
+            this.m_numCurrentCounts.Width = 100;
+            // 
+            // m_Picture1
+            // 
+            this.m_Picture1.BlinkDynamicsValue = false;
+            this.m_Picture1.EnabledDynamicsValue = true;
+            this.m_Picture1.Height = 65;
+            this.m_Picture1.Left = 586;
+            this.m_Picture1.Name = "m_Picture1";
+            this.m_Picture1.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_Picture1.Stretch = true;
+            this.m_Picture1.SymbolName = "arrow2_blue2";
+            this.m_Picture1.Top = 473;
+            this.m_Picture1.VisibleDynamicsValue = true;
+            this.m_Picture1.Width = 65;
+            // 
+            // m_Text15
+            // 
+            this.m_Text15.AutoSize = false;
+            this.m_Text15.BlinkDynamicsValue = false;
+            this.m_Text15.Bold = true;
+            this.m_Text15.EnabledDynamicsValue = true;
+            this.m_Text15.FontFamily = "Arial Unicode MS";
+            this.m_Text15.FontSizePixels = 22;
+            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
+            this.m_Text15.Height = 36;
+            this.m_Text15.Left = 552;
+            this.m_Text15.Name = "m_Text15";
+            this.m_Text15.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_Text15.TextHorizontalAlignment = "Center";
+            stringintervalmappercf10.DefaultValue = "Back";
+            this.m_Text15.TextIntervalMapper = stringintervalmappercf10;
+            this.m_Text15.Top = 541;
+            this.m_Text15.VisibleDynamicsValue = true;
+            this.m_Text15.Width = 136;
+            // 
+            // m_btnSave
+            // 
+            this.m_btnSave.BlinkDynamicsValue = false;
+            this.m_btnSave.Bold = true;
+            this.m_btnSave.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(90)))), ((int)(((byte)(9))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_btnSave.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_btnSave.EnabledDynamicsValue = true;
+            this.m_btnSave.FontFamily = "Arial Unicode MS";
+            this.m_btnSave.FontSizePixels = 22;
+            this.m_btnSave.Height = 75;
+            this.m_btnSave.ImageHorizontalAlignment = "Left";
+            this.m_btnSave.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF();
+            this.m_btnSave.ImageStretch = true;
+            this.m_btnSave.IndicatorMargin = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(null));
+            this.m_btnSave.Left = 456;
+            this.m_btnSave.MultiLine = true;
+            this.m_btnSave.Name = "m_btnSave";
+            this.m_btnSave.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_btnSave.SymbolHeight = 69;
+            this.m_btnSave.SymbolIntervalMapper = symbolintervalmapper3;
+            this.m_btnSave.SymbolName = "dossierdownload";
+            this.m_btnSave.SymbolWidth = 69;
+            this.m_btnSave.TextHeight = 180;
+            this.m_btnSave.TextHorizontalAlignment = "Left";
+            stringintervalmappercf11.DefaultValue = "Button";
+            this.m_btnSave.TextIntervalMapper = stringintervalmappercf11;
+            this.m_btnSave.TextMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(65, 100, 2, 2);
+            this.m_btnSave.TextValue = 0;
+            this.m_btnSave.TextWidth = 16;
+            this.m_btnSave.Top = 468;
+            this.m_btnSave.Transparent = true;
+            this.m_btnSave.Value = 0;
+            this.m_btnSave.VisibleDynamicsValue = true;
+            this.m_btnSave.Width = 75;
+            this.m_btnSave.WordWrap = true;
+            // 
+            // m_lblSave
+            // 
+            this.m_lblSave.AutoSize = false;
+            this.m_lblSave.BlinkDynamicsValue = false;
+            this.m_lblSave.Bold = true;
+            this.m_lblSave.EnabledDynamicsValue = true;
+            this.m_lblSave.FontFamily = "Arial Unicode MS";
+            this.m_lblSave.FontSizePixels = 22;
+            this.m_lblSave.Height = 36;
+            this.m_lblSave.Left = 426;
+            this.m_lblSave.Name = "m_lblSave";
+            this.m_lblSave.ScreenOwnerName = "Pump_Oil_Temp";
+            this.m_lblSave.TextHorizontalAlignment = "Center";
+            stringintervalmappercf12.DefaultValue = "Save";
+            this.m_lblSave.TextIntervalMapper = stringintervalmappercf12;
+            this.m_lblSave.Top = 541;
+            this.m_lblSave.VisibleDynamicsValue = true;
+            this.m_lblSave.Width = 136;
+            // 
+            // m_Text9
+            // 
+            this.m_Text9.AutoSize = false;
+            this.m_Text9.BlinkDynamicsValue = false;
+            this.m_Text9.Bold = true;
+            messagelibrarydynamicsconvertercf1.MessageLibraryGroupName = "TemperatureGroup";
+            messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = messagelibrarygroupresolver;
+            this.m_Text9.EnabledDynamicsValue = true;
+            this.m_Text9.FontFamily = "Arial Unicode MS";
+            this.m_Text9.FontSizePixels = 22;
+            this.m_Text9.Height = 42;
+            this.m_Text9.Left = 328;
+            this.m_Text9.Name = "m_Text9";
+            this.m_Text9.ScreenOwnerName = "Pump_Oil_Temp";
+            stringintervalmappercf13.DefaultValue = "";
+            this.m_Text9.TextIntervalMapper = stringintervalmappercf13;
+            this.m_Text9.Top = 195;
+            this.m_Text9.VisibleDynamicsValue = true;
+            this.m_Text9.Width = 138;
+            // 
+            // m_Text10
+            // 
+            this.m_Text10.AutoSize = false;
+            this.m_Text10.BlinkDynamicsValue = false;
+            this.m_Text10.Bold = true;
+            messagelibrarydynamicsconvertercf2.MessageLibraryGroupName = "TemperatureGroup";
+            messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = messagelibrarygroupresolver1;
+            this.m_Text10.EnabledDynamicsValue = true;
+            this.m_Text10.FontFamily = "Arial Unicode MS";
+            this.m_Text10.FontSizePixels = 22;
+            this.m_Text10.Height = 42;
+            this.m_Text10.Left = 328;
+            this.m_Text10.Name = "m_Text10";
+            this.m_Text10.ScreenOwnerName = "Pump_Oil_Temp";
+            stringintervalmappercf14.DefaultValue = "";
+            this.m_Text10.TextIntervalMapper = stringintervalmappercf14;
+            this.m_Text10.Top = 403;
+            this.m_Text10.VisibleDynamicsValue = true;
+            this.m_Text10.Width = 234;
+            // 
+            // Pump_Oil_Temp
+            // 
+            this.DrawingPrimitives.Add(this.m_Rectangle7);
+            this.DrawingPrimitives.Add(this.m_SymbolControl2);
+            this.DrawingPrimitives.Add(this.m_SymbolControl1);
+            this.DrawingPrimitives.Add(this.m_Text5);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric1);
+            this.DrawingPrimitives.Add(this.m_Text1);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric2);
+            this.DrawingPrimitives.Add(this.m_Text2);
+            this.DrawingPrimitives.Add(this.m_numFullScaleCounts);
+            this.DrawingPrimitives.Add(this.m_Text3);
+            this.DrawingPrimitives.Add(this.m_btnGetFullScale);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric4);
+            this.DrawingPrimitives.Add(this.m_Text6);
+            this.DrawingPrimitives.Add(this.m_numMinScaleCounts);
+            this.DrawingPrimitives.Add(this.m_Text7);
+            this.DrawingPrimitives.Add(this.m_btnGetMinScale);
+            this.DrawingPrimitives.Add(this.m_Text8);
+            this.DrawingPrimitives.Add(this.m_Picture2);
+            this.DrawingPrimitives.Add(this.m_numCurrentCounts);
+            this.DrawingPrimitives.Add(this.m_Picture1);
+            this.DrawingPrimitives.Add(this.m_Text15);
+            this.DrawingPrimitives.Add(this.m_btnSave);
+            this.DrawingPrimitives.Add(this.m_lblSave);
+            this.DrawingPrimitives.Add(this.m_Text9);
+            this.DrawingPrimitives.Add(this.m_Text10);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Location = new System.Drawing.Point(0, 0);
+            this.ModalScreen = true;
+            this.Name = "Pump_Oil_Temp";
+            this.PopupScreen = false;
+            this.ScreenID = null;
+            this.ScreenTitle = "";
+            this.StyleName = "";
+            this.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numFullScaleCounts)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetFullScale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numMinScaleCounts)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetMinScale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numCurrentCounts)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_lblSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text10)).EndInit();
+            this.ResumeLayout(false);
+        }
+        #endregion
+
+        #region Alias
+        
+        /// <summary>
+        /// Creates a new AliasInstancesCF object and populates it with instance
+        /// information.  These instance names and alias values are those that are set
+        /// as the "design-time" alias values for instances of this screen.
+        /// </summary>
+        /// <returns>The populated AliasInstancesCF object.</returns>
+        protected override AliasInstancesCF CreateInstanceData()
+        {
+            List<AliasInstanceCF> instanceCFData = new List<AliasInstanceCF>(1);
+            instanceCFData.Add(this.CreateInstanceData_Default());
+            AliasInstancesCF instanceData = new AliasInstancesCF();
+            instanceData.Instances = instanceCFData.ToArray();
+            return instanceData;
+        }
+
+        /// <summary>
+        /// Creates a new AliasInstanceCF object for the Alias instance named /"Default/".
+        /// </summary>
+        /// <returns>The AliasInstanceCF object for instance /"Default/".</returns>
+        private AliasInstanceCF CreateInstanceData_Default()
+        {
+            AliasInstanceCF instanceCFData = new AliasInstanceCF();
+            instanceCFData.Name = "Default";
+            instanceCFData.Values = new AliasValueCF[0];
+            return instanceCFData;
+        }
+
+        #endregion
+        
+        protected override void BindAliases()
+        {
+            // In the case that we have a screen with no alias associated with it we present this empty method.
+        }
+        
+        #region IDisposable Support
+        
+        /// <summary>
+        /// Dispose of resources that are being used.
+        /// </summary>
+        /// <param name="disposing">true if disposing and false if not.</param>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            this.components.Dispose();
+        }
+        #endregion
+        
+        #region Action Implementations
+        
+        /// <summary>
+        /// Event handler which is called when the mouse has been released.
+        /// </summary>
+        private void m_Picture1_Action_MouseUp(object sender, System.EventArgs e)
+        {
+            Globals.Pump_Sensors.Show();
+        }
+        
+        /// <summary>
+        /// Event handler which is called when the mouse has been released.
+        /// </summary>
+        private void m_Text15_Action_MouseUp(object sender, System.EventArgs e)
+        {
+            Globals.Pump_Sensors.Show();
+        }
+        #endregion
+        
+        #region Multi-Language Support
+        
+        /// <summary>
+        /// Internal method used for initializing the multi-language support functionality.
+        /// This method may get called multiple-times.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private void ApplyLanguageInternal()
+        {
+            MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Pump_Oil_Temp));
+
+            this.m_Text5.Text = resources.GetText("Pump_Oil_Temp.Text5.Text", "PUMP OIL TEMPERATURE");
+            this.m_Text1.Text = resources.GetText("Pump_Oil_Temp.Text1.Text", "Average Counts");
+            this.m_Text2.Text = resources.GetText("Pump_Oil_Temp.Text2.Text", "Full-Scale Reading");
+            this.m_Text3.Text = resources.GetText("Pump_Oil_Temp.Text3.Text", "Full-Scale Counts");
+            this.m_Text6.Text = resources.GetText("Pump_Oil_Temp.Text6.Text", "Min-Scale Reading");
+            this.m_Text7.Text = resources.GetText("Pump_Oil_Temp.Text7.Text", "Min-Scale Counts");
+            this.m_Text8.Text = resources.GetText("Pump_Oil_Temp.Text8.Text", "Press the        button\nto capture the current counts");
+            this.m_Text15.Text = resources.GetText("Pump_Oil_Temp.Text15.Text", "Back");
+            this.m_btnSave.Text = resources.GetText("Pump_Oil_Temp.btnSave.Text", "Button");
+            this.m_lblSave.Text = resources.GetText("Pump_Oil_Temp.lblSave.Text", "Save");
+            
+            // Recurse through all controls and apply any language resources.
+            this.ApplyResourcesOnForm();
+        }
+
+        /// <summary>
+        /// This event handler provides for loading all multi-language (MLang) Resources.  
+        /// The resources are loaded before localization, if applicable, takes place.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override void ApplyLanguage()
+        {
+            this.ApplyLanguageInternal();
+
+            base.ApplyLanguage();
+        }
+        #endregion
+        
+        #region Data Binding
+
+        /// <summary>
+        /// This method connects DynamicBindings based on its ScreenOwner.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void ConnectDataBindings()
+        {
+            base.ConnectDataBindings();
+
+            DynamicBinding binding0 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PumpOilTemp_CurrentCounts_Hidden"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_numCurrentCounts.DataBindings.Add(binding0);
+            this.m_DynamicBindings.Add(binding0);
+
+            DynamicBinding binding1 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PumpOilTemp_MinScaleCounts"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_numMinScaleCounts.DataBindings.Add(binding1);
+            this.m_DynamicBindings.Add(binding1);
+
+            DynamicBinding binding2 = new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, this.messagelibrarydynamicsconvertercf2);
+            this.m_Text10.DataBindings.Add(binding2);
+            this.m_DynamicBindings.Add(binding2);
+
+            DynamicBinding binding3 = new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, this.messagelibrarydynamicsconvertercf1);
+            this.m_Text9.DataBindings.Add(binding3);
+            this.m_DynamicBindings.Add(binding3);
+
+            DynamicBinding binding4 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PumpOilTemp_FullScaleReading"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric2.DataBindings.Add(binding4);
+            this.m_DynamicBindings.Add(binding4);
+
+            DynamicBinding binding5 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PumpOilTemp_AverageCounts"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric1.DataBindings.Add(binding5);
+            this.m_DynamicBindings.Add(binding5);
+
+            DynamicBinding binding6 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PumpOilTemp_MinScaleReading"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric4.DataBindings.Add(binding6);
+            this.m_DynamicBindings.Add(binding6);
+
+            DynamicBinding binding7 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PumpOilTemp_FullScaleCounts"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_numFullScaleCounts.DataBindings.Add(binding7);
+            this.m_DynamicBindings.Add(binding7);
+        }
+        #endregion
+
+        #region Action Implementations
+
+        private void btnSave_Click(object sender, System.EventArgs e)
+        {
+            Globals.Tags.ButtonPress.SetAnalog(5);
+        }
+
+        
+        private void lblSave_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            Globals.Tags.ButtonPress.SetAnalog(5);
+        }
+
+        private void btnGetMinScale_Click(object sender, System.EventArgs e)
+        {
+            Globals.Tags.PumpOilTemp_MinScaleCounts.Value = Globals.Tags.PumpOilTemp_CurrentCounts_Hidden.Value;
+        }
+
+        private void btnGetFullScale_Click(object sender, System.EventArgs e)
+        {
+            Globals.Tags.PumpOilTemp_FullScaleCounts.Value = Globals.Tags.PumpOilTemp_CurrentCounts_Hidden.Value;
+        }
+
+
+        #endregion
+
+        private Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf2;
+        private Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf1;
+    }
+}
