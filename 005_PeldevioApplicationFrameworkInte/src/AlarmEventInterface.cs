@@ -19,6 +19,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         [EnumDisplayName("AccessDeniedActionsShowLoginDialog", "AccessDeniedActionsShowLoginDialogDescription")]
         ShowLoginDialog,
         [EnumDisplayName("AccessDeniedActionsShowAccessDeniedMessage", "AccessDeniedActionsShowAccessDeniedMessageDescription")]
-        ShowAccessDeniedMessage
+        ShowAccessDeniedMessage,
+        ShowDialogAndReturnToPreviousWindow
     }
 }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Peldevio.ApplicationFramework.Attributes;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
-using Peldevio.ApplicationFramework.SignatureInterfaces.Data.Alarms;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
@@ -21,6 +20,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
    {
         [EnumDisplayName("EqualToComparerTypes")]
         EqualTo,
+        Equal = EqualTo,
         [EnumDisplayName("LessThanComparerTypes")]
         LessThan,
         [EnumDisplayName("GreaterThanComparerTypes")]

@@ -25,6 +25,13 @@ namespace Peldevio.ApplicationFramework.Interfaces
         Hex,
         [EnumDisplayName("BinaryAnalogNumericDisplayFormat", "BinaryAnalogNumericDisplayFormatDescription")]
         Binary,
+        Standard,
+        Float,
+        Exponential,
+        DateTime,
+        HoursMinutesDigital,
+        NumericAscii,
+        Suffix,
     };
 
     public enum BinaryOperations
@@ -63,6 +70,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         Date,
         [EnumDisplayName("TimeDateTimeDisplayFormat")]
         Time,
+        LongTime,
     };
 
     public enum DialogKind
@@ -106,7 +114,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         ProjectFiles,
         [EditorBrowsable(EditorBrowsableState.Always)]
         USB,
-        ReportTemplates
+        ReportTemplates,
+        USB_Storage_Card_1 = USB
     };
 
     /// <summary>
@@ -156,5 +165,41 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         [EditorBrowsable(EditorBrowsableState.Always)]
         Center = 7,
+
+        // Other names of the directions above
+        Solid = None,
+        Fixed = None,
+        Horizontal = HorizontalLeftToRight,
+        LeftToRight = HorizontalLeftToRight,
+        LeftRight = HorizontalLeftToRight,
+        FromLeft = HorizontalLeftToRight,
+        ToRight = HorizontalLeftToRight,
+        RightToLeft = HorizontalRightToLeft,
+        Left = HorizontalRightToLeft,
+        MiddleToLeft = HorizontalWithMiddleStop,
+        Vertical = VerticalTopToBottom,
+        TopToBottom = VerticalTopToBottom,
+        TopBottom = VerticalTopToBottom,
+        BottomToTop = VerticalBottomToTop,
+        ForwardDiagonal = DiagonalTopLeftToBottomRight,
+        TopLeftToBottomRight = DiagonalTopLeftToBottomRight,
+        LeftTopToRightBottom = DiagonalTopLeftToBottomRight,
+        TopLeft = DiagonalTopLeftToBottomRight,
+        TopBottomDiagonal = DiagonalTopLeftToBottomRight,
+        BackwardDiagonal = DiagonalTopRightToBottomLeft,
+        DiagonalBackward = DiagonalTopRightToBottomLeft,
+        Diagonal2 = DiagonalTopRightToBottomLeft,
+        LeftObliqueDiagonal = DiagonalTopRightToBottomLeft,
+        BottomTopDiagonal = DiagonalBottomLeftToTopRight,
+        BottomRight = DiagonalBottomRightToTopLeft,
+        MiddleToMiddle = Center,
+        OuterEllipse = Center,
+    };
+
+    public enum UnaryOperations
+    {
+        Incrementation,
+        Decrementation,
+        Negation
     };
 }

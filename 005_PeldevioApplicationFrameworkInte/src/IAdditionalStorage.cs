@@ -1,6 +1,5 @@
 using System.Linq;
 using Peldevio.ApplicationFramework.Attributes;
-using Peldevio.ApplicationFramework.SignatureInterfaces.Licensing.Runtime;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.SignatureInterfaces.Data;
-using Peldevio.ApplicationFramework.SignatureInterfaces.AddressBook;
 using System.ComponentModel;
 
 namespace Peldevio.ApplicationFramework.Interfaces

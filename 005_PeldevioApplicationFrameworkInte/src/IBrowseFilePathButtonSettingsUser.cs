@@ -1,6 +1,5 @@
 using System.ComponentModel.Design;
 using Peldevio.ApplicationFramework.Interfaces;
-using Nullables = Peldevio.ApplicationFramework.Tools.Nullables;
 
 
 namespace Peldevio.ApplicationFramework.Interfaces

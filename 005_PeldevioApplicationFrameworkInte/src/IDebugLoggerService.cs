@@ -1,6 +1,5 @@
 using System;
 using Peldevio.ApplicationFramework.Attributes;
-using Peldevio.ApplicationFramework.Host;
 using System.ComponentModel;
 
 namespace Peldevio.ApplicationFramework.Interfaces

@@ -1,7 +1,6 @@
 using System;
 using Peldevio.ApplicationFramework.Attributes;
 using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Host;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Interfaces

@@ -2,8 +2,6 @@ using System;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interop.DataSource;
-using Peldevio.ApplicationFramework.Tools.DataItemOps;
-using Peldevio.ApplicationFramework.Interop.OPC;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

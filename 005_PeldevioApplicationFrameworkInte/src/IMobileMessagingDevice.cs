@@ -1,5 +1,4 @@
 using Peldevio.ApplicationFramework.Attributes;
-using Peldevio.ApplicationFramework.SignatureInterfaces.Data.Alarms;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

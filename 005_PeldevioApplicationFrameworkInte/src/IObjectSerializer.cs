@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Common.Security;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

@@ -1,5 +1,4 @@
 using System;
-using PublicAccessAttribute = Peldevio.ApplicationFramework.Common.PublicAccessAttribute;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

@@ -5,7 +5,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
 		COM1,
 		COM2,
 		COM3,
-		COM4
+		COM4,
+		Com1 = COM1,
+		Com2 = COM2
 	}
 
 	public enum ConnectionType

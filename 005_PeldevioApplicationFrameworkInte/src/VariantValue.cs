@@ -40,6 +40,28 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// <param name="quality"></param>
     public VariantValue(object value, DataItemQuality quality) : this(value) => Quality = quality;
 
+    /// <summary>
+    /// Constructor that holds the value as the given type.
+    /// </summary>
+    /// <param name="valueType">The type the value is held as.</param>
+    /// <param name="value">The value, converted to valueType.</param>
+    /// <param name="goodQuality">True for Good quality, false for Unknown.</param>
+    public VariantValue(VariantValueType valueType, object value, bool goodQuality)
+      : this(ConvertToType(valueType, value), goodQuality ? DataItemQuality.Good : DataItemQuality.Unknown)
+    {
+    }
+
+    private static object ConvertToType(VariantValueType valueType, object value)
+    {
+      switch (valueType)
+      {
+        case VariantValueType.Float64:
+          return Convert.ToDouble(value);
+        default:
+          throw new ArgumentOutOfRangeException("valueType");
+      }
+    }
+
     /// <exclude/>
     public override int GetHashCode() => m_Value.GetHashCode();
 

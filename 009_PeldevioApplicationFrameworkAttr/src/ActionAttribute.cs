@@ -40,6 +40,11 @@ namespace Peldevio.ApplicationFramework.Attributes
 		public string EditorTypeName { get; set; }
 
 		/// <summary>
+		/// Set when the action works only on the target device.
+		/// </summary>
+		public bool TargetDeviceDependent { get; set; }
+
+		/// <summary>
 		/// Null when the action runs on every target.
 		/// </summary>
 		public TargetEnum[] SupportedTargets { get; set; }

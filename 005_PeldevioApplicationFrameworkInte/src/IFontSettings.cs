@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// The font settings of the project.
+    /// </summary>
+    public interface IFontSettings
+    {
+    }
+}

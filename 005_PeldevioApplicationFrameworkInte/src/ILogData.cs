@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// One logged value of a log item.
+    /// </summary>
+    public interface ILogData
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces.Reporting
+{
+    /// <summary>
+    /// The outcome of generating and saving a report.
+    /// </summary>
+    public enum ReportGenerationOutcome
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// The way the alarm server stores its alarm events.
+    /// </summary>
+    public enum StoreTypes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// The state of an <see cref="ITask"/>.
+    /// </summary>
+    public enum TaskStatus
+    {
+    }
+}
