@@ -1,0 +1,160 @@
+// Stands in for System.Data.SqlServerCe.SqlCeCommand (SQL Server Compact): a statement run on an
+// SqlCeConnection; the SQL text and its parameters are handed unchanged to an SQLite command.
+using System.ComponentModel;
+using System.Data.Common;
+using Mono.Data.Sqlite;
+
+namespace System.Data.SqlServerCe
+{
+    /// <summary>
+    /// A statement to run on a <see cref="SqlCeConnection"/>. With <see cref="CommandType.TableDirect"/>
+    /// the command text is a table name and the command reads the whole table.
+    /// </summary>
+    public sealed class SqlCeCommand : DbCommand
+    {
+        private readonly SqliteCommand m_Command = new SqliteCommand();
+        private readonly SqlCeParameterCollection m_Parameters = new SqlCeParameterCollection();
+        private SqlCeConnection m_Connection;
+        private DbTransaction m_Transaction;
+        private CommandType m_CommandType = CommandType.Text;
+
+        public SqlCeCommand()
+        {
+        }
+
+        public SqlCeCommand(string commandText)
+            : this(commandText, null)
+        {
+        }
+
+        public SqlCeCommand(string commandText, SqlCeConnection connection)
+        {
+            CommandText = commandText;
+            m_Connection = connection;
+        }
+
+        public override string CommandText { get; set; }
+
+        public override int CommandTimeout
+        {
+            get { return m_Command.CommandTimeout; }
+            set { m_Command.CommandTimeout = value; }
+        }
+
+        public override CommandType CommandType
+        {
+            get { return m_CommandType; }
+            set
+            {
+                if (value == CommandType.StoredProcedure)
+                    throw new ArgumentException("Stored procedures are not supported.");
+                m_CommandType = value;
+            }
+        }
+
+        public new SqlCeConnection Connection
+        {
+            get { return m_Connection; }
+            set { m_Connection = value; }
+        }
+
+        protected override DbConnection DbConnection
+        {
+            get { return m_Connection; }
+            set { m_Connection = (SqlCeConnection)value; }
+        }
+
+        public new SqlCeParameterCollection Parameters
+        {
+            get { return m_Parameters; }
+        }
+
+        protected override DbParameterCollection DbParameterCollection
+        {
+            get { return m_Parameters; }
+        }
+
+        protected override DbTransaction DbTransaction
+        {
+            get { return m_Transaction; }
+            set { m_Transaction = value; }
+        }
+
+        [Browsable(false)]
+        public override bool DesignTimeVisible { get; set; }
+
+        public override UpdateRowSource UpdatedRowSource { get; set; }
+
+        public override int ExecuteNonQuery()
+        {
+            Prepare();
+            return SqlCeException.Run(() => m_Command.ExecuteNonQuery());
+        }
+
+        public override object ExecuteScalar()
+        {
+            Prepare();
+            return SqlCeException.Run(() => m_Command.ExecuteScalar());
+        }
+
+        public new SqlCeDataReader ExecuteReader()
+        {
+            return ExecuteReader(CommandBehavior.Default);
+        }
+
+        public new SqlCeDataReader ExecuteReader(CommandBehavior behavior)
+        {
+            Prepare();
+            return new SqlCeDataReader(SqlCeException.Run(() => m_Command.ExecuteReader(behavior)));
+        }
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            return ExecuteReader(behavior);
+        }
+
+        /// <summary>
+        /// Runs the command and returns its rows as a result set, read forward whatever the options.
+        /// </summary>
+        public SqlCeResultSet ExecuteResultSet(ResultSetOptions options)
+        {
+            Prepare();
+            return new SqlCeResultSet(SqlCeException.Run(() => m_Command.ExecuteReader()));
+        }
+
+        /// <summary>
+        /// Hands the connection, transaction, text and parameters on to the SQLite command.
+        /// </summary>
+        public override void Prepare()
+        {
+            m_Command.Connection = m_Connection?.Connection;
+            m_Command.Transaction = (SqliteTransaction)m_Transaction;
+            m_Command.CommandText = m_CommandType == CommandType.TableDirect ? "SELECT * FROM [" + CommandText + "]" : CommandText;
+            m_Command.Parameters.Clear();
+            foreach (SqlCeParameter parameter in m_Parameters)
+                m_Command.Parameters.AddWithValue(parameter.ParameterName, parameter.Value ?? DBNull.Value);
+        }
+
+        public override void Cancel()
+        {
+            m_Command.Cancel();
+        }
+
+        public new SqlCeParameter CreateParameter()
+        {
+            return new SqlCeParameter();
+        }
+
+        protected override DbParameter CreateDbParameter()
+        {
+            return CreateParameter();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                m_Command.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
