@@ -38,12 +38,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public event EventHandler Click;
 
         /// <summary>
-        /// Occurs when the object is pressed.
+        /// Occurs when the object is pressed; the event data is a <see cref="MouseEventArgs"/>.
         /// </summary>
         public event EventHandler MouseDown;
 
         /// <summary>
-        /// Occurs when the object is released.
+        /// Occurs when the object is released; the event data is a <see cref="MouseEventArgs"/>.
         /// </summary>
         public event EventHandler MouseUp;
 

@@ -43,6 +43,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private ScreenBorderStyle m_BorderStyle;
         private SecurityGroups m_SecurityGroups;
         private EventHandler<ActiveScreenChangedEventArgs> m_Shown;
+        private IBrushCF m_Background;
 
         #endregion
 
@@ -88,6 +89,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     m_SecurityExtender = new SecurityExtenderCF();
                 return m_SecurityExtender;
             }
+        }
+
+        /// <summary>
+        /// Gets or sets the brush of the screen's background.
+        /// </summary>
+        public IBrushCF Background
+        {
+            get { return m_Background; }
+            set { m_Background = value; }
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Controls.Controls;
 
 namespace Peldevio.ApplicationFramework.Controls.Script
@@ -8,13 +9,25 @@ namespace Peldevio.ApplicationFramework.Controls.Script
     /// </summary>
     public class RenderableCFAdapter : ObjectCFAdapter
     {
+        private MouseEventHandler m_MouseUp;
+
         /// <summary>
         /// Occurs when the object is released.
         /// </summary>
-        public event EventHandler MouseUp
+        public event MouseEventHandler MouseUp
         {
-            add { BaseObject.MouseUp += value; }
-            remove { BaseObject.MouseUp -= value; }
+            add
+            {
+                if (m_MouseUp == null)
+                    BaseObject.MouseUp += OnMouseUp;
+                m_MouseUp += value;
+            }
+            remove
+            {
+                m_MouseUp -= value;
+                if (m_MouseUp == null)
+                    BaseObject.MouseUp -= OnMouseUp;
+            }
         }
 
         /// <summary>
@@ -28,6 +41,13 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         private BaseObject BaseObject
         {
             get { return (BaseObject)AdaptedObject; }
+        }
+
+        private void OnMouseUp(object sender, EventArgs e)
+        {
+            MouseEventHandler handler = m_MouseUp;
+            if (handler != null)
+                handler(sender, (MouseEventArgs)e);
         }
     }
 }
