@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Interfaces.Events;
 
 namespace Peldevio.ApplicationFramework.Tools.Alarm
 {
@@ -24,6 +25,15 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         private Color m_InactiveForeColor;
         private Color m_AcknowledgeForeColor;
         private Color m_NormalForeColor;
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Occurs when a property value changes.
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
 
         #endregion
 
@@ -215,6 +225,71 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
                     return new SolidBrush(m_NormalBackColor);
             }
         }
+
+        #endregion
+    
+
+        #region IAlarmGroup
+
+        void IAlarmBase.Acknowledge()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        void IAlarmBase.Acknowledge(string userName)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        event EventHandler<AlarmEventEventArgs> IAlarmBase.AlarmEventInfoRequested
+        {
+            add { }
+            remove { }
+        }
+
+        IAlarmServer IAlarmBase.AlarmServer { get; set; }
+
+        ICompositeOutputDevices IAlarmBase.CompositeOutputDevices { get; set; }
+
+        bool IAlarmBase.FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        Guid IAlarmBase.Id
+        {
+            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+        }
+
+        bool IAlarmBase.IsEnabled { get; set; }
+
+        void IAlarmBase.UpdateName()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        string IAlarmGroup.ActionName { get; set; }
+
+        event EventHandler<AddMoreAlarmItemInfoEventArgs> IAlarmGroup.AddingNewAlarmItem
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler IAlarmGroup.AlarmGroupAcknowledge
+        {
+            add { }
+            remove { }
+        }
+
+        string IAlarmGroup.RemoteAckDataItem
+        {
+            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+        }
+
+        string IAlarmGroup.RemoteAckExpressionName { get; set; }
+
+        string IAlarmGroup.RemoteAcknowledge { get; set; }
 
         #endregion
     }

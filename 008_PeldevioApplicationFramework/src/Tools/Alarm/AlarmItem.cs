@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Interfaces.Events;
 
 namespace Peldevio.ApplicationFramework.Tools.Alarm
 {
@@ -32,6 +34,15 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         private bool m_RepeatCount;
         private object m_TriggerValue;
         private object m_Value;
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Occurs when a property value changes.
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
 
         #endregion
 
@@ -224,6 +235,90 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         public void EndInit()
         {
         }
+
+        #endregion
+    
+
+        #region IAlarmItem
+
+        void IAlarmBase.Acknowledge()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        void IAlarmBase.Acknowledge(string userName)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        event EventHandler<AlarmEventEventArgs> IAlarmBase.AlarmEventInfoRequested
+        {
+            add { }
+            remove { }
+        }
+
+        IAlarmServer IAlarmBase.AlarmServer { get; set; }
+
+        ICompositeOutputDevices IAlarmBase.CompositeOutputDevices { get; set; }
+
+        bool IAlarmBase.FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        bool IAlarmBase.IsEnabled { get; set; }
+
+        void IAlarmBase.UpdateName()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        string IAlarmItem.ActionName { get; set; }
+
+        IAlarmGroup IAlarmItem.AlarmGroup
+        {
+            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+        }
+
+        string IAlarmItem.DataConnection { get; set; }
+
+        bool IAlarmItem.EnableValueInput { get; set; }
+
+        string IAlarmItem.ExpressionName { get; set; }
+
+        SolidBrush IAlarmItem.GetBackBrush(AlarmState state)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        SolidBrush IAlarmItem.GetForeBrush(AlarmState state)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        string IAlarmItem.GroupText
+        {
+            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+        }
+
+        void IAlarmItem.Init(IAlarmEvent alarmEvent)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        void IAlarmItem.RefreshState()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        string IAlarmItem.RemoteAckDataItem
+        {
+            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+        }
+
+        string IAlarmItem.RemoteAckExpressionName { get; set; }
+
+        string IAlarmItem.RemoteAcknowledge { get; set; }
 
         #endregion
     }

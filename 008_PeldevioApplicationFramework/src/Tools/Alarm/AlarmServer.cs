@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Interfaces.Events;
 
 namespace Peldevio.ApplicationFramework.Tools.Alarm
 {
@@ -17,6 +19,15 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         private readonly AlarmEventBase m_DatabaseEvent = new AlarmEventBase();
         private AlarmServerAlarmEventsState m_SummaryAlarmComponentMode;
         private string m_Name;
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Occurs when a property value changes.
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
 
         #endregion
 
@@ -143,6 +154,222 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
 
             return false;
         }
+
+        #endregion
+    
+
+        #region IAlarmServer
+
+        void IAlarmBase.Acknowledge()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        void IAlarmBase.Acknowledge(string userName)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        event EventHandler<AlarmEventEventArgs> IAlarmBase.AlarmEventInfoRequested
+        {
+            add { }
+            remove { }
+        }
+
+        IAlarmServer IAlarmBase.AlarmServer { get; set; }
+
+        ICompositeOutputDevices IAlarmBase.CompositeOutputDevices { get; set; }
+
+        bool IAlarmBase.FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        Guid IAlarmBase.Id
+        {
+            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+        }
+
+        bool IAlarmBase.IsEnabled { get; set; }
+
+        void IAlarmBase.UpdateName()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        void IAlarmServer.Acknowledge(Guid guid)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        void IAlarmServer.Acknowledge(Guid guid, string userName)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        event EventHandler IAlarmServer.AlarmAcknowledge
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler IAlarmServer.AlarmActive
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler IAlarmServer.AlarmDeleted
+        {
+            add { }
+            remove { }
+        }
+
+        int IAlarmServer.AlarmDistributorClientQueueLength { get; set; }
+
+        string IAlarmServer.AlarmDistributorServerIPNumber { get; set; }
+
+        event EventHandler IAlarmServer.AlarmInactive
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler IAlarmServer.AlarmNormal
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler<AlarmEventsEventArgs> IAlarmServer.AlarmsActiveDeleted
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler<AlarmEventsEventArgs> IAlarmServer.AlarmsChanged
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler<AlarmEventsEventArgs> IAlarmServer.AlarmsDeleted
+        {
+            add { }
+            remove { }
+        }
+
+        event ValueChangedEventHandler IAlarmServer.AnyAcknowledged
+        {
+            add { }
+            remove { }
+        }
+
+        event ValueChangedEventHandler IAlarmServer.AnyActive
+        {
+            add { }
+            remove { }
+        }
+
+        event ValueChangedEventHandler IAlarmServer.AnyInactive
+        {
+            add { }
+            remove { }
+        }
+
+        string IAlarmServer.DataBaseTableName
+        {
+            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+        }
+
+        void IAlarmServer.DeleteAlarms(IList<IAlarmEvent> alarmEvents)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        void IAlarmServer.DeleteOldestAlarmsInDatabase()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        bool IAlarmServer.EnableSendingToAlarmDistributorServer { get; set; }
+
+        event ValueChangedEventHandler IAlarmServer.Enabled
+        {
+            add { }
+            remove { }
+        }
+
+        bool IAlarmServer.ExternalAlarmDistribution { get; set; }
+
+        IEventList IAlarmServer.GetAlarmEvents(Guid alarmItemId)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        string IAlarmServer.GetAlarmGroupName(Guid groupId)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        IAlarmItem IAlarmServer.GetAlarmItem(Guid alarmItemID)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        IAlarmItem IAlarmServer.GetAlarmItem(string alarmItemName)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        IAlarmGroup IAlarmServer.GetGroup(ref Guid groupId)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        IEventList IAlarmServer.GetUnAcknowledgedAlarmEvents(Guid alarmItemId)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        bool IAlarmServer.InternalAlarmDistribution { get; set; }
+
+        IExpressionName IAlarmServer.IsAcknowledgedExpressionName { get; set; }
+
+        IExpressionName IAlarmServer.IsClearedExpressionName { get; set; }
+
+        IExpressionName IAlarmServer.IsEnabledExpressionName { get; set; }
+
+        int IAlarmServer.PortNumber { get; set; }
+
+        void IAlarmServer.PrepareDatabaseForExport()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        event EventHandler IAlarmServer.Running
+        {
+            add { }
+            remove { }
+        }
+
+        void IAlarmServer.SaveAlarmEventToDatabase(IAlarmEvent alarmEvent)
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        AlarmServerMode IAlarmServer.ServerMode { get; set; }
+
+        void IAlarmServer.SortAlarms()
+        {
+            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+        }
+
+        StoreTypes IAlarmServer.StoreType { get; set; }
+
+        IComponent IAlarmServer.SummaryComponent { get; set; }
+
+        int IDatabaseListItemCollection.MinimumItemsToSave { get; set; }
 
         #endregion
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -18,6 +19,15 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         private TimeSpan m_LogInterval;
         private LogTriggerType m_LogTrigger;
         private uint m_MinimumItemsToSave;
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Occurs when a property value changes.
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
 
         #endregion
 
@@ -106,6 +116,55 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         {
             ApplyLanguage();
         }
+
+        #endregion
+    
+
+        #region IDataLogger
+
+        int IDatabaseListItemCollection.MinimumItemsToSave
+        {
+            get { return (int)m_MinimumItemsToSave; }
+            set { m_MinimumItemsToSave = (uint)value; }
+        }
+
+        event EventHandler IDataLogger.Cleared
+        {
+            add { }
+            remove { }
+        }
+
+        string IDataLogger.DatabaseTableName { get; set; }
+
+        IDictionary<ILogItem, IList<ILogData>> IDataLogger.GetLoggedData(IEnumerable<ILogItem> logItems, ILogFilter logFilter, DateTime endTime)
+        {
+            throw new NotImplementedException("Data logger, database and audit trail store their records");
+        }
+
+        bool IDataLogger.IsEnabled
+        {
+            get { throw new NotImplementedException("Data logger, database and audit trail store their records"); }
+        }
+
+        event EventHandler IDataLogger.LogValuesUpdated
+        {
+            add { }
+            remove { }
+        }
+
+        void IDataLogger.Stop()
+        {
+            throw new NotImplementedException("Data logger, database and audit trail store their records");
+        }
+
+        DateTime IDataLogger.Time
+        {
+            get { throw new NotImplementedException("Data logger, database and audit trail store their records"); }
+        }
+
+        IExpressionName IDataLogger.TriggerExpressionName { get; set; }
+
+        string IDataLogger.TriggerObject { get; set; }
 
         #endregion
     }

@@ -1,5 +1,7 @@
+using System;
 using System.ComponentModel;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Interop.DataSource;
 
 namespace Peldevio.ApplicationFramework.Tools.OpcClient
@@ -20,6 +22,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         private double m_Gain;
         private short m_IndexRegisterNumber;
         private bool m_AlwaysActive;
+        private string m_DataTypeFriendlyName;
 
         #endregion
 
@@ -47,6 +50,15 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             m_IndexRegisterNumber = indexRegisterNumber;
             m_AlwaysActive = alwaysActive;
         }
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Occurs when a property value changes.
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
 
         #endregion
 
@@ -124,6 +136,15 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             set { m_AlwaysActive = value; }
         }
 
+        /// <summary>
+        /// Gets or sets the name of the data type as the controller's driver calls it.
+        /// </summary>
+        public string DataTypeFriendlyName
+        {
+            get { return m_DataTypeFriendlyName; }
+            set { m_DataTypeFriendlyName = value; }
+        }
+
         #endregion
 
         #region ISupportInitialize
@@ -140,6 +161,123 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// </summary>
         public void EndInit()
         {
+        }
+
+        #endregion
+    
+
+        #region IDataItem
+
+        BEACTIVETYPE IDataItem.ActiveState { get; set; }
+
+        int IDataItem.BeDataItemCookie { get; set; }
+
+        bool IDataItem.Connected
+        {
+            get { throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC"); }
+        }
+
+        string IDataItem.ControllerName
+        {
+            get { throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC"); }
+        }
+
+        IDataSourceContainer IDataItem.DataSourceContainer { get; set; }
+
+        string IDataItem.DisplayName { get; set; }
+
+        bool IDataItem.IsActive
+        {
+            get { throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC"); }
+        }
+
+        bool IDataItem.PreventDuplicateEvents { get; set; }
+
+        DataItemQuality IDataItem.Quality { get; set; }
+
+        void IDataItem.SetQualityToUnknown()
+        {
+            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+        }
+
+        void IDataItem.SetValueForced(VariantValue newValue)
+        {
+            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+        }
+
+        void IDataItem.SetValueSilent(object value, DataItemQuality quality)
+        {
+            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+        }
+
+        int IDataItem.UpdateRate { get; set; }
+
+        object IDataItem.ValidateValue(object value)
+        {
+            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+        }
+
+        void IDataItemBase.BatchRead()
+        {
+            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+        }
+
+        bool IDataItemBase.BatchWrite(object value)
+        {
+            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+        }
+
+        string IDataItemBase.FullName
+        {
+            get { throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC"); }
+        }
+
+        bool IDataItemBase.IsBadQuality
+        {
+            get { throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC"); }
+        }
+
+        bool IDataItemBase.IsGoodQuality
+        {
+            get { throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC"); }
+        }
+
+        bool IDataItemBase.IsUncertainQuality
+        {
+            get { throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC"); }
+        }
+
+        bool IDataItemBase.LogToAuditTrail { get; set; }
+
+        bool IDataItemBase.Offline { get; set; }
+
+        event ValueChangedEventHandler IDataItemBase.QualityChange
+        {
+            add { }
+            remove { }
+        }
+
+        void IDataItemBase.Read()
+        {
+            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+        }
+
+        event ValueChangedEventHandler IDataItemBase.ValueChangeOrError
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler IDataItemBase.ValueOff
+        {
+            add { }
+            remove { }
+        }
+
+        event EventHandler IDataItemBase.ValueOn
+        {
+            add { }
+            remove { }
         }
 
         #endregion

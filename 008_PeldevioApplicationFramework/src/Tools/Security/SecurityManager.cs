@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -96,6 +97,54 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         /// </summary>
         public void EndInit()
         {
+        }
+
+        #endregion
+    
+
+        #region ISecurityManager
+
+        bool ISecurityManager.AddGroup(ISecurityGroup securityGroup)
+        {
+            throw new NotImplementedException("Security: users, login, logout and access rights");
+        }
+
+        void ISecurityManager.AddUser(ISecurityUser newUser)
+        {
+            throw new NotImplementedException("Security: users, login, logout and access rights");
+        }
+
+        ISecurityUser ISecurityManager.AddUser(string name, byte[] password)
+        {
+            throw new NotImplementedException("Security: users, login, logout and access rights");
+        }
+
+        bool ISecurityManager.AutomaticLogoutEnabled { get; set; }
+
+        int ISecurityManager.AutomaticLogoutMinutes { get; set; }
+
+        string ISecurityManager.FilePath
+        {
+            get { throw new NotImplementedException("Security: users, login, logout and access rights"); }
+        }
+
+        int ISecurityManager.MinimumPasswordLength { get; set; }
+
+        bool ISecurityManager.RemoveGroup(ISecurityGroup securityGroup)
+        {
+            throw new NotImplementedException("Security: users, login, logout and access rights");
+        }
+
+        bool ISecurityManager.RemoveUser(ISecurityUser securityUser)
+        {
+            throw new NotImplementedException("Security: users, login, logout and access rights");
+        }
+
+        VisibilityModes ISecurityManager.VisibilityOnAccessDenied { get; set; }
+
+        List<ISecurityUser> ISecurityManager.VisibleUsers
+        {
+            get { throw new NotImplementedException("Security: users, login, logout and access rights"); }
         }
 
         #endregion
