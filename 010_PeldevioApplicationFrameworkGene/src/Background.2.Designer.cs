@@ -19,7 +19,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// </summary>
     /// <seealso cref="Peldevio.ApplicationFramework.Controls.Controls.Form" />
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public partial class Background : Form
+    public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Connects the data bindings.

@@ -6,7 +6,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// <summary>
 	/// Screen Background 的類別。
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
 	{
 		

@@ -13,7 +13,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Representing Peldevio.ApplicationFramework.Generated.Drive_Hardware screen
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-	public class Drive_Hardware : global::Peldevio.ApplicationFramework.Controls.Background
+	public class Drive_Hardware : global::Peldevio.ApplicationFramework.Generated.Background
 	{
 		private global::Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle7;
 		

@@ -13,10 +13,8 @@ namespace Peldevio.ApplicationFramework.Generated
 {
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Generated.UsedFonts;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.ObjectLinking;
-    using Peldevio.ApplicationFramework.Runtime.Core;
     using System.ComponentModel;
     
     

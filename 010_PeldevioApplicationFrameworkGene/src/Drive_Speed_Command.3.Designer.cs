@@ -8,14 +8,11 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common;
 	using Peldevio.ApplicationFramework.Common.Localization;
 	using Peldevio.ApplicationFramework.Interfaces;
-	using Peldevio.ApplicationFramework.Interfaces.Resources;
 	using Peldevio.ApplicationFramework.Tools.Resources;
 	using Peldevio.ApplicationFramework.Tools.Sounds;
-	using Peldevio.ApplicationFramework.Interfaces.ScreenObjects;
 	using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Interfaces.Controls.UDSs;
     using Peldevio.ApplicationFramework.Tools.Common;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using System.ComponentModel.Design.Serialization;

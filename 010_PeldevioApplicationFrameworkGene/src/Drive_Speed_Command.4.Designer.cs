@@ -7,7 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Drive_Speed_Command
     /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Drive_Speed_Command : Peldevio.ApplicationFramework.Generated.Background
     {
         private void InitializeComponentPart8()

@@ -14,7 +14,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     /// <summary>
     /// Summary description for Drive_Speed_Command.
     /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Drive_Speed_Command : Peldevio.ApplicationFramework.Generated.Background {
 
         /// <summary>

@@ -4,7 +4,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Interfaces;
 	
 	
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class Drive_Speed_Command : Background
 	{
 		private Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle7;

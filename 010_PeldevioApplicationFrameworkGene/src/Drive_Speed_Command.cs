@@ -21,7 +21,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Controls.LlmdControls;
     using Peldevio.ApplicationFramework.Generated;
     using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Interfaces.Logging;
     using Peldevio.ApplicationFramework.Tools;
     
     

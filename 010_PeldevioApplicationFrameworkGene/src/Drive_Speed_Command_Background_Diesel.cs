@@ -9,8 +9,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using System.Drawing;
 	using System.Drawing.Drawing2D;
 	using System.Runtime.CompilerServices;
-	using Peldevio.ApplicationFramework.Generated.DataSourceClassCollection;
-	using Peldevio.ApplicationFramework.Generated.ItemTemplateCollection;
     using Peldevio.ApplicationFramework.Controls;
 	using Peldevio.ApplicationFramework.Controls.Controls;
 	using Peldevio.ApplicationFramework.Generated;
@@ -19,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Interfaces;
 
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Drive_Speed_Command : Background
     {
 

@@ -20,7 +20,6 @@ using Peldevio.ApplicationFramework.Generated;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Drive_Speed_Command : Background
 	{
 		/// <summary>

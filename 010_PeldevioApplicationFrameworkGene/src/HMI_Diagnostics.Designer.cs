@@ -8,7 +8,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common.Service;
     using Peldevio.ApplicationFramework.Common.Data;
-    using Peldevio.ApplicationFramework.Outputs;
     using Common=Peldevio.ApplicationFramework.Common;
     using Controls=Peldevio.ApplicationFramework.Controls.Controls;
     using Alias=Peldevio.ApplicationFramework.Common.Alias;

@@ -30,8 +30,6 @@ namespace Peldevio.ApplicationFramework.Generated
    using Peldevio.ApplicationFramework.Tools.BackgroundDispatching;
    using Peldevio.ApplicationFramework.Tools.Data;
    using Peldevio.ApplicationFramework.Tools.Attributes;
-   using Peldevio.ApplicationFramework.Interfaces.Attributes;
-   using Peldevio.ApplicationFramework.Interfaces.Controls.ScreenServices;
    using Peldevio.ApplicationFramework.Tools.DataProvider;
    using Peldevio.ApplicationFramework.Common.Alias.Entities;
    using Peldevio.ApplicationFramework.Common.DataActionCF;
@@ -41,7 +39,6 @@ namespace Peldevio.ApplicationFramework.Generated
    using Peldevio.ApplicationFramework.Tools.OpcUaClient;
    using Peldevio.ApplicationFramework.Tools.OpcUaServer;
    using Peldevio.ApplicationFramework.Tools.OpcUaWrapper;
-   using Peldevio.ApplicationFramework.Manufactured;
    #endregion
    
    /// <summary>
@@ -821,7 +818,7 @@ namespace Peldevio.ApplicationFramework.Generated
          this.m_Text5.Text = multiLanguageResourceManager.GetText(@"Languages.Text5.Text", @"SELECT LANGUAGE");
          // The cast and null check guard the call to ApplyResourcesOnForm, which is made only when
          // this screen is a Form.
-         Form form = this as Form;
+         Peldevio.ApplicationFramework.Controls.Controls.Form form = this as Peldevio.ApplicationFramework.Controls.Controls.Form;
          if (form != null)
          {
             form.ApplyResourcesOnForm();

@@ -3,8 +3,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Generated Screen class.
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Background
+    public partial class Main_Screen : Peldevio.ApplicationFramework.Generated.Background
     {
         /// <summary>
         /// Generated InitializeComponentPart2 method.

@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.CodeBehind;
-    using Peldevio.ApplicationFramework.Interfaces.AdvancedAnimation;
 
 
     public partial class Main_Screen

@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using Microsoft.WindowsCE.Forms;
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Main_Screen : Background
 	{
         #region Fields

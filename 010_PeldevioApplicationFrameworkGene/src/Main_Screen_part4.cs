@@ -18,14 +18,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Toolkit.Authentications;
     using Peldevio.ApplicationFramework.Common.Toolkit.Licensing;
     using Peldevio.ApplicationFramework.Common.Toolkit.Logging;
-    using Peldevio.ApplicationFramework.Generated.Datasources;
-    using Peldevio.ApplicationFramework.Generated.HelpSystem;
-    using Peldevio.ApplicationFramework.Generated.Menus;
-    using Peldevio.ApplicationFramework.Generated.PeldevioProject;
-    using Peldevio.ApplicationFramework.Generated.NetworkSettings;
-    using Peldevio.ApplicationFramework.Generated.Resources.LocalizedStrings;
-    using Peldevio.ApplicationFramework.Generated.Resources.UnlocalizableStrings;
-    using Peldevio.ApplicationFramework.Generated.Schedulers;
     using Peldevio.ApplicationFramework.Interfaces;
     
     

@@ -83,7 +83,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Controls.Symbol.Script;
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class Network_Settings : Peldevio.ApplicationFramework.Controls.Controls.Background
+	public class Network_Settings : Peldevio.ApplicationFramework.Generated.Background
 	{
 		Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox2;
 		Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle7;

@@ -5,6 +5,8 @@ namespace Peldevio.ApplicationFramework.Generated
    using System.ComponentModel;
    using System.Drawing;
    using System.Windows.Forms;
+   using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+   using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
    using System.Resources;
    using Peldevio.ApplicationFramework;
    using Peldevio.ApplicationFramework.Common.Alias;

@@ -13,12 +13,13 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
     using Peldevio.ApplicationFramework.Tools.Security;
-    using Peldevio.Language.Miscellaneous;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+    using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
     
     
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -7,7 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated
   using System.ComponentModel;
   using System.Drawing;
   using System.Windows.Forms;
-  using Peldevio.ApplicationFramework.AttributesCF;
   using Peldevio.ApplicationFramework.Common;
   using Peldevio.ApplicationFramework.Common.Actions;
   using Peldevio.ApplicationFramework.Common.Alias;

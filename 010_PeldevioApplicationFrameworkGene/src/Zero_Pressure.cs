@@ -41,7 +41,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Serializer;
     using System.ComponentModel.Design.Serialization;
-    using Peldevio.ApplicationFramework.Runtime.Multithreading;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Controls.Charts;
