@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using Peldevio.ApplicationFramework.Interfaces;
+
+namespace Peldevio.ApplicationFramework.Common.Runtime
+{
+    /// <summary>
+    /// The project's settings of the panel: backlight, serial ports, key beep, time zone,
+    /// FTP and VNC servers, shell password and project identity.
+    /// </summary>
+    public class SystemSettings : ISystemSettings
+    {
+        #region ISystemSettings Members
+
+        /// <summary>
+        /// Gets or sets the GUID of the project.
+        /// </summary>
+        public Guid ProjectGuid { get; set; }
+
+        /// <summary>
+        /// Gets a value indicating whether this is the first start after a new project was downloaded.
+        /// </summary>
+        public bool IsStartupAfterNewProjectDownload
+        {
+            get { throw new NotImplementedException("The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen"); }
+        }
+
+        public bool AutomaticallyTurnOfBacklight { get; set; }
+
+        public double BacklightTimeout { get; set; }
+
+        public bool KeepBacklightOnIfNotifierWindowIsVisible { get; set; }
+
+        public IDictionary<ComPort, PortMode> ComPortModes { get; set; }
+
+        public bool KeyBeep { get; set; }
+
+        public string TimeZoneDisplayName { get; set; }
+
+        public int RegionLCID { get; set; }
+
+        public bool AdjustForDaylightSaving { get; set; }
+
+        public bool FtpServerEnabled { get; set; }
+
+        public bool FtpServerAllowAnonymous { get; set; }
+
+        public string FtpServerDefaultDir { get; set; }
+
+        public string NTLMUser { get; set; }
+
+        public string NTLMPassword { get; set; }
+
+        public bool VncServerEnabled { get; set; }
+
+        public int VncTcpPort { get; set; }
+
+        public int VncHttpTcpPort { get; set; }
+
+        public string VncViewOnlyPassword { get; set; }
+
+        public string VncFullAccessPassword { get; set; }
+
+        public bool IsKeyPanel { get; set; }
+
+        public string AlarmButtonShowScreenTarget { get; set; }
+
+        public int ScreenRotationAngle { get; set; }
+
+        public string BeShellMenuPassword { get; set; }
+
+        #endregion
+    }
+}
