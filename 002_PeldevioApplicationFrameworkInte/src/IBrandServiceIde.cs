@@ -1,5 +1,4 @@
 using System.Drawing;
-using Peldevio.ApplicationFramework.Interfaces.Services;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

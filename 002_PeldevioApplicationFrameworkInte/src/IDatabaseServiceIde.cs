@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using Peldevio.ApplicationFramework.Tools.DatabaseAction;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

@@ -1,11 +1,7 @@
 using System;
 using System.ComponentModel;
-using Microsoft.Practices.Prism.Regions;
 using Peldevio.ApplicationFramework.Interfaces.Events;
-using Peldevio.ApplicationFramework.Interfaces.Migration;
 using Peldevio.ApplicationFramework.Interfaces.PropertiesView;
-using Peldevio.ApplicationFramework.Interfaces.PropertiesView.Model;
-using Peldevio.ApplicationFramework.Interfaces.PropertyPages;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using Microsoft.Practices.Prism.Regions;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 
 namespace Peldevio.ApplicationFramework.Interfaces

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Peldevio.ApplicationFramework.Interfaces.Migration;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

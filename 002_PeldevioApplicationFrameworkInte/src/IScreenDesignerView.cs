@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Practices.Prism.Regions;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 
 namespace Peldevio.ApplicationFramework.Interfaces

@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Interfaces.Content.Utilities;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

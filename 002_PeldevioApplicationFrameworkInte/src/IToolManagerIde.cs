@@ -1,4 +1,3 @@
-using Microsoft.Practices.Prism.Regions;
 using System;
 using System.Collections.Generic;
 

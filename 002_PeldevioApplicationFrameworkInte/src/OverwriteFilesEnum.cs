@@ -12,6 +12,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
     [XmlEnum(Name = "None")]
     None = 1,
     [XmlEnum(Name = "All")]
-    All = 2
+    All = 2,
+    True = Select,
+    Never = All,
+    Always = None
   }
 }

@@ -28,6 +28,22 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// <summary>
     /// The file on the terminal is empty...prefering to overwrite what appears to be an invalid file
     /// </summary>
-    TerminalEmpty
+    TerminalEmpty,
+    /// <summary>
+    /// The file on the server has the time of the local file
+    /// </summary>
+    FileExistOnServerAndIdentical,
+    /// <summary>
+    /// The file on the server is newer than the local file
+    /// </summary>
+    FileExistOnServerAndNewer,
+    /// <summary>
+    /// The file on the server is older than the local file
+    /// </summary>
+    FileExistOnServerAndOlder,
+    /// <summary>
+    /// The file does not exist on the server
+    /// </summary>
+    FileNotExistOnServer
   }
 }

@@ -24,6 +24,22 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// <summary>
     /// Executing commands
     /// </summary>
-    ExecuteCommand
+    ExecuteCommand,
+    /// <summary>
+    /// Download of the project, followed by starting it
+    /// </summary>
+    Normal,
+    /// <summary>
+    /// Transfer of files from the panel, without starting a project
+    /// </summary>
+    NotDeploy,
+    /// <summary>
+    /// Running the pre-transfer commands
+    /// </summary>
+    Deploy,
+    /// <summary>
+    /// Running the post-transfer commands
+    /// </summary>
+    AfterDeploy
   }
 }

@@ -12,6 +12,14 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// <summary>
     /// Connected
     /// </summary>
-    Connected
+    Connected,
+    /// <summary>
+    /// No transfer is running (the state a transfer starts from)
+    /// </summary>
+    Idle = Disconnected,
+    /// <summary>
+    /// A transfer is running
+    /// </summary>
+    Running = Connected
   }
 }

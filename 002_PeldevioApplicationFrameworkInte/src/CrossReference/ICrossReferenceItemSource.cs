@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
-using Microsoft.Practices.Prism.Regions;
 using Peldevio.ApplicationFramework.SignatureInterfaces.CrossReference;
 
 namespace Peldevio.ApplicationFramework.Interfaces.CrossReference

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
-using Microsoft.Practices.Prism.Regions;
 using Peldevio.ApplicationFramework.SignatureInterfaces.CrossReference;
-using Peldevio.ApplicationFramework.SignatureInterfaces.CrossReference.DataItemReference;
 
 namespace Peldevio.ApplicationFramework.Interfaces.CrossReference
 {

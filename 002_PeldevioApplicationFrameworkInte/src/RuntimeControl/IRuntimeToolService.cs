@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
-using Microsoft.Practices.Prism.Regions;
 
 namespace Peldevio.ApplicationFramework.Interfaces.RuntimeControl
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Peldevio.ApplicationFramework.Interfaces.StructuredType.Entities;
 
 namespace Peldevio.ApplicationFramework.Interfaces.StructuredType.Misc
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Peldevio.ApplicationFramework.Interfaces.StructuredType.Entities;
 using Peldevio.ApplicationFramework.Interfaces.StructuredType.LightweightRepresentation;
 using Peldevio.ApplicationFramework.Interfaces.StructuredType.Misc;
 

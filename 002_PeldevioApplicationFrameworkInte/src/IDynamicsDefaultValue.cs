@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// A dynamics converter that has a default value.
+    /// </summary>
+    public interface IDynamicsDefaultValue
+    {
+    }
+}

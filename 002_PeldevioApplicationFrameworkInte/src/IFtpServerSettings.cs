@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// The FTP server settings of the project.
+    /// </summary>
+    public interface IFtpServerSettings
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// The settings of an import.
+    /// </summary>
+    public interface IImportSettings
+    {
+    }
+}

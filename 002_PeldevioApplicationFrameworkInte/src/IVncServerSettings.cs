@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// The VNC server settings of the project.
+    /// </summary>
+    public interface IVncServerSettings
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// Describes the effects of a design-time object.
+    /// </summary>
+    public interface IEffectsInfo
+    {
+    }
+}

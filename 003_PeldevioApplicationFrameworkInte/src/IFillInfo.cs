@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// Describes a fill property of a design-time object.
+    /// </summary>
+    public interface IFillInfo
+    {
+    }
+}

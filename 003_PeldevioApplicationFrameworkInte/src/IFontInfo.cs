@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// Describes the font of a design-time object.
+    /// </summary>
+    public interface IFontInfo
+    {
+    }
+}

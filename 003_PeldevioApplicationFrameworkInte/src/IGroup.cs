@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// A group of screen objects.
+    /// </summary>
+    public interface IGroup
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// Represents the snap styles.
+    /// </summary>
+    public enum SnapStyle
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// The direction to move in the tab order.
+    /// </summary>
+    public enum TabDirection
+    {
+    }
+}

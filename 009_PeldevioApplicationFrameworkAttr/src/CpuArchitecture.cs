@@ -1,0 +1,9 @@
+/*
+ * The processor architectures a platform export is for.
+ */
+namespace Peldevio.ApplicationFramework.Attributes
+{
+	public enum CpuArchitecture
+	{
+	}
+}
