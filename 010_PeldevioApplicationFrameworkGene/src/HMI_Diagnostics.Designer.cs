@@ -12,7 +12,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Controls=Peldevio.ApplicationFramework.Controls.Controls;
     using Alias=Peldevio.ApplicationFramework.Common.Alias;
     using Symbol=Peldevio.ApplicationFramework.Controls.Symbol;
-    using Commands=Peldevio.ApplicationFramework.Common.Drawing.Commands;
     using Dynamics=Peldevio.ApplicationFramework.Common.Dynamics;
     using VirtualKeyboard=Peldevio.ApplicationFramework.Services.VirtualKeyboard;
     using Script=Peldevio.ApplicationFramework.Controls.Script;

@@ -10,7 +10,6 @@ using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using TextureWrapMode = Peldevio.ApplicationFramework.Common.Graphics.Logic.TextureWrapMode;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
