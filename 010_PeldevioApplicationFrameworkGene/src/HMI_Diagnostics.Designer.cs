@@ -543,7 +543,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_LinearMeter1.MinorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
             this.m_LinearMeter1.MinorTickCount = 1;
             this.m_LinearMeter1.Name = "m_LinearMeter1";
-            this.m_LinearMeter1.Orientation = Controls.OrientationCF.Vertical;
+            this.m_LinearMeter1.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_LinearMeter1.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
             this.m_LinearMeter1.ScaleVisible = false;
             this.m_LinearMeter1.ScreenOwnerName = "HMI_Diagnostics";
@@ -573,7 +573,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_LinearMeter2.MinorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
             this.m_LinearMeter2.MinorTickCount = 1;
             this.m_LinearMeter2.Name = "m_LinearMeter2";
-            this.m_LinearMeter2.Orientation = Controls.OrientationCF.Vertical;
+            this.m_LinearMeter2.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_LinearMeter2.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
             this.m_LinearMeter2.ScaleVisible = false;
             this.m_LinearMeter2.ScreenOwnerName = "HMI_Diagnostics";
@@ -604,7 +604,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Slider2.MinorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
             this.m_Slider2.MinorTickCount = 1;
             this.m_Slider2.Name = "m_Slider2";
-            this.m_Slider2.Orientation = Controls.OrientationCF.Vertical;
+            this.m_Slider2.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_Slider2.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
             this.m_Slider2.ScaleVisible = false;
             this.m_Slider2.ScreenOwnerName = "HMI_Diagnostics";
