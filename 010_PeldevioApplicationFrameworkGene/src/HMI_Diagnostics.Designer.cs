@@ -12,7 +12,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Controls=Peldevio.ApplicationFramework.Controls.Controls;
     using Alias=Peldevio.ApplicationFramework.Common.Alias;
     using Symbol=Peldevio.ApplicationFramework.Controls.Symbol;
-    using Commands=Peldevio.ApplicationFramework.Common.Drawing.Commands;
     using Dynamics=Peldevio.ApplicationFramework.Common.Dynamics;
     using VirtualKeyboard=Peldevio.ApplicationFramework.Services.VirtualKeyboard;
     using Script=Peldevio.ApplicationFramework.Controls.Script;
@@ -544,7 +543,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_LinearMeter1.MinorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
             this.m_LinearMeter1.MinorTickCount = 1;
             this.m_LinearMeter1.Name = "m_LinearMeter1";
-            this.m_LinearMeter1.Orientation = Controls.OrientationCF.Vertical;
+            this.m_LinearMeter1.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_LinearMeter1.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
             this.m_LinearMeter1.ScaleVisible = false;
             this.m_LinearMeter1.ScreenOwnerName = "HMI_Diagnostics";
@@ -574,7 +573,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_LinearMeter2.MinorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
             this.m_LinearMeter2.MinorTickCount = 1;
             this.m_LinearMeter2.Name = "m_LinearMeter2";
-            this.m_LinearMeter2.Orientation = Controls.OrientationCF.Vertical;
+            this.m_LinearMeter2.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_LinearMeter2.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
             this.m_LinearMeter2.ScaleVisible = false;
             this.m_LinearMeter2.ScreenOwnerName = "HMI_Diagnostics";
@@ -605,7 +604,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Slider2.MinorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
             this.m_Slider2.MinorTickCount = 1;
             this.m_Slider2.Name = "m_Slider2";
-            this.m_Slider2.Orientation = Controls.OrientationCF.Vertical;
+            this.m_Slider2.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_Slider2.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
             this.m_Slider2.ScaleVisible = false;
             this.m_Slider2.ScreenOwnerName = "HMI_Diagnostics";
