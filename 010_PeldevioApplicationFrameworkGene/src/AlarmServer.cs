@@ -8,11 +8,9 @@ using Peldevio.ApplicationFramework;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools.DynamicAssembly;
 
 #region PeldevioAF Templates
 using Peldevio.ApplicationFramework.Tools.Alarm;
-using Peldevio.ApplicationFramework.Tools.Trigger;
 #endregion
 
 namespace Peldevio.ApplicationFramework.Generated

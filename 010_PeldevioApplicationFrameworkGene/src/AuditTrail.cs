@@ -1,31 +1,20 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
     using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.Commands;
-    using Peldevio.ApplicationFramework.Common.Converters;
     using Peldevio.ApplicationFramework.Common.Designer;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
-    using Peldevio.ApplicationFramework.Common.Primitives.Basic;
     using Peldevio.ApplicationFramework.Common.Runtime;
-    using Peldevio.ApplicationFramework.Common.Screens;
     using Peldevio.ApplicationFramework.Common.Service;
     using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Alarm;
     using Peldevio.ApplicationFramework.Controls.AuditTrail;
-    using Peldevio.ApplicationFramework.Controls.Chart;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.CustomizedScreen;
-    using Peldevio.ApplicationFramework.Controls.DataAccessViewer;
-    using Peldevio.ApplicationFramework.Controls.DataAccessViewer.Events;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Generated;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.OpcServer;
     using Peldevio.ApplicationFramework.Tools.ScriptModule;
     using Peldevio.ApplicationFramework.Tools.Security;
-    using Peldevio.ApplicationFramework.Tools.SharedMemoryTags;
     using System.ComponentModel;
     using System.Windows.Forms;
     

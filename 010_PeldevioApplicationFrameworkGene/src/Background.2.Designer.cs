@@ -4,14 +4,9 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Functions;
     using Peldevio.ApplicationFramework.Common.Graphics;
-    using Peldevio.ApplicationFramework.Common.Graphics.Drawing;
-    using Peldevio.ApplicationFramework.Common.Graphics.Transforms;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Windows;
-    using Peldevio.ApplicationFramework.Tools.DataSourceHelpers;
         
     /// <summary>
     /// Class Background.

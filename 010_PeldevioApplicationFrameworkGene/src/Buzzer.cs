@@ -7,17 +7,12 @@ namespace Peldevio.ApplicationFramework.Generated
 {
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Designer;
-    using Peldevio.ApplicationFramework.Common.MessageBoxStyling;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.Runtime;
     using Peldevio.ApplicationFramework.Tools.DataLogger;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.OpcClientHistoricalAccess;
-    using Peldevio.ApplicationFramework.Tools.OpcServer;
-    using Peldevio.ApplicationFramework.Tools.ScalingTags;
     using Peldevio.ApplicationFramework.Tools.ScriptModule;
     using Peldevio.ApplicationFramework.Tools.Security;
-    using Peldevio.ApplicationFramework.Tools.SharedMemoryTags;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

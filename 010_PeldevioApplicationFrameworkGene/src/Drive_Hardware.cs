@@ -7,7 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Controls.Script;
 	using Peldevio.ApplicationFramework.Controls.Symbol;
 	using Peldevio.ApplicationFramework.Interfaces;
-	using Peldevio.ApplicationFramework.Tools.Controls.ScreenBoundMessageDialogStrongTyping;
 	
 	/// <summary>
 	/// Representing Peldevio.ApplicationFramework.Generated.Drive_Hardware screen

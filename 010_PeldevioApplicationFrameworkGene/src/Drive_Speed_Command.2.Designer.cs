@@ -8,23 +8,8 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Interfaces;
     using System.Drawing;
     #region Namespace Using Directive List
-    using Peldevio.ApplicationFramework.Tools.Command;
-    using Peldevio.ApplicationFramework.Tools.Command.Symbol;
-    using Peldevio.ApplicationFramework.Tools.CommunicationSimulator;
-    using Peldevio.ApplicationFramework.Tools.CycleDataManagement;
     using Peldevio.ApplicationFramework.Tools.Database;
-    using Peldevio.ApplicationFramework.Tools.ExceptionLogging;
-    using Peldevio.ApplicationFramework.Tools.Gesture;
-    using Peldevio.ApplicationFramework.Tools.LanguageSwitch;
-    using Peldevio.ApplicationFramework.Tools.PasswordManager;
-    using Peldevio.ApplicationFramework.Tools.ResourceReplacement;
-    using Peldevio.ApplicationFramework.Tools.ScreenManager;
     using Peldevio.ApplicationFramework.Tools.Security;
-    using Peldevio.ApplicationFramework.Tools.Shortcut;
-    using Peldevio.ApplicationFramework.Tools.Trend;
-    using Peldevio.ApplicationFramework.Tools.UserManagement;
-    using Peldevio.ApplicationFramework.Tools.UserManagement.Symbol;
-    using Peldevio.ApplicationFramework.Tools.Watch;
     #endregion
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

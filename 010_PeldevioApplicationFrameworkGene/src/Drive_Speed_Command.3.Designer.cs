@@ -6,14 +6,10 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Peldevio.ApplicationFramework.Common;
-	using Peldevio.ApplicationFramework.Common.Localization;
 	using Peldevio.ApplicationFramework.Interfaces;
-	using Peldevio.ApplicationFramework.Tools.Resources;
-	using Peldevio.ApplicationFramework.Tools.Sounds;
 	using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Tools.Common;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using System.ComponentModel.Design.Serialization;
     using System.Resources;

@@ -8,10 +8,7 @@ using Peldevio.ApplicationFramework.Common.Alias.Entities;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Tools.Common;
-using Peldevio.ApplicationFramework.Tools.GraphicalEditing;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-using Peldevio.ApplicationFramework.Tools.Project;
 using ProgressControl = Peldevio.ApplicationFramework.Controls.Controls.ProgressControl;
 
 namespace Peldevio.ApplicationFramework.Generated

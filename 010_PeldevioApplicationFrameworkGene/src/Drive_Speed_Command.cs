@@ -8,17 +8,11 @@ namespace Peldevio.ApplicationFramework.Generated {
     using System.ComponentModel;
     using System.Xml.Serialization;
     using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.Calculation;
-    using Peldevio.ApplicationFramework.Common.Constants;
-    using Peldevio.ApplicationFramework.Common.Device;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Logging;
-    using Peldevio.ApplicationFramework.Common.XmlSerializers;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.LlmdControls;
     using Peldevio.ApplicationFramework.Generated;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools;

@@ -15,7 +15,6 @@ using Peldevio.ApplicationFramework.Tools;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using System.Drawing.Drawing2D;
-using Peldevio.ApplicationFramework.Common.Drawing;
 using Peldevio.ApplicationFramework.Generated;
 
 namespace Peldevio.ApplicationFramework.Generated

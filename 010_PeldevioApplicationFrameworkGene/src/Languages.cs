@@ -16,8 +16,6 @@ namespace Peldevio.ApplicationFramework.Generated
    using System.Drawing;
    using System.Windows.Forms;
 
-   using Peldevio.ApplicationFramework.Common.ColorTable;
-   using Peldevio.ApplicationFramework.Common.Constants;
    using Peldevio.ApplicationFramework.Common.Dynamics;
    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
    using Peldevio.ApplicationFramework.Common.MultiLanguage;
@@ -27,18 +25,8 @@ namespace Peldevio.ApplicationFramework.Generated
    using Peldevio.ApplicationFramework.Controls.Symbol;
    using Peldevio.ApplicationFramework.Generated;
    using Peldevio.ApplicationFramework.Interfaces;
-   using Peldevio.ApplicationFramework.Tools.BackgroundDispatching;
-   using Peldevio.ApplicationFramework.Tools.Data;
-   using Peldevio.ApplicationFramework.Tools.Attributes;
-   using Peldevio.ApplicationFramework.Tools.DataProvider;
    using Peldevio.ApplicationFramework.Common.Alias.Entities;
-   using Peldevio.ApplicationFramework.Common.DataActionCF;
-   using Common.DataUpdateService;
    using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-   using Peldevio.ApplicationFramework.Tools.OpcDaClient;
-   using Peldevio.ApplicationFramework.Tools.OpcUaClient;
-   using Peldevio.ApplicationFramework.Tools.OpcUaServer;
-   using Peldevio.ApplicationFramework.Tools.OpcUaWrapper;
    #endregion
    
    /// <summary>

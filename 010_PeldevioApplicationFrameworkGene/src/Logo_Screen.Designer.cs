@@ -4,10 +4,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     using System.Drawing;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic.Shape;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Base;
-    using Peldevio.ApplicationFramework.Controls.GlobalScriptApi;
     using System.Runtime.InteropServices;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using System.ComponentModel;

@@ -5,10 +5,8 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools;
     using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Design;
     using Peldevio.ApplicationFramework.Controls.Symbol;
     using Peldevio.ApplicationFramework.Controls.Script;
-    using Peldevio.ApplicationFramework.Controls.ExtendedControls;
 
     public partial class Main_Screen : Background
     {

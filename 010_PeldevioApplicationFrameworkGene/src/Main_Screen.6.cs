@@ -10,7 +10,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Drawing;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools.CodeBehind;
 
 
     public partial class Main_Screen

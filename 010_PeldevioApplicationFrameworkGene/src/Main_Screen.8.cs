@@ -5,9 +5,7 @@ using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Common.Converters;
 using Peldevio.ApplicationFramework.Common.Data;
-using Peldevio.ApplicationFramework.Common.Drawing;
 
 namespace Peldevio.ApplicationFramework.Generated {
     using global::Peldevio.ApplicationFramework.Common.Dynamics;

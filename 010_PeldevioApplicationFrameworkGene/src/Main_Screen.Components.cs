@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools.DBManager;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

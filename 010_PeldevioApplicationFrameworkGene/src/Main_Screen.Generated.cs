@@ -10,7 +10,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Peldevio.ApplicationFramework.Common.Attributes;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Interfaces;
     

@@ -9,15 +9,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics;
-    using Peldevio.ApplicationFramework.Common.Graphics.Imaging;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Graphics.Transformation;
-    using Peldevio.ApplicationFramework.Common.Localization;
-    using Peldevio.ApplicationFramework.Common.Resources;
-    using Peldevio.ApplicationFramework.Common.Toolkit;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Authentications;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Licensing;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Logging;
     using Peldevio.ApplicationFramework.Interfaces;
     
     

@@ -7,11 +7,9 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     
     using Peldevio.ApplicationFramework.Tools;
-    using Peldevio.ApplicationFramework.Tools.Toolbox;
     using Peldevio.ApplicationFramework.Interfaces;
     
     using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Configuration.CE;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Controls.Symbol;
@@ -24,15 +22,9 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.Utilities;
     
-    using Peldevio.ApplicationFramework.Tools.ExplorerBar;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-    using Peldevio.ApplicationFramework.Tools.CEConfiguration;
-    using Peldevio.ApplicationFramework.Tools.ReportCreator;
-    using Peldevio.ApplicationFramework.Tools.Trending;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.ProjectManager;
     using Peldevio.ApplicationFramework.Tools.Symbol;
-    using Peldevio.ApplicationFramework.Tools.QuickReference;
     
     
     /// <summary>

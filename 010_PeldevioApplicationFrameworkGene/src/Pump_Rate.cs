@@ -8,15 +8,12 @@ namespace Peldevio.ApplicationFramework.Generated
   using System.Drawing;
   using System.Windows.Forms;
   using Peldevio.ApplicationFramework.Common;
-  using Peldevio.ApplicationFramework.Common.Actions;
   using Peldevio.ApplicationFramework.Common.Alias;
   using Peldevio.ApplicationFramework.Common.Alias.Entities;
   using Peldevio.ApplicationFramework.Common.Data;
   using Peldevio.ApplicationFramework.Common.Dynamics;
   using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-  using Peldevio.ApplicationFramework.Common.Graphics.Primitives;
   using Peldevio.ApplicationFramework.Common.MultiLanguage;
-  using Peldevio.ApplicationFramework.Common.AlarmLog;
   using Peldevio.ApplicationFramework.Controls;
   using Peldevio.ApplicationFramework.Controls.Controls;
   using Peldevio.ApplicationFramework.Controls.Script;
@@ -25,8 +22,6 @@ namespace Peldevio.ApplicationFramework.Generated
   using Peldevio.ApplicationFramework.Tools;
   using Peldevio.ApplicationFramework.Tools.MultiLanguage;
   using Peldevio.ApplicationFramework.Tools.OpcClient;
-  using Peldevio.ApplicationFramework.Tools.Kbd;
-  using Peldevio.ApplicationFramework.Tools.Keypad;
   using ScriptScreen = Peldevio.ApplicationFramework.Controls.Script;
 
   #endregion

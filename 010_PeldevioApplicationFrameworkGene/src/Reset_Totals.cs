@@ -1,7 +1,6 @@
 using System;
 using Peldevio.ApplicationFramework.Interfaces;
 using System.Collections.Generic;
-using Peldevio.ApplicationFramework.Tools.Recipe;
 using Peldevio.ApplicationFramework.Tools;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using Peldevio.ApplicationFramework.Common;

@@ -2,7 +2,6 @@ using Peldevio.ApplicationFramework;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools.DataTypes;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
 using System;
 using System.CodeDom.Compiler;

@@ -4,9 +4,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.DataMining;
-    using Peldevio.ApplicationFramework.Tools.CalculationBlock;
-    using Peldevio.ApplicationFramework.Tools.SecurityManager;
     using Peldevio.ApplicationFramework.Tools;
     using log4net;
     /// <summary>

@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Designer;
-    using Peldevio.ApplicationFramework.Common.Attributes;
     using Peldevio.ApplicationFramework.Tools;
     using Peldevio.ApplicationFramework.Common.MessageLibrary;
     #endregion 

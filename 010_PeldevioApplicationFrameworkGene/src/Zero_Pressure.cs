@@ -7,12 +7,9 @@ using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Common.Graphics;
-using Peldevio.ApplicationFramework.Common.Graphics.Primitives;
-using Peldevio.ApplicationFramework.Common.Graphics.Styling;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Common.Serializer;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using System.ComponentModel.Design.Serialization;
 
@@ -28,22 +25,16 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools.ScriptModule;
     using Peldevio.ApplicationFramework.Common.Alias;
     using Peldevio.ApplicationFramework.Common.Alias.Entities;
-    using Peldevio.ApplicationFramework.Common.Alias.Resolvers;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Generated;
     using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Charts.Controls;
     using Peldevio.ApplicationFramework.Common.Graphics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Graphics.Styling;
-    using Peldevio.ApplicationFramework.Common.Graphics.Primitives;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Serializer;
     using System.ComponentModel.Design.Serialization;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-    using Peldevio.ApplicationFramework.Controls.Charts;
     
     
     /// <summary>
