@@ -17,5 +17,22 @@ namespace Peldevio.ApplicationFramework.Common.MessageLibrary
         {
             get { return m_Messages; }
         }
+
+        /// <summary>
+        /// Gets the message item that holds the value: the first whose interval from
+        /// <see cref="MessageItem.StartValue"/> to <see cref="MessageItem.EndValue"/>, both included, holds it.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        /// <returns>The message item, or <c>null</c> if no item holds the value.</returns>
+        public MessageItem GetMessageItem(double value)
+        {
+            foreach (MessageItem messageItem in m_Messages)
+            {
+                if (messageItem.Contains(value))
+                    return messageItem;
+            }
+
+            return null;
+        }
     }
 }

@@ -57,6 +57,20 @@ namespace Peldevio.ApplicationFramework.Common.MessageLibrary
 
         #endregion
 
+        #region Methods
+
+        /// <summary>
+        /// Tells whether the value lies from <see cref="StartValue"/> to <see cref="EndValue"/>, both included.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        /// <returns><c>true</c> if the text is shown for the value.</returns>
+        public bool Contains(double value)
+        {
+            return value >= m_StartValue && value <= m_EndValue;
+        }
+
+        #endregion
+
         #region ISupportInitialize Members
 
         /// <summary>

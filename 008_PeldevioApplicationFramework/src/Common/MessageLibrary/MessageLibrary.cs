@@ -1,18 +1,32 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.MessageLibrary
 {
     /// <summary>
     /// The application's text library: message groups whose texts screen objects show by value.
-    /// The generated TextLibrary component derives from it.
+    /// The generated TextLibrary component derives from it; it makes itself the application's
+    /// text library in the service container, where the message library converters find it.
     /// </summary>
     public class MessageLibrary : Component, ISupportMultiLanguage
     {
         #region Fields
 
         private readonly Collection<MessageGroup> m_Groups = new Collection<MessageGroup>();
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MessageLibrary"/> class.
+        /// </summary>
+        public MessageLibrary()
+        {
+            ServiceContainerCF.Instance.ReplaceService(typeof(MessageLibrary), this);
+        }
 
         #endregion
 
@@ -29,6 +43,22 @@ namespace Peldevio.ApplicationFramework.Common.MessageLibrary
         #endregion
 
         #region Methods
+
+        /// <summary>
+        /// Gets the message group of the given name.
+        /// </summary>
+        /// <param name="groupName">The name of the group.</param>
+        /// <returns>The group, or <c>null</c> if the library holds none of that name.</returns>
+        public MessageGroup GetGroup(string groupName)
+        {
+            foreach (MessageGroup group in m_Groups)
+            {
+                if (group.Name == groupName)
+                    return group;
+            }
+
+            return null;
+        }
 
         /// <summary>
         /// Connects the data bindings of the component. The base holds none of its own.

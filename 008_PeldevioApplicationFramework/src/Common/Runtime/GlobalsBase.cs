@@ -124,6 +124,14 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             }
         }
 
+        /// <summary>
+        /// Gets the screens and components of the application created so far, in the order of their creation.
+        /// </summary>
+        internal static object[] CreatedObjects
+        {
+            get { lock (m_ObjectsLock) { return new List<object>(m_Objects.Values).ToArray(); } }
+        }
+
         private static object GetObject(Type type)
         {
             lock (m_ObjectsLock)

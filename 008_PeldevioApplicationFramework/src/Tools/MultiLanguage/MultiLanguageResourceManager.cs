@@ -2,12 +2,16 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using Peldevio.ApplicationFramework.Common.Dynamics;
+using Peldevio.ApplicationFramework.Common.Service;
+using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
 {
     /// <summary>
-    /// Gives the texts of a screen or component in the current language, by key. Where no text is
-    /// stored for a key, the default text that the generated code passes stands.
+    /// Gives the texts of a screen or component in the current language, by key, as the application's
+    /// multi-language service keeps them. Where no text is stored for a key, the default text that the
+    /// generated code passes stands.
     /// </summary>
     public class MultiLanguageResourceManager
     {
@@ -40,15 +44,21 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
         /// <returns>The text.</returns>
         public string GetText(string key, string defaultText)
         {
-            return defaultText;
+            IMultiLanguageServiceCF multiLanguageService = ServiceContainerCF.GetServiceSafe<IMultiLanguageServiceCF>();
+            if (multiLanguageService == null)
+                return defaultText;
+
+            string text = multiLanguageService.GetText(key);
+            return text ?? defaultText;
         }
 
         /// <summary>
         /// Sets a list of texts of an object (e.g. the texts of a combo box or of a multi-text label)
-        /// to the texts of the given keys in the current language.
+        /// to the texts of the given keys in the current language. Where the object has no property of the
+        /// name, the texts are those of its text intervals, in order.
         /// </summary>
         /// <param name="component">The object whose texts are set.</param>
-        /// <param name="propertyName">The name of the object's property that holds the texts.</param>
+        /// <param name="propertyName">The name of the object's texts, e.g. "Texts".</param>
         /// <param name="keysAndDefaultTexts">Pairs of a key and its default text, in the order of the list.</param>
         public void ApplyTexts(object component, string propertyName, params string[] keysAndDefaultTexts)
         {
@@ -61,7 +71,8 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
             PropertyInfo property = component.GetType().GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public);
             if (property == null)
             {
-                throw new ArgumentException(component.GetType().Name + " has no property " + propertyName, "propertyName");
+                ApplyTextsOnIntervals(component, propertyName, texts);
+                return;
             }
 
             IList list = property.GetValue(component, null) as IList;
@@ -80,6 +91,31 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
             else
             {
                 property.SetValue(component, texts, null);
+            }
+        }
+
+        private static void ApplyTextsOnIntervals(object component, string propertyName, List<string> texts)
+        {
+            StringIntervalMapperCF intervalMapper = null;
+            foreach (PropertyInfo property in component.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
+            {
+                if (property.PropertyType == typeof(StringIntervalMapperCF) && property.GetIndexParameters().Length == 0)
+                {
+                    intervalMapper = (StringIntervalMapperCF)property.GetValue(component, null);
+                    if (intervalMapper != null)
+                        break;
+                }
+            }
+
+            if (intervalMapper == null)
+            {
+                throw new ArgumentException(component.GetType().Name + " has neither a property " + propertyName + " nor text intervals", "propertyName");
+            }
+
+            for (int index = 0; index < texts.Count && index < intervalMapper.Intervals.Count; index++)
+            {
+                IInterval<string> interval = intervalMapper.Intervals[index];
+                intervalMapper.SetInterval(interval.Start, interval.End, texts[index]);
             }
         }
 
