@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Common.MessageLibrary;
 using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Common.Service;
 using Form = Peldevio.ApplicationFramework.Controls.Controls.Form;
@@ -181,12 +183,12 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
 
         /// <summary>
         /// Lets each screen and component of the application apply the texts of the current language,
-        /// the text library first, as it was created first; the screens then show their bound values anew,
-        /// so that texts taken from the text library follow.
+        /// the text library first; the screens then show their bound values anew, so that texts taken
+        /// from the text library follow.
         /// </summary>
         private static void ApplyLanguageOnObjects()
         {
-            foreach (object applicationObject in GlobalsBase.CreatedObjects)
+            foreach (object applicationObject in GlobalsBase.CreatedObjects.OrderBy(createdObject => createdObject is MessageLibrary ? 0 : 1))
             {
                 Control control = applicationObject as Control;
                 if (control != null && control.InvokeRequired)
