@@ -299,6 +299,32 @@ namespace Peldevio.ApplicationFramework.Generated
             ConnectDataBindings();
         }
         
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void ConnectDataBindings()
+        {
+            base.ConnectDataBindings();
+            Default_AlarmItem357.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PumpDischargePressure, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem358.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PumpSpeed, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem359.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PumpOilPressure, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem360.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PumpOilTemp, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem361.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PumpChargePressure, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem362.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_VfdFault, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem363.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PhaseA, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem364.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PhaseB, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem365.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_PhaseC, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem366.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_BearingDE, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem367.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_BearingNDE, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem368.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_Blower, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem369.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.AL_EStop, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem370.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.PumpTripped, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem371.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.Shutdown_WindingA, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem372.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.Shutdown_WindingB, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem373.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.Shutdown_WindingC, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem374.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.Shutdown_DeBearing, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem375.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.Shutdown_NdeBearing, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            Default_AlarmItem376.DataBindings.Add(new System.Windows.Forms.Binding("Value", Globals.Tags.Shutdown_LubePressure, "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+        }
+        
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
@@ -395,7 +421,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem357.Name = "Default_AlarmItem357";
             Default_AlarmItem357.OutputDevices = null;
             Default_AlarmItem357.RepeatCount = false;
-            Default_AlarmItem357.TriggerValue = 0;
+            Default_AlarmItem357.TriggerValue = 1;
             Default_AlarmItem358.AcknowledgeRequired = true;
             Default_AlarmItem358.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem358.Contacts = null;
@@ -412,7 +438,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem358.Name = "Default_AlarmItem358";
             Default_AlarmItem358.OutputDevices = null;
             Default_AlarmItem358.RepeatCount = false;
-            Default_AlarmItem358.TriggerValue = 0;
+            Default_AlarmItem358.TriggerValue = 1;
             Default_AlarmItem359.AcknowledgeRequired = true;
             Default_AlarmItem359.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem359.Contacts = null;
@@ -429,7 +455,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem359.Name = "Default_AlarmItem359";
             Default_AlarmItem359.OutputDevices = null;
             Default_AlarmItem359.RepeatCount = false;
-            Default_AlarmItem359.TriggerValue = 0;
+            Default_AlarmItem359.TriggerValue = 1;
             Default_AlarmItem360.AcknowledgeRequired = true;
             Default_AlarmItem360.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem360.Contacts = null;
@@ -446,7 +472,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem360.Name = "Default_AlarmItem360";
             Default_AlarmItem360.OutputDevices = null;
             Default_AlarmItem360.RepeatCount = false;
-            Default_AlarmItem360.TriggerValue = 0;
+            Default_AlarmItem360.TriggerValue = 1;
             Default_AlarmItem361.AcknowledgeRequired = true;
             Default_AlarmItem361.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem361.Contacts = null;
@@ -463,7 +489,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem361.Name = "Default_AlarmItem361";
             Default_AlarmItem361.OutputDevices = null;
             Default_AlarmItem361.RepeatCount = false;
-            Default_AlarmItem361.TriggerValue = 0;
+            Default_AlarmItem361.TriggerValue = 1;
             Default_AlarmItem362.AcknowledgeRequired = true;
             Default_AlarmItem362.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem362.Contacts = null;
@@ -480,7 +506,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem362.Name = "Default_AlarmItem362";
             Default_AlarmItem362.OutputDevices = null;
             Default_AlarmItem362.RepeatCount = false;
-            Default_AlarmItem362.TriggerValue = 0;
+            Default_AlarmItem362.TriggerValue = 1;
             Default_AlarmItem363.AcknowledgeRequired = true;
             Default_AlarmItem363.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem363.Contacts = null;
@@ -497,7 +523,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem363.Name = "Default_AlarmItem363";
             Default_AlarmItem363.OutputDevices = null;
             Default_AlarmItem363.RepeatCount = false;
-            Default_AlarmItem363.TriggerValue = 0;
+            Default_AlarmItem363.TriggerValue = 1;
             Default_AlarmItem364.AcknowledgeRequired = true;
             Default_AlarmItem364.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem364.Contacts = null;
@@ -514,7 +540,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem364.Name = "Default_AlarmItem364";
             Default_AlarmItem364.OutputDevices = null;
             Default_AlarmItem364.RepeatCount = false;
-            Default_AlarmItem364.TriggerValue = 0;
+            Default_AlarmItem364.TriggerValue = 1;
             Default_AlarmItem365.AcknowledgeRequired = true;
             Default_AlarmItem365.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem365.Contacts = null;
@@ -531,7 +557,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem365.Name = "Default_AlarmItem365";
             Default_AlarmItem365.OutputDevices = null;
             Default_AlarmItem365.RepeatCount = false;
-            Default_AlarmItem365.TriggerValue = 0;
+            Default_AlarmItem365.TriggerValue = 1;
             Default_AlarmItem366.AcknowledgeRequired = true;
             Default_AlarmItem366.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem366.Contacts = null;
@@ -548,7 +574,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem366.Name = "Default_AlarmItem366";
             Default_AlarmItem366.OutputDevices = null;
             Default_AlarmItem366.RepeatCount = false;
-            Default_AlarmItem366.TriggerValue = 0;
+            Default_AlarmItem366.TriggerValue = 1;
             Default_AlarmItem367.AcknowledgeRequired = true;
             Default_AlarmItem367.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem367.Contacts = null;
@@ -565,7 +591,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem367.Name = "Default_AlarmItem367";
             Default_AlarmItem367.OutputDevices = null;
             Default_AlarmItem367.RepeatCount = false;
-            Default_AlarmItem367.TriggerValue = 0;
+            Default_AlarmItem367.TriggerValue = 1;
             Default_AlarmItem368.AcknowledgeRequired = true;
             Default_AlarmItem368.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem368.Contacts = null;
@@ -582,7 +608,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem368.Name = "Default_AlarmItem368";
             Default_AlarmItem368.OutputDevices = null;
             Default_AlarmItem368.RepeatCount = false;
-            Default_AlarmItem368.TriggerValue = 0;
+            Default_AlarmItem368.TriggerValue = 1;
             Default_AlarmItem369.AcknowledgeRequired = true;
             Default_AlarmItem369.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem369.Contacts = null;
@@ -599,7 +625,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem369.Name = "Default_AlarmItem369";
             Default_AlarmItem369.OutputDevices = null;
             Default_AlarmItem369.RepeatCount = false;
-            Default_AlarmItem369.TriggerValue = 0;
+            Default_AlarmItem369.TriggerValue = 1;
             Default_AlarmItem370.AcknowledgeRequired = true;
             Default_AlarmItem370.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem370.Contacts = null;
@@ -616,7 +642,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem370.Name = "Default_AlarmItem370";
             Default_AlarmItem370.OutputDevices = null;
             Default_AlarmItem370.RepeatCount = false;
-            Default_AlarmItem370.TriggerValue = 0;
+            Default_AlarmItem370.TriggerValue = 1;
             Default_AlarmItem371.AcknowledgeRequired = true;
             Default_AlarmItem371.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem371.Contacts = null;
@@ -633,7 +659,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem371.Name = "Default_AlarmItem371";
             Default_AlarmItem371.OutputDevices = null;
             Default_AlarmItem371.RepeatCount = false;
-            Default_AlarmItem371.TriggerValue = 0;
+            Default_AlarmItem371.TriggerValue = 1;
             Default_AlarmItem372.AcknowledgeRequired = true;
             Default_AlarmItem372.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem372.Contacts = null;
@@ -650,7 +676,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem372.Name = "Default_AlarmItem372";
             Default_AlarmItem372.OutputDevices = null;
             Default_AlarmItem372.RepeatCount = false;
-            Default_AlarmItem372.TriggerValue = 0;
+            Default_AlarmItem372.TriggerValue = 1;
             Default_AlarmItem373.AcknowledgeRequired = true;
             Default_AlarmItem373.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem373.Contacts = null;
@@ -667,7 +693,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem373.Name = "Default_AlarmItem373";
             Default_AlarmItem373.OutputDevices = null;
             Default_AlarmItem373.RepeatCount = false;
-            Default_AlarmItem373.TriggerValue = 0;
+            Default_AlarmItem373.TriggerValue = 1;
             Default_AlarmItem374.AcknowledgeRequired = true;
             Default_AlarmItem374.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem374.Contacts = null;
@@ -684,7 +710,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem374.Name = "Default_AlarmItem374";
             Default_AlarmItem374.OutputDevices = null;
             Default_AlarmItem374.RepeatCount = false;
-            Default_AlarmItem374.TriggerValue = 0;
+            Default_AlarmItem374.TriggerValue = 1;
             Default_AlarmItem375.AcknowledgeRequired = true;
             Default_AlarmItem375.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem375.Contacts = null;
@@ -701,7 +727,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem375.Name = "Default_AlarmItem375";
             Default_AlarmItem375.OutputDevices = null;
             Default_AlarmItem375.RepeatCount = false;
-            Default_AlarmItem375.TriggerValue = 0;
+            Default_AlarmItem375.TriggerValue = 1;
             Default_AlarmItem376.AcknowledgeRequired = true;
             Default_AlarmItem376.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             Default_AlarmItem376.Contacts = null;
@@ -718,7 +744,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Default_AlarmItem376.Name = "Default_AlarmItem376";
             Default_AlarmItem376.OutputDevices = null;
             Default_AlarmItem376.RepeatCount = false;
-            Default_AlarmItem376.TriggerValue = 0;
+            Default_AlarmItem376.TriggerValue = 1;
             this.Default.AlarmItems.Add(Default_AlarmItem357);
             this.Default.AlarmItems.Add(Default_AlarmItem358);
             this.Default.AlarmItems.Add(Default_AlarmItem359);

@@ -25,6 +25,13 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         private Color m_InactiveForeColor;
         private Color m_AcknowledgeForeColor;
         private Color m_NormalForeColor;
+        private readonly Guid m_Id = Guid.NewGuid();
+        private bool m_IsEnabled = true;
+        private string m_ActionName;
+        private string m_RemoteAcknowledge;
+        private string m_RemoteAckExpressionName;
+        private AlarmServer m_AlarmServer;
+        private ICompositeOutputDevices m_CompositeOutputDevices;
 
         #endregion
 
@@ -34,6 +41,33 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// Occurs when a property value changes.
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Occurs when an alarm item is added to the group.
+        /// </summary>
+        public event EventHandler<AddMoreAlarmItemInfoEventArgs> AddingNewAlarmItem;
+
+        /// <summary>
+        /// Occurs when the alarms of the group are acknowledged.
+        /// </summary>
+        public event EventHandler AlarmGroupAcknowledge;
+
+        /// <summary>
+        /// Occurs when more information is asked for on an alarm event of the group.
+        /// </summary>
+        public event EventHandler<AlarmEventEventArgs> AlarmEventInfoRequested;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AlarmGroup"/> class.
+        /// </summary>
+        public AlarmGroup()
+        {
+            m_AlarmItems.ListChanged += OnAlarmItemsListChanged;
+        }
 
         #endregion
 
@@ -226,70 +260,162 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
             }
         }
 
+        /// <summary>
+        /// Acknowledges the alarms of the group.
+        /// </summary>
+        public void Acknowledge()
+        {
+            Acknowledge(null);
+        }
+
+        /// <summary>
+        /// Acknowledges the alarms of the group in the name of the given user.
+        /// </summary>
+        /// <param name="userName">The user who acknowledges.</param>
+        public void Acknowledge(string userName)
+        {
+            foreach (IAlarmItem alarmItem in m_AlarmItems)
+            {
+                alarmItem.Acknowledge(userName);
+            }
+
+            EventHandler alarmGroupAcknowledge = AlarmGroupAcknowledge;
+            if (alarmGroupAcknowledge != null)
+            {
+                alarmGroupAcknowledge(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Raises <see cref="AlarmEventInfoRequested"/> for an alarm event of the group.
+        /// </summary>
+        /// <param name="alarmEvent">The alarm event.</param>
+        /// <returns>Whether anything handled the request.</returns>
+        public bool FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
+        {
+            EventHandler<AlarmEventEventArgs> alarmEventInfoRequested = AlarmEventInfoRequested;
+            if (alarmEventInfoRequested == null)
+            {
+                return false;
+            }
+
+            alarmEventInfoRequested(alarmEvent, new AlarmEventEventArgs());
+            return true;
+        }
+
+        /// <summary>
+        /// Gives the alarm events of the group's items their current names.
+        /// </summary>
+        public void UpdateName()
+        {
+            foreach (IAlarmItem alarmItem in m_AlarmItems)
+            {
+                alarmItem.UpdateName();
+            }
+        }
+
+        private void OnAlarmItemsListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemAdded)
+            {
+                return;
+            }
+
+            IAlarmItem alarmItem = m_AlarmItems[e.NewIndex];
+            AlarmItem item = alarmItem as AlarmItem;
+            if (item != null)
+            {
+                item.SetAlarmGroup(this);
+            }
+
+            alarmItem.AlarmServer = m_AlarmServer;
+            EventHandler<AddMoreAlarmItemInfoEventArgs> addingNewAlarmItem = AddingNewAlarmItem;
+            if (addingNewAlarmItem != null)
+            {
+                addingNewAlarmItem(this, new AddMoreAlarmItemInfoEventArgs());
+            }
+        }
+
         #endregion
-    
 
         #region IAlarmGroup
 
-        void IAlarmBase.Acknowledge()
+        /// <summary>
+        /// Gets the identity of the group.
+        /// </summary>
+        public Guid Id
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_Id; }
         }
 
-        void IAlarmBase.Acknowledge(string userName)
+        /// <summary>
+        /// Gets or sets the alarm server of the group; its items raise their alarms there.
+        /// </summary>
+        public IAlarmServer AlarmServer
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_AlarmServer; }
+            set
+            {
+                m_AlarmServer = value as AlarmServer;
+                foreach (IAlarmItem alarmItem in m_AlarmItems)
+                {
+                    alarmItem.AlarmServer = value;
+                }
+            }
         }
 
-        event EventHandler<AlarmEventEventArgs> IAlarmBase.AlarmEventInfoRequested
+        /// <summary>
+        /// Gets or sets the output devices of the group's alarms.
+        /// </summary>
+        public ICompositeOutputDevices CompositeOutputDevices
         {
-            add { }
-            remove { }
+            get { return m_CompositeOutputDevices; }
+            set { m_CompositeOutputDevices = value; }
         }
 
-        IAlarmServer IAlarmBase.AlarmServer { get; set; }
-
-        ICompositeOutputDevices IAlarmBase.CompositeOutputDevices { get; set; }
-
-        bool IAlarmBase.FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
+        /// <summary>
+        /// Gets or sets whether the group raises alarms.
+        /// </summary>
+        public bool IsEnabled
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_IsEnabled; }
+            set { m_IsEnabled = value; }
         }
 
-        Guid IAlarmBase.Id
+        /// <summary>
+        /// Gets or sets the name of the action run when an alarm of the group is raised.
+        /// </summary>
+        public string ActionName
         {
-            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+            get { return m_ActionName; }
+            set { m_ActionName = value; }
         }
 
-        bool IAlarmBase.IsEnabled { get; set; }
-
-        void IAlarmBase.UpdateName()
+        /// <summary>
+        /// Gets or sets the name of the data item that acknowledges the group from afar.
+        /// </summary>
+        public string RemoteAcknowledge
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_RemoteAcknowledge; }
+            set { m_RemoteAcknowledge = value; }
         }
 
-        string IAlarmGroup.ActionName { get; set; }
-
-        event EventHandler<AddMoreAlarmItemInfoEventArgs> IAlarmGroup.AddingNewAlarmItem
+        /// <summary>
+        /// Gets or sets the name of the expression of the remote acknowledge.
+        /// </summary>
+        public string RemoteAckExpressionName
         {
-            add { }
-            remove { }
+            get { return m_RemoteAckExpressionName; }
+            set { m_RemoteAckExpressionName = value; }
         }
 
-        event EventHandler IAlarmGroup.AlarmGroupAcknowledge
+        /// <summary>
+        /// Gets the name of the data item that acknowledges the group from afar.
+        /// </summary>
+        public string RemoteAckDataItem
         {
-            add { }
-            remove { }
+            get { return m_RemoteAcknowledge; }
         }
-
-        string IAlarmGroup.RemoteAckDataItem
-        {
-            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
-        }
-
-        string IAlarmGroup.RemoteAckExpressionName { get; set; }
-
-        string IAlarmGroup.RemoteAcknowledge { get; set; }
 
         #endregion
     }

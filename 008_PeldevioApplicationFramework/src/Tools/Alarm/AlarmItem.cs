@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 
@@ -11,7 +12,7 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
     /// <see cref="TriggerValue"/>) under which the watched value raises it, its texts, and how it is
     /// acknowledged, counted and kept in the history.
     /// </summary>
-    public class AlarmItem : Component, IAlarmItem
+    public class AlarmItem : Component, IAlarmItem, IBindableComponent
     {
         #region Fields
 
@@ -34,6 +35,21 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         private bool m_RepeatCount;
         private object m_TriggerValue;
         private object m_Value;
+        private bool m_HasValue;
+        private bool m_IsConditionMet;
+        private bool m_IsInitializing;
+        private bool m_IsEnabled = true;
+        private string m_ActionName;
+        private string m_DataConnection;
+        private bool m_EnableValueInput;
+        private string m_ExpressionName;
+        private string m_RemoteAcknowledge;
+        private string m_RemoteAckExpressionName;
+        private AlarmGroup m_AlarmGroup;
+        private AlarmServer m_AlarmServer;
+        private ICompositeOutputDevices m_CompositeOutputDevices;
+        private BindingContext m_BindingContext;
+        private ControlBindingsCollection m_DataBindings;
 
         #endregion
 
@@ -43,6 +59,11 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// Occurs when a property value changes.
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Occurs when more information is asked for on an alarm event of the item.
+        /// </summary>
+        public event EventHandler<AlarmEventEventArgs> AlarmEventInfoRequested;
 
         #endregion
 
@@ -133,7 +154,15 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// </summary>
         public string Text
         {
-            get { return m_Text; }
+            get
+            {
+                if (!string.IsNullOrEmpty(m_Text))
+                {
+                    return m_Text;
+                }
+
+                return string.IsNullOrEmpty(m_StaticText) ? m_DefaultText : m_StaticText;
+            }
             set { m_Text = value; }
         }
 
@@ -215,7 +244,19 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         public object Value
         {
             get { return m_Value; }
-            set { m_Value = value; }
+            set
+            {
+                object previousValue = m_Value;
+                bool hadValue = m_HasValue;
+                m_Value = value;
+                m_HasValue = true;
+                if (!m_IsInitializing)
+                {
+                    EvaluateCondition(hadValue ? previousValue : null);
+                }
+
+                OnPropertyChanged("Value");
+            }
         }
 
         #endregion
@@ -223,10 +264,12 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         #region ISupportInitialize
 
         /// <summary>
-        /// Signals that the initialization of the alarm item starts.
+        /// Signals that the initialization of the alarm item starts: the watched value is not
+        /// compared until it is done.
         /// </summary>
         public void BeginInit()
         {
+            m_IsInitializing = true;
         }
 
         /// <summary>
@@ -234,91 +277,382 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// </summary>
         public void EndInit()
         {
+            m_IsInitializing = false;
         }
 
         #endregion
-    
+
+        #region IAlarmBase
+
+        /// <summary>
+        /// Gets or sets the alarm server the item raises its alarms in.
+        /// </summary>
+        public IAlarmServer AlarmServer
+        {
+            get { return m_AlarmServer; }
+            set { m_AlarmServer = value as AlarmServer; }
+        }
+
+        /// <summary>
+        /// Gets or sets the output devices of the item's alarms.
+        /// </summary>
+        public ICompositeOutputDevices CompositeOutputDevices
+        {
+            get { return m_CompositeOutputDevices; }
+            set { m_CompositeOutputDevices = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets whether the item raises alarms.
+        /// </summary>
+        public bool IsEnabled
+        {
+            get { return m_IsEnabled; }
+            set { m_IsEnabled = value; }
+        }
+
+        /// <summary>
+        /// Acknowledges the alarm events of the item.
+        /// </summary>
+        public void Acknowledge()
+        {
+            Acknowledge(null);
+        }
+
+        /// <summary>
+        /// Acknowledges the alarm events of the item in the name of the given user.
+        /// </summary>
+        /// <param name="userName">The user who acknowledges.</param>
+        public void Acknowledge(string userName)
+        {
+            if (m_AlarmServer != null)
+            {
+                m_AlarmServer.AcknowledgeItem(m_Id);
+            }
+        }
+
+        /// <summary>
+        /// Gives the item's alarm events its current names.
+        /// </summary>
+        public void UpdateName()
+        {
+            if (m_AlarmServer == null)
+            {
+                return;
+            }
+
+            foreach (AlarmEventBase alarmEvent in m_AlarmServer.EventList)
+            {
+                if (alarmEvent.AlarmItemId == m_Id)
+                {
+                    alarmEvent.AlarmItemDisplayName = m_DisplayName;
+                    alarmEvent.AlarmGroupName = GroupName;
+                    alarmEvent.AlarmGroupText = GroupText;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Raises <see cref="AlarmEventInfoRequested"/> for an alarm event of the item.
+        /// </summary>
+        /// <param name="alarmEvent">The alarm event.</param>
+        /// <returns>Whether anything handled the request.</returns>
+        public bool FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
+        {
+            EventHandler<AlarmEventEventArgs> alarmEventInfoRequested = AlarmEventInfoRequested;
+            if (alarmEventInfoRequested == null)
+            {
+                return false;
+            }
+
+            alarmEventInfoRequested(alarmEvent, new AlarmEventEventArgs());
+            return true;
+        }
+
+        #endregion
 
         #region IAlarmItem
 
-        void IAlarmBase.Acknowledge()
+        /// <summary>
+        /// Gets the group the item belongs to.
+        /// </summary>
+        public IAlarmGroup AlarmGroup
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_AlarmGroup; }
         }
 
-        void IAlarmBase.Acknowledge(string userName)
+        /// <summary>
+        /// Gets the text of the item's group.
+        /// </summary>
+        public string GroupText
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_AlarmGroup != null ? m_AlarmGroup.Text : null; }
         }
 
-        event EventHandler<AlarmEventEventArgs> IAlarmBase.AlarmEventInfoRequested
+        /// <summary>
+        /// Gets or sets the name of the action run when the alarm is raised.
+        /// </summary>
+        public string ActionName
         {
-            add { }
-            remove { }
+            get { return m_ActionName; }
+            set { m_ActionName = value; }
         }
 
-        IAlarmServer IAlarmBase.AlarmServer { get; set; }
-
-        ICompositeOutputDevices IAlarmBase.CompositeOutputDevices { get; set; }
-
-        bool IAlarmBase.FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
+        /// <summary>
+        /// Gets or sets the name of the data item the alarm watches.
+        /// </summary>
+        public string DataConnection
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_DataConnection; }
+            set { m_DataConnection = value; }
         }
 
-        bool IAlarmBase.IsEnabled { get; set; }
-
-        void IAlarmBase.UpdateName()
+        /// <summary>
+        /// Gets or sets whether the value of the alarm may be entered in the alarm list.
+        /// </summary>
+        public bool EnableValueInput
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_EnableValueInput; }
+            set { m_EnableValueInput = value; }
         }
 
-        string IAlarmItem.ActionName { get; set; }
-
-        IAlarmGroup IAlarmItem.AlarmGroup
+        /// <summary>
+        /// Gets or sets the name of the expression the watched value passes through.
+        /// </summary>
+        public string ExpressionName
         {
-            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+            get { return m_ExpressionName; }
+            set { m_ExpressionName = value; }
         }
 
-        string IAlarmItem.DataConnection { get; set; }
-
-        bool IAlarmItem.EnableValueInput { get; set; }
-
-        string IAlarmItem.ExpressionName { get; set; }
-
-        SolidBrush IAlarmItem.GetBackBrush(AlarmState state)
+        /// <summary>
+        /// Gets or sets the name of the data item that acknowledges the alarm from afar.
+        /// </summary>
+        public string RemoteAcknowledge
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_RemoteAcknowledge; }
+            set { m_RemoteAcknowledge = value; }
         }
 
-        SolidBrush IAlarmItem.GetForeBrush(AlarmState state)
+        /// <summary>
+        /// Gets or sets the name of the expression of the remote acknowledge.
+        /// </summary>
+        public string RemoteAckExpressionName
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            get { return m_RemoteAckExpressionName; }
+            set { m_RemoteAckExpressionName = value; }
         }
 
-        string IAlarmItem.GroupText
+        /// <summary>
+        /// Gets the name of the data item that acknowledges the alarm from afar.
+        /// </summary>
+        public string RemoteAckDataItem
         {
-            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+            get { return m_RemoteAcknowledge; }
         }
 
-        void IAlarmItem.Init(IAlarmEvent alarmEvent)
+        /// <summary>
+        /// Gives the brush for the text of the item's alarm in the given state.
+        /// </summary>
+        /// <param name="state">The state of the alarm.</param>
+        /// <returns>The brush of the group's colour for that state.</returns>
+        public SolidBrush GetForeBrush(AlarmState state)
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            return m_AlarmGroup != null ? m_AlarmGroup.GetForeBrush(state) : new SolidBrush(SystemColors.WindowText);
         }
 
-        void IAlarmItem.RefreshState()
+        /// <summary>
+        /// Gives the brush for the background of the item's alarm in the given state.
+        /// </summary>
+        /// <param name="state">The state of the alarm.</param>
+        /// <returns>The brush of the group's colour for that state.</returns>
+        public SolidBrush GetBackBrush(AlarmState state)
         {
-            throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms");
+            return m_AlarmGroup != null ? m_AlarmGroup.GetBackBrush(state) : new SolidBrush(SystemColors.Window);
         }
 
-        string IAlarmItem.RemoteAckDataItem
+        /// <summary>
+        /// Gives an alarm event the item, text, group and colours of this item.
+        /// </summary>
+        /// <param name="alarmEvent">The alarm event.</param>
+        public void Init(IAlarmEvent alarmEvent)
         {
-            get { throw new NotImplementedException("Alarms: the alarm server raises, shows, acknowledges and clears the pump's alarms"); }
+            alarmEvent.AlarmItemId = m_Id;
+            alarmEvent.DisplayText = Text;
+            alarmEvent.BackBrush = GetBackBrush(alarmEvent.State);
+            alarmEvent.ForeBrush = GetForeBrush(alarmEvent.State);
         }
 
-        string IAlarmItem.RemoteAckExpressionName { get; set; }
+        /// <summary>
+        /// Compares the watched value with the trigger value again.
+        /// </summary>
+        public void RefreshState()
+        {
+            if (m_HasValue)
+            {
+                EvaluateCondition(null);
+            }
+        }
 
-        string IAlarmItem.RemoteAcknowledge { get; set; }
+        #endregion
+
+        #region IBindableComponent
+
+        /// <summary>
+        /// Gets or sets the binding context of the item's data bindings.
+        /// </summary>
+        public BindingContext BindingContext
+        {
+            get
+            {
+                if (m_BindingContext == null)
+                {
+                    m_BindingContext = new BindingContext();
+                }
+
+                return m_BindingContext;
+            }
+            set { m_BindingContext = value; }
+        }
+
+        /// <summary>
+        /// Gets the data bindings of the item; the watched value is bound to <see cref="Value"/>.
+        /// </summary>
+        public ControlBindingsCollection DataBindings
+        {
+            get
+            {
+                if (m_DataBindings == null)
+                {
+                    m_DataBindings = new ControlBindingsCollection(this);
+                    m_DataBindings.CollectionChanged += OnDataBindingsChanged;
+                }
+
+                return m_DataBindings;
+            }
+        }
+
+        /// <summary>
+        /// Reads a bound value again whenever its data source tells of a change, so that the item
+        /// follows the watched value wherever the binding itself does not listen to the source.
+        /// </summary>
+        private void OnDataBindingsChanged(object sender, CollectionChangeEventArgs e)
+        {
+            Binding binding = e.Element as Binding;
+            INotifyPropertyChanged dataSource = binding != null ? binding.DataSource as INotifyPropertyChanged : null;
+            if (e.Action != CollectionChangeAction.Add || dataSource == null)
+            {
+                return;
+            }
+
+            dataSource.PropertyChanged += delegate(object source, PropertyChangedEventArgs args)
+            {
+                if (string.IsNullOrEmpty(args.PropertyName) || args.PropertyName == binding.BindingMemberInfo.BindingField)
+                {
+                    binding.ReadValue();
+                }
+            };
+        }
+
+        #endregion
+
+        #region Condition
+
+        /// <summary>
+        /// Tells whether a value meets the item's condition. A digital value is compared as on (1)
+        /// or off (0); an edge is met when the value crosses the trigger value from the previous
+        /// value, and stays met until it crosses back.
+        /// </summary>
+        /// <param name="value">The watched value.</param>
+        /// <param name="previousValue">The value before it, or null.</param>
+        /// <param name="wasMet">Whether the condition was met before.</param>
+        /// <returns>Whether the condition is met.</returns>
+        internal bool IsConditionMet(object value, object previousValue, bool wasMet)
+        {
+            if (value == null || m_TriggerValue == null)
+            {
+                return false;
+            }
+
+            double current = ToNumber(value);
+            double trigger = ToNumber(m_TriggerValue);
+            if (double.IsNaN(current) || double.IsNaN(trigger))
+            {
+                return false;
+            }
+
+            switch (m_ComparerType)
+            {
+                case ComparerTypes.EqualTo:
+                    return current == trigger;
+                case ComparerTypes.NotEqualTo:
+                    return current != trigger;
+                case ComparerTypes.LessThan:
+                    return current < trigger;
+                case ComparerTypes.GreaterThan:
+                    return current > trigger;
+                case ComparerTypes.EqualToLessThan:
+                    return current <= trigger;
+                case ComparerTypes.EqualToGreaterThan:
+                    return current >= trigger;
+                case ComparerTypes.RisingEdge:
+                    if (wasMet)
+                    {
+                        return current > trigger;
+                    }
+
+                    return previousValue != null && ToNumber(previousValue) <= trigger && current > trigger;
+                case ComparerTypes.FallingEdge:
+                    if (wasMet)
+                    {
+                        return current < trigger;
+                    }
+
+                    return previousValue != null && ToNumber(previousValue) >= trigger && current < trigger;
+                default:
+                    return false;
+            }
+        }
+
+        private double ToNumber(object value)
+        {
+            VariantValue variantValue = new VariantValue(value);
+            if (m_IsDigitalValue)
+            {
+                return variantValue.Bool ? 1 : 0;
+            }
+
+            return variantValue.Double;
+        }
+
+        private void EvaluateCondition(object previousValue)
+        {
+            bool isMet = m_IsEnabled && IsConditionMet(m_Value, previousValue, m_IsConditionMet);
+            if (isMet == m_IsConditionMet)
+            {
+                return;
+            }
+
+            m_IsConditionMet = isMet;
+            if (m_AlarmServer != null)
+            {
+                m_AlarmServer.SetAlarmItemCondition(this, isMet);
+            }
+        }
+
+        internal void SetAlarmGroup(AlarmGroup alarmGroup)
+        {
+            m_AlarmGroup = alarmGroup;
+        }
+
+        private void OnPropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = PropertyChanged;
+            if (propertyChanged != null)
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         #endregion
     }
