@@ -14,6 +14,8 @@ namespace Peldevio.ApplicationFramework.Generated
         private RectangleCF m_Rectangle7;
 
         private Label m_Text5;
+
+        private Peldevio.ApplicationFramework.Controls.Alarm.AlarmViewerCF m_AlarmViewer1;
         #endregion
 
         public Alarms()
@@ -25,8 +27,12 @@ namespace Peldevio.ApplicationFramework.Generated
         private void InitializeComponent()
         {
             StringIntervalMapperCF stringintervalmappercf = new StringIntervalMapperCF();
+            Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo alarmColumnInfo = new Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
+            Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo alarmColumnInfo2 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
+            Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo alarmColumnInfo3 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
             this.m_Rectangle7 = new RectangleCF();
             this.m_Text5 = new Label();
+            this.m_AlarmViewer1 = new Peldevio.ApplicationFramework.Controls.Alarm.AlarmViewerCF();
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).BeginInit();
             this.SuspendLayout();
             // 
@@ -79,6 +85,24 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text5.Top = 80;
             this.m_Text5.VisibleDynamicsValue = true;
             this.m_Text5.Width = 496;
+            // 
+            // m_AlarmViewer1
+            // 
+            this.m_AlarmViewer1.Location = new System.Drawing.Point(171, 120);
+            this.m_AlarmViewer1.Name = "m_AlarmViewer1";
+            this.m_AlarmViewer1.Size = new System.Drawing.Size(496, 430);
+            alarmColumnInfo.ColumnWidth = 130.0;
+            alarmColumnInfo.HeaderName = "Time";
+            alarmColumnInfo.MappingName = "ActiveTime";
+            alarmColumnInfo2.ColumnWidth = 90.0;
+            alarmColumnInfo2.HeaderName = "State";
+            alarmColumnInfo2.MappingName = "DisplayState";
+            alarmColumnInfo3.ColumnWidth = 270.0;
+            alarmColumnInfo3.HeaderName = "Text";
+            alarmColumnInfo3.MappingName = "DisplayText";
+            this.m_AlarmViewer1.VisibleColumns = new Peldevio.ApplicationFramework.Interfaces.IColumnInfo[] { alarmColumnInfo, alarmColumnInfo2, alarmColumnInfo3 };
+            this.m_AlarmViewer1.AlarmServer = Globals.AlarmServer;
+            base.Controls.Add(this.m_AlarmViewer1);
             this.DrawingPrimitives.Add(this.m_Rectangle7);
             this.DrawingPrimitives.Add(this.m_Text5);
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();

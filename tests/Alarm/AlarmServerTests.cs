@@ -1,6 +1,8 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Controls.Alarm;
+using Peldevio.ApplicationFramework.Controls.Logic;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.Alarm;
@@ -143,6 +145,54 @@ namespace Peldevio.Tests.Alarm
             {
                 Globals.Tags.AL_Blower.Value = 0;
                 alarmServer.ClearNormalAlarms();
+            }
+        }
+
+        [Fact]
+        public void AlarmListShowsTheAlarmAndAcknowledgesIt()
+        {
+            AlarmServer alarmServer = Globals.AlarmServer;
+            using (Form form = new Form())
+            using (AlarmViewerCF alarms = new AlarmViewerCF())
+            {
+                form.Controls.Add(alarms);
+                form.Show();
+                alarms.VisibleColumns = new IColumnInfo[]
+                {
+                    new AlarmColumnInfo { HeaderName = "Time", MappingName = "ActiveTime", ColumnWidth = 130 },
+                    new AlarmColumnInfo { HeaderName = "State", MappingName = "DisplayState", ColumnWidth = 90 },
+                    new AlarmColumnInfo { HeaderName = "Text", MappingName = "DisplayText", ColumnWidth = 270 },
+                };
+                alarms.AlarmServer = alarmServer;
+                try
+                {
+                    Globals.Tags.AL_PumpOilTemp.Value = 1;
+
+                    ListViewItem row = null;
+                    foreach (ListViewItem item in alarms.AlarmList.Items)
+                    {
+                        if (item.SubItems[2].Text == "Lube pump oil temperature out of range")
+                        {
+                            row = item;
+                        }
+                    }
+
+                    Assert.NotNull(row);
+                    Assert.Equal("Active", row.SubItems[1].Text);
+                    Assert.NotEqual(string.Empty, row.SubItems[0].Text);
+
+                    row.Selected = true;
+                    alarms.AcknowledgeButton.PerformClick();
+
+                    Assert.False(alarmServer.IsAnyActive);
+                    alarms.AcknowledgeAllButton.PerformClick();
+                }
+                finally
+                {
+                    Globals.Tags.AL_PumpOilTemp.Value = 0;
+                    alarmServer.Acknowledge();
+                    alarmServer.ClearNormalAlarms();
+                }
             }
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -17,7 +18,7 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         private readonly BindingList<IAlarmGroup> m_AlarmGroups = new BindingList<IAlarmGroup>();
         private readonly BindingList<AlarmEventBase> m_EventList = new BindingList<AlarmEventBase>();
         private readonly AlarmEventBase m_DatabaseEvent = new AlarmEventBase();
-        private readonly object m_EventListLock = new object();
+        private readonly object m_EventListLock;
         private readonly Guid m_Id = Guid.NewGuid();
         private bool m_IsEnabled = true;
         private bool m_WasAnyActive;
@@ -129,6 +130,7 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// </summary>
         public AlarmServer()
         {
+            m_EventListLock = ((ICollection)m_EventList).SyncRoot;
             m_AlarmGroups.ListChanged += OnAlarmGroupsListChanged;
         }
 
@@ -145,7 +147,7 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         }
 
         /// <summary>
-        /// Gets the alarm events the server holds.
+        /// Gets the alarm events the server holds; lock its SyncRoot to go through it while alarms change.
         /// </summary>
         public IBindingList EventList
         {
