@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Tools.Database
@@ -15,15 +16,37 @@ namespace Peldevio.ApplicationFramework.Tools.Database
 
         #endregion
 
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Database"/> class and registers the
+        /// database service of the application, through which the tools reach it.
+        /// </summary>
+        public Database()
+        {
+            ServiceContainerCF.Instance.AddService(typeof(IDatabaseService), new DatabaseService(this));
+        }
+
+        #endregion
+
         #region Properties
 
         /// <summary>
-        /// Gets or sets the file name of the database.
+        /// Gets or sets the file name of the database, as the project was designed with it; at run
+        /// time the file of that name in the program's folder is used.
         /// </summary>
         public string DatabaseFileName
         {
             get { return m_DatabaseFileName; }
             set { m_DatabaseFileName = value; }
+        }
+
+        /// <summary>
+        /// Gets the full path of the database file at run time.
+        /// </summary>
+        public string DatabaseFilePathName
+        {
+            get { return DatabaseService.GetRuntimeFilePath(m_DatabaseFileName); }
         }
 
         #endregion
