@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.IO;
 using System.Threading;
 using Peldevio.ApplicationFramework.Generated;
@@ -31,6 +34,38 @@ namespace Peldevio.Tests.Storage
             Assert.Equal(12.5, (double)rows.Rows[0]["PumpOilPressure"]);
             Assert.Equal(1500.0, (double)rows.Rows[0]["MotorRPM"]);
             Assert.Equal(0.0, (double)rows.Rows[0]["HydraulicHorsepower"]);
+        }
+
+        [Fact]
+        public void RowCapDropsTheOldestRows()
+        {
+            using (DataLogger1 dataLogger = new DataLogger1())
+            {
+                dataLogger.DatabaseTableName = "CapTest";
+                dataLogger.MinimumItemsToSave = 3;
+                dataLogger.LogInterval = TimeSpan.FromMilliseconds(50);
+                dataLogger.Start();
+                Thread.Sleep(600);
+                dataLogger.Stop();
+            }
+
+            DataTable rows = new DatabaseManager(Path.Combine(m_Fixture.Folder, "Database.sdf")).GetTable("CapTest");
+            long newest = (long)rows.Rows[0]["Id"];
+            Assert.True(newest > 3);
+            Assert.Equal(new[] { newest, newest - 1, newest - 2 }, rows.Rows.Cast<DataRow>().Select(row => (long)row["Id"]));
+        }
+
+        [Fact]
+        public void MissingDatabaseFolderIsCreated()
+        {
+            string file = Path.Combine(m_Fixture.Folder, "missing", "folder", "Database.sdf");
+
+            DatabaseManager databaseManager = new DatabaseManager(file);
+            databaseManager.EnsureTableExists("DataLogger1", new[] { "MotorRPM" });
+            databaseManager.Insert("DataLogger1", DateTime.Now, new Dictionary<string, object> { { "MotorRPM", 900.0 } });
+
+            Assert.True(File.Exists(file));
+            Assert.Equal(1, databaseManager.GetNumberOfRows("DataLogger1"));
         }
     }
 }

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Tools.Database;
 
 namespace Peldevio.ApplicationFramework.Tools.AuditTrail
 {
@@ -17,6 +19,21 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         private string m_DatabaseFileName;
         private int m_MaxSize;
         private bool m_CyclicLogging;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AuditTrail"/> class: registers the audit
+        /// trail service, which records the changes of the application's tags marked for it.
+        /// </summary>
+        public AuditTrail()
+        {
+            AuditTrailService auditTrailService = new AuditTrailService(this);
+            ServiceContainerCF.Instance.AddService(typeof(IAuditTrailService), auditTrailService);
+            auditTrailService.AuditTags(ApplicationTags.GetGlobalDataItems());
+        }
 
         #endregion
 

@@ -165,7 +165,10 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         public void Stop()
         {
             Timer timer = m_Timer;
-            m_Timer = null;
+            lock (m_LogLock)
+            {
+                m_Timer = null;
+            }
             if (timer != null)
                 timer.Dispose();
         }
@@ -195,6 +198,16 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
             return loggedData;
         }
 
+        /// <summary>
+        /// Stops logging and releases the component.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Stop();
+            base.Dispose(disposing);
+        }
+
         private void OnLogTimer(object state)
         {
             try
@@ -208,13 +221,16 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         }
 
         /// <summary>
-        /// Logs the present values of the log items, unless only changes are logged and none
-        /// changed, and drops the oldest rows beyond <see cref="MinimumItemsToSave"/>.
+        /// Logs the present values of the log items, unless the logger was stopped or only changes
+        /// are logged and none changed, and drops the oldest rows beyond <see cref="MinimumItemsToSave"/>.
         /// </summary>
         private void Log()
         {
             lock (m_LogLock)
             {
+                if (m_Timer == null)
+                    return;
+
                 Dictionary<string, object> values = new Dictionary<string, object>();
                 foreach (KeyValuePair<LogItem, GlobalDataItem> tag in m_Tags)
                 {
