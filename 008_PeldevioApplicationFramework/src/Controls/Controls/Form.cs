@@ -21,7 +21,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     {
         private const string ScreenStartIssue = "The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen";
         private const string NavigationIssue = "Screens draw their objects, and the menu opens every screen";
-        private const string SecurityIssue = "Security: users, login, logout and access rights";
         private const string TagsIssue = "Tags: live PLC values on the screens, and operator writes to the PLC";
 
         #region Fields
@@ -299,7 +298,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         void IScreen.InitializeSecurity()
         {
-            throw new NotImplementedException(SecurityIssue);
+            ServiceContainerCF.GetService<ISecurityServiceCF>().AddSecurityExtender(this, SecurityExtender);
         }
 
         void IScreen.BindAliases()

@@ -14,6 +14,19 @@ namespace Peldevio.ApplicationFramework.Controls.Security
         private readonly Dictionary<IComponent, VisibilityModes> m_VisibilityModes = new Dictionary<IComponent, VisibilityModes>();
 
         /// <summary>
+        /// Gets the objects that have security settings.
+        /// </summary>
+        public IEnumerable<IComponent> SecuredComponents
+        {
+            get
+            {
+                HashSet<IComponent> components = new HashSet<IComponent>(m_SecurityGroups.Keys);
+                components.UnionWith(m_VisibilityModes.Keys);
+                return components;
+            }
+        }
+
+        /// <summary>
         /// Returns the security groups the object requires.
         /// </summary>
         public SecurityGroups GetSecurityGroups(IComponent component)

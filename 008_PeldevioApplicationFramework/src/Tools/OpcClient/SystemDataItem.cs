@@ -40,6 +40,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             : base(name, dataType, size, offset, gain, indexRegisterNumber, logToAuditTrail, dataTriggerName, accessRight, pollGroupName, alwaysActive, nonVolatile, globalDataType, description, arraySize)
         {
             m_SystemTagInfoName = systemTagInfoName;
+            Security.SecurityServiceCF.ConnectSystemTag(this);
         }
 
         #endregion

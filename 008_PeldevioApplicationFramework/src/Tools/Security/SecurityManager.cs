@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Tools.Security
@@ -8,14 +10,42 @@ namespace Peldevio.ApplicationFramework.Tools.Security
     /// <summary>
     /// The users and security groups of the application, who is logged in, and what happens when a
     /// user touches an object he has no access to. The generated Security component derives from it.
+    /// It registers the application's <see cref="ISecurityServiceCF"/> and keeps its users in the
+    /// security file beside the program.
     /// </summary>
     public class SecurityManager : Component, ISecurityManager, ISupportInitialize, ISupportMultiLanguage
     {
+        /// <summary>
+        /// The name of the security file.
+        /// </summary>
+        public const string SecurityFileName = "Security.xml";
+
         #region Fields
 
         private readonly BindingList<ISecurityUser> m_Users = new BindingList<ISecurityUser>();
         private readonly BindingList<ISecurityGroup> m_Groups = new BindingList<ISecurityGroup>();
+        private readonly SecurityServiceCF m_SecurityService = new SecurityServiceCF();
+        private readonly string m_FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SecurityFileName);
         private AccessDeniedActions m_ActionOnAccessDenied;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SecurityManager"/> class with the groups of
+        /// the application, and registers its security service.
+        /// </summary>
+        public SecurityManager()
+        {
+            ISecurityManager securityManager = this;
+            securityManager.AddGroup(new SecurityGroup("Administrators", SecurityGroups.Administrator));
+            securityManager.AddGroup(new SecurityGroup("Supervisors", SecurityGroups.Supervisor));
+            securityManager.AddGroup(new SecurityGroup("Group1", SecurityGroups.Group1));
+
+            m_SecurityService.SecurityManager = this;
+            ServiceContainerCF.Instance.AddService(typeof(ISecurityServiceCF), m_SecurityService);
+        }
 
         #endregion
 
@@ -51,19 +81,41 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         #region Methods
 
         /// <summary>
+        /// Shows the login dialog.
+        /// </summary>
+        /// <returns><c>true</c> if a user logged in.</returns>
+        public bool Login()
+        {
+            return m_SecurityService.ShowLoginDialog();
+        }
+
+        /// <summary>
+        /// Logs the user in if the password is his.
+        /// </summary>
+        /// <returns><c>true</c> if the user is logged in.</returns>
+        public bool Login(string username, string password)
+        {
+            return m_SecurityService.LoginUser(username, password);
+        }
+
+        /// <summary>
         /// Logs the current user out.
         /// </summary>
         public void Logout()
         {
-            throw new NotImplementedException("Security: users, login, logout and access rights");
+            m_SecurityService.LogoutUser();
         }
 
         /// <summary>
-        /// Shows the dialog in which the users and their groups are edited.
+        /// Shows the dialog in which the users and their groups are edited; the changes are written
+        /// to the security file.
         /// </summary>
         public void ShowUsersDialog()
         {
-            throw new NotImplementedException("Security: users, login, logout and access rights");
+            using (UsersDialog usersDialog = new UsersDialog(new UsersDialogModel(m_SecurityService, m_FilePath)))
+            {
+                usersDialog.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -93,10 +145,12 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         }
 
         /// <summary>
-        /// Signals that the initialization of the security settings is done.
+        /// Signals that the initialization of the security settings is done: the users are read from
+        /// the security file.
         /// </summary>
         public void EndInit()
         {
+            m_SecurityService.Load(m_FilePath);
         }
 
         #endregion
@@ -106,17 +160,31 @@ namespace Peldevio.ApplicationFramework.Tools.Security
 
         bool ISecurityManager.AddGroup(ISecurityGroup securityGroup)
         {
-            throw new NotImplementedException("Security: users, login, logout and access rights");
+            if (m_Groups.Contains(securityGroup))
+                return false;
+
+            SecurityGroup group = securityGroup as SecurityGroup;
+            if (group != null)
+                group.SecurityManager = this;
+            m_Groups.Add(securityGroup);
+            return true;
         }
 
         void ISecurityManager.AddUser(ISecurityUser newUser)
         {
-            throw new NotImplementedException("Security: users, login, logout and access rights");
+            SecurityUser user = newUser as SecurityUser;
+            if (user != null)
+                user.AvailableGroups = m_Groups;
+            m_Users.Add(newUser);
         }
 
         ISecurityUser ISecurityManager.AddUser(string name, byte[] password)
         {
-            throw new NotImplementedException("Security: users, login, logout and access rights");
+            SecurityUser user = new SecurityUser();
+            user.Username = name;
+            user.PasswordHash = password;
+            ((ISecurityManager)this).AddUser(user);
+            return user;
         }
 
         bool ISecurityManager.AutomaticLogoutEnabled { get; set; }
@@ -125,26 +193,35 @@ namespace Peldevio.ApplicationFramework.Tools.Security
 
         string ISecurityManager.FilePath
         {
-            get { throw new NotImplementedException("Security: users, login, logout and access rights"); }
+            get { return m_FilePath; }
         }
 
         int ISecurityManager.MinimumPasswordLength { get; set; }
 
         bool ISecurityManager.RemoveGroup(ISecurityGroup securityGroup)
         {
-            throw new NotImplementedException("Security: users, login, logout and access rights");
+            return m_Groups.Remove(securityGroup);
         }
 
         bool ISecurityManager.RemoveUser(ISecurityUser securityUser)
         {
-            throw new NotImplementedException("Security: users, login, logout and access rights");
+            return m_Users.Remove(securityUser);
         }
 
         VisibilityModes ISecurityManager.VisibilityOnAccessDenied { get; set; }
 
         List<ISecurityUser> ISecurityManager.VisibleUsers
         {
-            get { throw new NotImplementedException("Security: users, login, logout and access rights"); }
+            get
+            {
+                List<ISecurityUser> users = new List<ISecurityUser>();
+                foreach (ISecurityUser user in m_Users)
+                {
+                    if (!user.BelongsToAnInvisibleGroup)
+                        users.Add(user);
+                }
+                return users;
+            }
         }
 
         #endregion
