@@ -344,7 +344,12 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             m_Log.InfoFormat("Current user: '{0}'", CurrentUser);
             UserActive();
 
-            foreach (ISystemDataItem systemDataItem in m_CurrentUserSystemTags.ToArray())
+            ISystemDataItem[] currentUserSystemTags;
+            lock (m_CurrentUserSystemTags)
+            {
+                currentUserSystemTags = m_CurrentUserSystemTags.ToArray();
+            }
+            foreach (ISystemDataItem systemDataItem in currentUserSystemTags)
             {
                 systemDataItem.UpdateSystemValue(new VariantValue(CurrentUser));
             }
@@ -369,7 +374,10 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             if (systemDataItem.SystemTagInfoName != CurrentUserSystemTagName)
                 return;
 
-            m_CurrentUserSystemTags.Add(systemDataItem);
+            lock (m_CurrentUserSystemTags)
+            {
+                m_CurrentUserSystemTags.Add(systemDataItem);
+            }
             ISecurityServiceCF securityService = ServiceContainerCF.GetServiceSafe<ISecurityServiceCF>();
             if (securityService != null)
                 systemDataItem.UpdateSystemValue(new VariantValue(securityService.CurrentUser));
@@ -423,14 +431,14 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             switch (m_SecurityManager.ActionOnAccessDenied)
             {
                 case AccessDeniedActions.ShowLoginDialog:
-                    return ShowLoginDialog(CurrentUser, message) && IsAccessGranted(required);
+                    return ShowLoginDialog(string.Empty, message) && IsAccessGranted(required);
 
                 case AccessDeniedActions.ShowAccessDeniedMessage:
                     ShowMessageBoxWithTimeout(Texts.NotSufficientPrivilegeMessage, Texts.LoginDialog_WindowTitle);
                     return false;
 
                 case AccessDeniedActions.ShowDialogAndReturnToPreviousWindow:
-                    if (ShowLoginDialog(CurrentUser, message) && IsAccessGranted(required))
+                    if (ShowLoginDialog(string.Empty, message) && IsAccessGranted(required))
                         return true;
 
                     IScreenManager screenManager = ServiceContainerCF.GetServiceSafe<IScreenManager>();
