@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Tools.Messagebox;
 using Peldevio.ApplicationFramework.Tools.Security;
 using Xunit;
 using ScreenButton = Peldevio.ApplicationFramework.Controls.Controls.Button;
@@ -13,8 +14,18 @@ using ScreenForm = Peldevio.ApplicationFramework.Controls.Controls.Form;
 namespace Peldevio.Tests.Security
 {
     /// <summary>
+    /// The security tests show dialogs; Windows Forms under Mono takes one thread at a time, so they
+    /// run apart from the other tests.
+    /// </summary>
+    [CollectionDefinition("Security", DisableParallelization = true)]
+    public class SecurityCollection
+    {
+    }
+
+    /// <summary>
     /// Login, logout, access rights and the users of the application's Security component.
     /// </summary>
+    [Collection("Security")]
     public class SecurityTests : IDisposable
     {
         private readonly SecurityServiceCF m_SecurityService;
@@ -175,8 +186,8 @@ namespace Peldevio.Tests.Security
             Globals.Tags.SystemTagCurrentUser.Value = "nobody";
 
             Assert.False(Globals.Tags.Global_SupervisorLoggedIn.Value.Bool);
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            foreach (MessageBoxCF messageBox in Application.OpenForms.OfType<MessageBoxCF>().ToList())
+                messageBox.Dispose();
             Globals.Tags.SystemTagCurrentUser.Value = "";
         }
 
