@@ -1,0 +1,46 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Generated;
+using Peldevio.ApplicationFramework.Tools.Messagebox;
+using Xunit;
+
+namespace Peldevio.Tests.ScriptModule
+{
+    /// <summary>
+    /// The script module calls of Logo_Screen's Opened handler run on a clean start without an error box.
+    /// </summary>
+    [Collection("Script modules")]
+    public class StartPathTests
+    {
+        [Fact]
+        public void LogoScreenCallsRunWithoutErrorBox()
+        {
+            FontSizer.SizeFonts();
+            WavePlayer.Play("Ding.wav");
+            Logger.WriteInfo("HMI session started (start path test)");
+
+            Assert.Equal(14, Globals.Tags.PumpDataFontSize.Value.Int);
+            Assert.Contains("INFO: HMI session started (start path test)", LogFile.ReadCurrent());
+            Assert.Empty(Application.OpenForms.OfType<MessageBoxCF>());
+        }
+    }
+
+    /// <summary>
+    /// Reads the application's log file where the Logger writes it (paths as the code has them).
+    /// </summary>
+    internal static class LogFile
+    {
+        public const string Current = "\\FlashDrive\\CurrentLogFile";
+        public const string Older = "\\FlashDrive\\OlderLogFile";
+
+        public static string ReadCurrent()
+        {
+            using (FileStream stream = new FileStream(Current, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (StreamReader reader = new StreamReader(stream))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+    }
+}
