@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     /// <summary>
@@ -5,5 +7,26 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// </summary>
     public class CultureInfoWrapper
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CultureInfoWrapper"/> class.
+        /// </summary>
+        /// <param name="cultureInfo">The culture.</param>
+        public CultureInfoWrapper(CultureInfo cultureInfo)
+        {
+            CultureInfo = cultureInfo;
+        }
+
+        /// <summary>
+        /// Gets the culture.
+        /// </summary>
+        public CultureInfo CultureInfo { get; private set; }
+
+        /// <summary>
+        /// Gets the name of the culture to show.
+        /// </summary>
+        public override string ToString()
+        {
+            return CultureInfo.DisplayName;
+        }
     }
 }

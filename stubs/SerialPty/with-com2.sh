@@ -7,6 +7,7 @@
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 output=${COM2_OUTPUT:-COM2.out}
+rm -f COM2
 socat -u pty,link=COM2,raw,echo=0 - >>"$output" &
 socat_pid=$!
 config=$(mktemp)

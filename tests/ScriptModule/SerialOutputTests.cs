@@ -55,6 +55,7 @@ namespace Peldevio.Tests.ScriptModule
                 string dllmap = Path.Combine(FindStubs(), "SerialPty", "serial-pty.dllmap");
                 mono_config_parse_memory("<configuration>" + File.ReadAllText(dllmap) + "</configuration>");
 
+                File.Delete("COM2");
                 ProcessStartInfo startInfo = new ProcessStartInfo("socat", "-u pty,link=COM2,raw,echo=0 -");
                 startInfo.UseShellExecute = false;
                 startInfo.RedirectStandardOutput = true;
@@ -85,7 +86,10 @@ namespace Peldevio.Tests.ScriptModule
 
             public void Dispose()
             {
-                m_Socat.Kill();
+                // socat removes its COM2 link when it ends on a TERM signal (Process.Kill sends KILL).
+                using (Process kill = Process.Start("kill", m_Socat.Id.ToString()))
+                    kill.WaitForExit();
+                m_Socat.WaitForExit(2000);
                 m_Socat.Dispose();
             }
 

@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Common.Service;
+using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Services;
+using Xunit;
+
+namespace Peldevio.Tests.Services
+{
+    /// <summary>
+    /// The Network_Settings screen's IP settings button: the panel's IP dialog applies to the network adapter.
+    /// </summary>
+    [Collection("Script modules")]
+    public class NetworkServiceTests
+    {
+        public NetworkServiceTests()
+        {
+            new PanelServicesTool().RegisterServices();
+        }
+
+        [Fact]
+        public void IpDialogApplyReachesNetworkAdapter()
+        {
+            Timer operatorTimer = new Timer();
+            operatorTimer.Interval = 100;
+            operatorTimer.Tick += (sender, e) =>
+            {
+                IpSettingsDialog dialog = Application.OpenForms.OfType<IpSettingsDialog>().FirstOrDefault();
+                if (dialog == null)
+                    return;
+                operatorTimer.Stop();
+                dialog.Controls.OfType<CheckBox>().Single().Checked = false;
+                TextBox[] fields = dialog.Controls.OfType<TextBox>().ToArray();
+                fields[0].Text = "192.168.10.20";
+                fields[1].Text = "255.255.255.0";
+                fields[2].Text = "192.168.10.1";
+                fields[3].Text = "";
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            operatorTimer.Start();
+
+            ServiceContainerCF.GetService<INetworkService>().ShowIpSettings();
+            operatorTimer.Dispose();
+
+            Assert.False(PanelNetworkAdapter.Dhcp);
+            Assert.Equal("192.168.10.20", PanelNetworkAdapter.IpAddress);
+            Assert.Equal("255.255.255.0", PanelNetworkAdapter.SubnetMask);
+            Assert.Contains("ip=192.168.10.20 mask=255.255.255.0 gateway=192.168.10.1", File.ReadAllText(PanelNetworkAdapter.LogFile));
+        }
+
+        [Fact]
+        public void PingGetsTheReplyOfThisMachine()
+        {
+            INetworkService network = ServiceContainerCF.GetService<INetworkService>();
+
+            Assert.True(network.Ping("127.0.0.1", 1000));
+            Assert.True(network.Ping("localhost", 1000));
+        }
+
+        [Fact]
+        public void PrinterOfTheApplicationWritesWhatItIsSentToItsFile()
+        {
+            IPrinterDevice printer = Peldevio.ApplicationFramework.Generated.Globals.Printer1;
+            string file = printer.PrinterPath;
+            File.Delete(file);
+
+            ((IOutputDevice)printer).WriteText("Pump total 1234.5\n");
+
+            Assert.Equal("Pump total 1234.5\n", File.ReadAllText(file));
+        }
+    }
+}
