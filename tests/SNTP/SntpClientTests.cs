@@ -12,6 +12,7 @@ using Xunit;
 
 namespace Peldevio.Tests.SNTP
 {
+    [Collection("Script modules")]
     public class SntpClientTests
     {
         [Fact]
