@@ -63,9 +63,11 @@ namespace Peldevio.Tests.Storage
         [Fact]
         public void TagMarkedForTheAuditTrailRecordsItsChange()
         {
+            Globals.Tags.Global_UserLoggedIn.Value = (short)0;
             Globals.Tags.Global_UserLoggedIn.Value = (short)1;
 
             Assert.Contains(GlobalsBase.AuditTrailService.GetLogItems(), item => item.Message == "Global_UserLoggedIn" && item.ValueBefore == "0" && item.ValueAfter == "1");
+            Globals.Tags.Global_UserLoggedIn.Value = (short)0;
         }
 
         [Fact]
