@@ -107,6 +107,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// </summary>
     public enum ShowCommands : int
     {
+        SW_HIDE = 0
     }
 
     /// <summary>
@@ -123,6 +124,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
     [Flags]
     public enum ShowOnScreenKeyboardFlags : uint
     {
+        SIPF_OFF = 0x0,
+        SIPF_ON = 0x1
     }
     #endregion
 

@@ -1,6 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using log4net.Config;
+using Microsoft.Win32;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using log4net;
@@ -14,11 +21,17 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     /// </summary>
     public abstract class GlobalsBase : ISettings
     {
-        private const string StartIssue = "The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen";
-
         private static readonly ILog m_Log = LogManager.GetLogger(typeof(GlobalsBase));
         private static readonly object m_ObjectsLock = new object();
         private static readonly Dictionary<Type, object> m_Objects = new Dictionary<Type, object>();
+        private const string PanelSettingsKey = @"Software\Peldevio\Panel";
+        private const string DriverFolderName = "Drivers";
+        private const string CrashReportFileName = "CrashReport.txt";
+        private const string VncServerFileName = @"\Windows\vncserver.exe";
+        private const string VncServerWindowClass = "WinVNC";
+        private const uint WM_CLOSE = 0x0010;
+        private static INativeAPI m_NativeApi;
+        private static int m_Mutex;
 
         /// <summary>
         /// The Win32 error of a mutex that another process holds already.
@@ -157,28 +170,44 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         #region Start and stop
 
         /// <summary>
-        /// Starts the log of the panel's hardware API.
+        /// Starts the log of the panel's hardware API: the log configuration of the application's
+        /// configuration file, if it has one.
         /// </summary>
         protected static void InitializeBeHwApiLog()
         {
-            throw new NotImplementedException(StartIssue);
+            if (ConfigurationManager.GetSection("log4net") != null)
+                XmlConfigurator.Configure();
         }
 
         /// <summary>
-        /// Checks whether the application may run on this device.
+        /// Checks whether the application may run: the framework library it was built against
+        /// must be the one that is loaded.
         /// </summary>
         /// <returns><c>true</c> if the application may run.</returns>
         protected static bool CheckIfApplicationCanRun()
         {
-            throw new NotImplementedException(StartIssue);
+            Assembly application = Assembly.GetEntryAssembly();
+            if (application == null)
+                return true;
+
+            AssemblyName framework = typeof(GlobalsBase).Assembly.GetName();
+            foreach (AssemblyName reference in application.GetReferencedAssemblies())
+            {
+                if (reference.Name == framework.Name && reference.Version != framework.Version)
+                {
+                    m_Log.ErrorFormat("The application was built for framework {0}, but {1} is loaded.", reference.Version, framework.Version);
+                    return false;
+                }
+            }
+            return true;
         }
 
         /// <summary>
-        /// Sets how the screens are rendered.
+        /// Sets how the panel renders the screens.
         /// </summary>
         protected static void SetRenderingMode()
         {
-            throw new NotImplementedException(StartIssue);
+            GetService<IPlatformFactoryService>().Create<INativeAPI>().SetRenderingMode();
         }
 
         /// <summary>
@@ -188,7 +217,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// <returns>The handle of the mutex, 0 on failure.</returns>
         protected static int CreateMutex(INativeAPI nativeApi)
         {
-            throw new NotImplementedException(StartIssue);
+            m_NativeApi = nativeApi;
+            m_Mutex = nativeApi.CreateMutex(IntPtr.Zero, true, Instance.GetType().Assembly.GetName().Name);
+            return m_Mutex;
         }
 
         /// <summary>
@@ -196,7 +227,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// </summary>
         protected void SetBeShellMenuPassword()
         {
-            throw new NotImplementedException(StartIssue);
+            SetPanelSetting("ShellMenuPassword", m_SystemSettings.BeShellMenuPassword ?? string.Empty);
         }
 
         /// <summary>
@@ -204,7 +235,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// </summary>
         protected void SetScreenOrientation()
         {
-            throw new NotImplementedException(StartIssue);
+            SetPanelSetting("ScreenRotationAngle", m_SystemSettings.ScreenRotationAngle);
         }
 
         /// <summary>
@@ -212,7 +243,11 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// </summary>
         protected void SetSerialPortMode()
         {
-            throw new NotImplementedException(StartIssue);
+            if (m_SystemSettings.ComPortModes == null)
+                return;
+
+            foreach (KeyValuePair<ComPort, PortMode> portMode in m_SystemSettings.ComPortModes)
+                SetPanelSetting(portMode.Key + "Mode", portMode.Value.ToString());
         }
 
         /// <summary>
@@ -220,7 +255,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// </summary>
         protected void SetKeyBeep()
         {
-            throw new NotImplementedException(StartIssue);
+            SetPanelSetting("KeyBeep", m_SystemSettings.KeyBeep ? 1 : 0);
         }
 
         /// <summary>
@@ -228,7 +263,11 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// </summary>
         protected void ConfigureFtpServer()
         {
-            throw new NotImplementedException(StartIssue);
+            SetPanelSetting("FtpServerEnabled", m_SystemSettings.FtpServerEnabled ? 1 : 0);
+            SetPanelSetting("FtpServerAllowAnonymous", m_SystemSettings.FtpServerAllowAnonymous ? 1 : 0);
+            SetPanelSetting("FtpServerDefaultDir", m_SystemSettings.FtpServerDefaultDir ?? string.Empty);
+            if (!string.IsNullOrEmpty(m_SystemSettings.NTLMUser))
+                m_NativeApi.NTLMSetUserInfo(m_SystemSettings.NTLMUser, m_SystemSettings.NTLMPassword);
         }
 
         /// <summary>
@@ -236,40 +275,59 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// </summary>
         protected void StartVncServerCe()
         {
-            throw new NotImplementedException(StartIssue);
+            if (!m_SystemSettings.VncServerEnabled)
+                return;
+
+            SetPanelSetting("VncTcpPort", m_SystemSettings.VncTcpPort);
+            SetPanelSetting("VncHttpTcpPort", m_SystemSettings.VncHttpTcpPort);
+            m_NativeApi.ShellExecute(IntPtr.Zero, "open", VncServerFileName, string.Empty, string.Empty, ShowCommands.SW_HIDE);
         }
 
         /// <summary>
-        /// Reads the arguments of the command line.
+        /// Hands the arguments of the command line to the command-line service.
         /// </summary>
         /// <param name="args">The arguments.</param>
         protected static void InterpreterArguments(string[] args)
         {
-            throw new NotImplementedException(StartIssue);
+            ServiceContainerCF.GetService<ICommandLineService>().Arguments = args;
         }
 
         /// <summary>
-        /// Registers the controller drivers of the project.
+        /// Registers the controller drivers of the project: the driver libraries in the application's
+        /// drivers folder.
         /// </summary>
         protected static void RegisterDrivers()
         {
-            throw new NotImplementedException(StartIssue);
+            string driverFolder = GetService<IPlatformFactoryService>().GetDriverFilePath(DriverFolderName);
+            if (!Directory.Exists(driverFolder))
+                return;
+
+            foreach (string driver in Directory.GetFiles(driverFolder, "*.dll"))
+            {
+                m_Log.DebugFormat("Registering driver {0}", driver);
+                m_NativeApi.RegisterDll(true, driver);
+            }
         }
 
         /// <summary>
-        /// Initializes the created screens and components and runs them.
+        /// Creates the screens that are loaded before the first screen is shown.
         /// </summary>
         protected static void InitAndRun()
         {
-            throw new NotImplementedException(StartIssue);
+            if (PreloadScreens == null)
+                return;
+
+            foreach (Type screen in PreloadScreens)
+                GetObject(screen);
         }
 
         /// <summary>
-        /// Closes the on-screen keyboard if it is running.
+        /// Closes the on-screen keyboard if it is shown.
         /// </summary>
         protected static void CloseRunningOnScreenKeyboard()
         {
-            throw new NotImplementedException(StartIssue);
+            if (m_NativeApi.IsWindowsOnScreenKeyboardVisible())
+                m_NativeApi.ShowWindowsOnScreenKeyboard(ShowOnScreenKeyboardFlags.SIPF_OFF);
         }
 
         /// <summary>
@@ -277,15 +335,42 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         /// </summary>
         protected static void CloseRunningVncserverCe()
         {
-            throw new NotImplementedException(StartIssue);
+            IntPtr vncWindow = m_NativeApi.FindWindow(VncServerWindowClass, null);
+            if (vncWindow != IntPtr.Zero)
+                m_NativeApi.PostMessage(vncWindow, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
         }
 
         /// <summary>
-        /// Stops the application.
+        /// Stops the application: disposes its screens and components and releases the mutex of the
+        /// running instance.
         /// </summary>
         protected static void Stop()
         {
-            throw new NotImplementedException(StartIssue);
+            lock (m_ObjectsLock)
+            {
+                foreach (IDisposable disposable in m_Objects.Values.OfType<IDisposable>())
+                    disposable.Dispose();
+                m_Objects.Clear();
+            }
+
+            if (m_Mutex != 0)
+            {
+                m_NativeApi.CloseHandle(new IntPtr(m_Mutex));
+                m_Mutex = 0;
+            }
+        }
+
+        private static void SetPanelSetting(string name, object value)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.WinCE)
+            {
+                m_Log.DebugFormat("Panel setting {0} = {1} is for the panel only", name, value);
+                return;
+            }
+
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(PanelSettingsKey))
+                key.SetValue(name, value);
+            m_NativeApi.RegFlushKey(HKEY.HKEY_LOCAL_MACHINE);
         }
 
         #endregion
@@ -293,22 +378,36 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         #region Unhandled exceptions
 
         /// <summary>
-        /// Writes a report of the exception to a file.
+        /// Writes a report of the exception to the file <c>CrashReport.txt</c> in the application's folder.
         /// </summary>
         /// <param name="exception">The exception.</param>
         protected static void GenerateCrashReport(Exception exception)
         {
-            throw new NotImplementedException(StartIssue);
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CrashReportFileName);
+            StringBuilder report = new StringBuilder();
+            report.AppendLine(string.Format("{0:yyyy-MM-dd HH:mm:ss} {1}", DateTime.Now, Instance != null ? Instance.GetType().Assembly.GetName().Name : string.Empty));
+            report.AppendLine(exception.ToString());
+            report.AppendLine();
+            try
+            {
+                File.AppendAllText(path, report.ToString());
+            }
+            catch (Exception writeException)
+            {
+                m_Log.Error("The crash report could not be written", writeException);
+            }
         }
 
         /// <summary>
-        /// Handles an exception that nothing else handled.
+        /// Handles an exception that nothing else handled: logs it and, unless told otherwise, shows it.
         /// </summary>
         /// <param name="exception">The exception.</param>
         /// <param name="isTerminating">Whether the application ends because of it.</param>
         protected static void ManageUnhandledException(Exception exception, bool isTerminating)
         {
-            throw new NotImplementedException(StartIssue);
+            m_Log.Fatal(isTerminating ? "Unhandled exception; the application ends" : "Unhandled exception", exception);
+            if (m_ShowUnhandledException)
+                MessageBox.Show(exception.Message, isTerminating ? "Application error: the application ends" : "Application error");
         }
 
         #endregion

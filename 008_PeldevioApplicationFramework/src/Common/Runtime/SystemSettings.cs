@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Runtime
@@ -10,6 +11,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     /// </summary>
     public class SystemSettings : ISystemSettings
     {
+        private const string LastProjectGuidFileName = "LastProjectGuid.txt";
+        private bool? m_IsStartupAfterNewProjectDownload;
+
         #region ISystemSettings Members
 
         /// <summary>
@@ -18,11 +22,22 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         public Guid ProjectGuid { get; set; }
 
         /// <summary>
-        /// Gets a value indicating whether this is the first start after a new project was downloaded.
+        /// Gets a value indicating whether this is the first start after a new project was downloaded:
+        /// the project GUID differs from the one the last start recorded in the application's folder.
         /// </summary>
         public bool IsStartupAfterNewProjectDownload
         {
-            get { throw new NotImplementedException("The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen"); }
+            get
+            {
+                if (!m_IsStartupAfterNewProjectDownload.HasValue)
+                {
+                    string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LastProjectGuidFileName);
+                    string lastProjectGuid = File.Exists(path) ? File.ReadAllText(path).Trim() : string.Empty;
+                    m_IsStartupAfterNewProjectDownload = lastProjectGuid != ProjectGuid.ToString();
+                    File.WriteAllText(path, ProjectGuid.ToString());
+                }
+                return m_IsStartupAfterNewProjectDownload.Value;
+            }
         }
 
         public bool AutomaticallyTurnOfBacklight { get; set; }

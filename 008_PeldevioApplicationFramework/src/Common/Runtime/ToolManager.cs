@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using log4net;
@@ -11,6 +14,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     public class ToolManager : IToolManager
     {
         private static readonly ILog m_Log = LogManager.GetLogger(typeof(ToolManager));
+        private static readonly Type[] m_RuntimeTools = new Type[] { typeof(CommandLineTool), typeof(RuntimeServicesTool) };
         private readonly ToolCollection m_Tools = new ToolCollection();
 
         /// <summary>
@@ -94,27 +98,37 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         }
 
         /// <summary>
-        /// Gets the folder the tools are loaded from.
+        /// Gets the folder the tools are loaded from: the folder of the framework's assembly.
         /// </summary>
         public string GetToolsPath()
         {
-            throw new NotImplementedException("The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen");
+            return Path.GetDirectoryName(typeof(ToolManager).Assembly.Location);
         }
 
         /// <summary>
-        /// Loads the tools of the application and lets each register its services.
+        /// Loads the tools of the application and lets each register its services. The tools are the
+        /// types listed in the file <see cref="FileName"/> (one assembly-qualified type name a line) if
+        /// it is set and exists, else the runtime's own tools.
         /// </summary>
         public void LoadTools()
         {
-            throw new NotImplementedException("The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen");
+            foreach (Type toolType in GetToolTypes())
+            {
+                m_Log.DebugFormat("Loading tool {0}", toolType.FullName);
+                ITool tool = (ITool)Activator.CreateInstance(toolType);
+                tool.Name = toolType.Name;
+                tool.Owner = this;
+                tool.RegisterServices();
+                m_Tools.Add(tool);
+            }
         }
 
         /// <summary>
-        /// Saves the list of tools.
+        /// Saves the list of tools to the file <see cref="FileName"/>.
         /// </summary>
         public void SaveTools()
         {
-            throw new NotImplementedException("The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen");
+            File.WriteAllLines(FileName, m_Tools.Select(tool => tool.GetType().AssemblyQualifiedName).ToArray());
         }
 
         #endregion
@@ -130,6 +144,16 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         }
 
         #endregion
+
+        private IEnumerable<Type> GetToolTypes()
+        {
+            if (string.IsNullOrEmpty(FileName) || !File.Exists(FileName))
+                return m_RuntimeTools;
+
+            return File.ReadAllLines(FileName)
+                .Where(line => line.Trim().Length > 0)
+                .Select(line => Type.GetType(line.Trim(), true));
+        }
 
         private void OnToolsToolAdded(ITool tool)
         {

@@ -1,4 +1,4 @@
-using System;
+using log4net;
 
 namespace Peldevio.ApplicationFramework.Common.Runtime
 {
@@ -7,13 +7,15 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     /// </summary>
     public static class UserStartupMessage
     {
+        private static readonly ILog m_Log = LogManager.GetLogger(typeof(UserStartupMessage));
+
         /// <summary>
-        /// Sends a startup message to the panel's shell.
+        /// Sends a startup message to the panel's shell; the application's log keeps it.
         /// </summary>
         /// <param name="message">The message.</param>
         public static void SendUserStartupMessageToBeijerShell(string message)
         {
-            throw new NotImplementedException("The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen");
+            m_Log.Info(message);
         }
     }
 }

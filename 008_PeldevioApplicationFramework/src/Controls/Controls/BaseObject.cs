@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -27,6 +28,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private bool m_IsBlinkEnabled;
         private ControlBindingsCollection m_DataBindings;
         private BindingContext m_BindingContext;
+        private Control m_Surface;
 
         #endregion
 
@@ -111,7 +113,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool Visible
         {
             get { return m_Visible; }
-            set { m_Visible = value; }
+            set
+            {
+                m_Visible = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -129,7 +135,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool VisibleDynamicsValue
         {
             get { return m_VisibleDynamicsValue; }
-            set { m_VisibleDynamicsValue = value; }
+            set
+            {
+                m_VisibleDynamicsValue = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -159,6 +169,52 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             set { m_IsBlinkEnabled = value; }
         }
 
+        /// <summary>
+        /// Gets or sets the control the object is drawn on.
+        /// </summary>
+        internal Control Surface
+        {
+            get { return m_Surface; }
+            set { m_Surface = value; }
+        }
+
+        /// <summary>
+        /// Gets the area of the object on its screen.
+        /// </summary>
+        public Rectangle Bounds
+        {
+            get { return new Rectangle(m_Left, m_Top, m_Width, m_Height); }
+        }
+
+        /// <summary>
+        /// Gets whether the object is drawn: it is visible and its visibility dynamics say so.
+        /// </summary>
+        public bool IsShown
+        {
+            get { return m_Visible && m_VisibleDynamicsValue; }
+        }
+
+        #endregion
+
+        #region Drawing
+
+        /// <summary>
+        /// Draws the object; an object with nothing to draw draws nothing.
+        /// </summary>
+        /// <param name="graphics">The graphics of the screen.</param>
+        public virtual void Paint(Graphics graphics)
+        {
+        }
+
+        /// <summary>
+        /// Redraws the object's area of its screen.
+        /// </summary>
+        protected void Invalidate()
+        {
+            if (m_Surface != null)
+                m_Surface.Invalidate(Bounds);
+        }
+
         #endregion
 
         #region IBindableComponent Members
@@ -182,7 +238,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public BindingContext BindingContext
         {
             get { return m_BindingContext; }
-            set { m_BindingContext = value; }
+            set
+            {
+                m_BindingContext = value;
+                foreach (Binding binding in DataBindings)
+                    System.Windows.Forms.BindingContext.UpdateBinding(value, binding);
+            }
         }
 
         #endregion

@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.Linq;
+using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 
 namespace Peldevio.ApplicationFramework.Controls.Controls
@@ -73,7 +75,34 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public StringIntervalMapperCF IntervalMapper
         {
             get { return m_IntervalMapper; }
-            set { m_IntervalMapper = value; }
+            set
+            {
+                m_IntervalMapper = value;
+                FillItems();
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the texts of the items: the texts of the mapper's intervals, in their order.
+        /// </summary>
+        public string[] Texts
+        {
+            get
+            {
+                if (m_IntervalMapper == null)
+                    return new string[0];
+
+                return m_IntervalMapper.Intervals.Select(interval => interval.Value).ToArray();
+            }
+            set
+            {
+                if (m_IntervalMapper == null)
+                    return;
+
+                for (int index = 0; index < value.Length && index < m_IntervalMapper.Intervals.Count; index++)
+                    ((IntervalCF<string>)m_IntervalMapper.Intervals[index]).Value = value[index];
+                FillItems();
+            }
         }
 
         /// <summary>
@@ -82,11 +111,50 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public double Value
         {
             get { return m_Value; }
-            set { m_Value = value; }
+            set
+            {
+                m_Value = value;
+                SelectItemOfValue();
+            }
         }
 
         #endregion
 
+        #region Items
+
+        /// <summary>
+        /// Sets the value to the start of the chosen item's interval.
+        /// </summary>
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            if (m_IntervalMapper != null && SelectedIndex >= 0 && SelectedIndex < m_IntervalMapper.Intervals.Count)
+                m_Value = m_IntervalMapper.Intervals[SelectedIndex].Start;
+            base.OnSelectedIndexChanged(e);
+        }
+
+        private void FillItems()
+        {
+            Items.Clear();
+            if (m_IntervalMapper == null)
+                return;
+
+            foreach (IInterval<string> interval in m_IntervalMapper.Intervals)
+                Items.Add(interval.Value);
+            SelectItemOfValue();
+        }
+
+        private void SelectItemOfValue()
+        {
+            if (m_IntervalMapper == null)
+                return;
+
+            IInterval<string> interval = m_IntervalMapper.GetInterval(m_Value);
+            int index = interval == null ? -1 : m_IntervalMapper.Intervals.IndexOf(interval);
+            if (SelectedIndex != index)
+                SelectedIndex = index;
+        }
+
+        #endregion
 
         #region ISupportInitialize Members
 
@@ -102,6 +170,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// </summary>
         public void EndInit()
         {
+            FillItems();
         }
 
         #endregion

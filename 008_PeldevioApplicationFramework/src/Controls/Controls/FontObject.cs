@@ -1,3 +1,5 @@
+using System.Drawing;
+
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
@@ -60,6 +62,17 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_TextVerticalAlignment; }
             set { m_TextVerticalAlignment = value; }
+        }
+
+        /// <summary>
+        /// Creates the font of the object: its family (the system's default if none is set or the
+        /// family is not installed), its size in pixels and its weight.
+        /// </summary>
+        protected Font CreateFont()
+        {
+            string family = string.IsNullOrEmpty(m_FontFamily) ? SystemFonts.DefaultFont.FontFamily.Name : m_FontFamily;
+            float size = m_FontSizePixels > 0 ? m_FontSizePixels : SystemFonts.DefaultFont.Size;
+            return new Font(family, size, m_Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
         }
 
         #endregion

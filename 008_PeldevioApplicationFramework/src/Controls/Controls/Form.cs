@@ -19,7 +19,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// </summary>
     public class Form : System.Windows.Forms.Form, IScreen
     {
-        private const string ScreenStartIssue = "The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen";
         private const string NavigationIssue = "Screens draw their objects, and the menu opens every screen";
         private const string SecurityIssue = "Security: users, login, logout and access rights";
         private const string TagsIssue = "Tags: live PLC values on the screens, and operator writes to the PLC";
@@ -44,10 +43,39 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private SecurityGroups m_SecurityGroups;
         private EventHandler<ActiveScreenChangedEventArgs> m_Shown;
         private IBrushCF m_Background;
+        private bool m_DataBindingsConnected;
+        private Form m_ScreenBelow;
+
+        /// <summary>
+        /// The full (not popup) screen that is shown; the panel shows one at a time.
+        /// </summary>
+        private static Form m_ShownScreen;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Form"/> class: a screen placed by its own
+        /// position, that paints its objects itself.
+        /// </summary>
+        public Form()
+        {
+            StartPosition = FormStartPosition.Manual;
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
+        }
 
         #endregion
 
         #region Properties
+
+        /// <summary>
+        /// Gets the full screen that is shown, or <c>null</c>.
+        /// </summary>
+        public static Form ShownScreen
+        {
+            get { return m_ShownScreen; }
+        }
 
         /// <summary>
         /// Gets the objects the screen draws, in drawing order.
@@ -247,6 +275,101 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             return ScreenTitle;
         }
 
+        /// <summary>
+        /// Shows the screen. A full screen takes the place of the full screen shown; a popup screen
+        /// opens over it, and a modal popup keeps the screen below from input until it closes.
+        /// The first time, the screen connects its data bindings. Raises the adapter's <c>Opened</c>.
+        /// </summary>
+        /// <param name="position">The position to show the screen at, or <c>null</c> for its own.</param>
+        internal void ShowScreen(Point? position)
+        {
+            if (position.HasValue)
+                Location = position.Value;
+
+            if (!m_DataBindingsConnected)
+            {
+                m_DataBindingsConnected = true;
+                ConnectDataBindings();
+                foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
+                    primitive.BindingContext = BindingContext;
+            }
+
+            if (PopupScreen)
+            {
+                if (ModalScreen && m_ShownScreen != null && m_ShownScreen != this)
+                {
+                    m_ScreenBelow = m_ShownScreen;
+                    m_ScreenBelow.Enabled = false;
+                }
+                Show();
+                BringToFront();
+            }
+            else
+            {
+                if (m_ShownScreen == this && Visible)
+                    return;
+
+                Form previous = m_ShownScreen;
+                m_ShownScreen = this;
+                Show();
+                BringToFront();
+                if (previous != null && previous != this)
+                    previous.Hide();
+            }
+
+            Invalidate();
+            if (m_Shown != null)
+                m_Shown(this, new ActiveScreenChangedEventArgs());
+            ((ScreenCFAdapter)Adapter).OnOpened();
+        }
+
+        /// <summary>
+        /// Closes the screen, unless a handler of the adapter's <c>Closing</c> cancels it. The screen is
+        /// hidden, not disposed: it stays the one instance of its class.
+        /// </summary>
+        internal void CloseScreen()
+        {
+            ScreenCFAdapter adapter = (ScreenCFAdapter)Adapter;
+            if (!adapter.OnClosing())
+                return;
+
+            Hide();
+            if (m_ShownScreen == this)
+                m_ShownScreen = null;
+            if (m_ScreenBelow != null)
+            {
+                m_ScreenBelow.Enabled = true;
+                m_ScreenBelow = null;
+            }
+            adapter.OnClosed();
+        }
+
+        /// <summary>
+        /// Paints the screen's background brush.
+        /// </summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            BrushPainter.Fill(e.Graphics, m_Background, ClientRectangle, BackColor);
+        }
+
+        /// <summary>
+        /// Paints the screen's objects in drawing order.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
+            {
+                BaseObject screenObject = primitive as BaseObject;
+                if (screenObject == null)
+                    continue;
+
+                screenObject.Surface = this;
+                if (screenObject.IsShown)
+                    screenObject.Paint(e.Graphics);
+            }
+        }
+
         #endregion
 
         #region IScreen Members
@@ -259,22 +382,22 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         void IScreen.Show()
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            ShowScreen(null);
         }
 
         void IScreen.Show(Point position)
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            ShowScreen(position);
         }
 
         void IScreen.Show(int left, int top)
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            ShowScreen(new Point(left, top));
         }
 
         void IScreen.Close()
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            CloseScreen();
         }
 
         void IScreen.CloseNavigation()

@@ -31,7 +31,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public string Text
         {
             get { return m_Text; }
-            set { m_Text = value; }
+            set
+            {
+                m_Text = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -40,7 +44,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public Color Foreground
         {
             get { return m_Foreground; }
-            set { m_Foreground = value; }
+            set
+            {
+                m_Foreground = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -49,7 +57,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public IBrushCF Background
         {
             get { return m_Background; }
-            set { m_Background = value; }
+            set
+            {
+                m_Background = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -104,6 +116,79 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_Transparent; }
             set { m_Transparent = value; }
+        }
+
+        /// <summary>
+        /// Gets the text the object shows.
+        /// </summary>
+        protected virtual string DisplayText
+        {
+            get { return m_Text; }
+        }
+
+        #endregion
+
+        #region Drawing
+
+        /// <summary>
+        /// Draws the background (unless transparent), the border and the text.
+        /// </summary>
+        public override void Paint(Graphics graphics)
+        {
+            Rectangle bounds = Bounds;
+            if (!m_Transparent)
+                BrushPainter.Fill(graphics, m_Background, bounds, Color.Empty);
+
+            int border = m_BorderThickness != null ? (int)m_BorderThickness.Left : 0;
+            if (border > 0 && m_BorderBrush != null && !m_BorderBrush.StartColor.IsEmpty)
+            {
+                using (Pen pen = new Pen(m_BorderBrush.StartColor, border))
+                {
+                    pen.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
+                    graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+                }
+            }
+
+            string text = DisplayText;
+            if (string.IsNullOrEmpty(text))
+                return;
+
+            using (Font font = CreateFont())
+            using (SolidBrush textBrush = new SolidBrush(m_Foreground.IsEmpty ? Color.Black : m_Foreground))
+            using (StringFormat format = CreateStringFormat())
+            {
+                graphics.DrawString(text, font, textBrush, new RectangleF(bounds.X + border, bounds.Y + border, bounds.Width - 2 * border, bounds.Height - 2 * border), format);
+            }
+        }
+
+        /// <summary>
+        /// Creates the layout of the text: alignment, wrapping and lines as the object says.
+        /// </summary>
+        protected StringFormat CreateStringFormat()
+        {
+            StringFormat format = new StringFormat();
+            format.Alignment = ToStringAlignment(TextHorizontalAlignment, StringAlignment.Near);
+            format.LineAlignment = ToStringAlignment(TextVerticalAlignment, StringAlignment.Center);
+            if (!m_WordWrap)
+                format.FormatFlags |= StringFormatFlags.NoWrap;
+            return format;
+        }
+
+        private static StringAlignment ToStringAlignment(string alignment, StringAlignment defaultAlignment)
+        {
+            switch (alignment)
+            {
+                case "Left":
+                case "Top":
+                    return StringAlignment.Near;
+                case "Center":
+                    return StringAlignment.Center;
+                case "Right":
+                case "Bottom":
+                    return StringAlignment.Far;
+                default:
+                    return defaultAlignment;
+            }
         }
 
         #endregion

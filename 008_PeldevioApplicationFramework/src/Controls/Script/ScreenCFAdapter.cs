@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
     /// </summary>
     public class ScreenCFAdapter : ObjectCFAdapter, IScreenAdapter
     {
-        private const string ScreenStartIssue = "The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen";
         private const string NavigationIssue = "Screens draw their objects, and the menu opens every screen";
 
         #region Events
@@ -52,12 +51,47 @@ namespace Peldevio.ApplicationFramework.Controls.Script
 
         #region Methods
 
+        private Peldevio.ApplicationFramework.Controls.Controls.Form Screen
+        {
+            get { return (Peldevio.ApplicationFramework.Controls.Controls.Form)AdaptedObject; }
+        }
+
+        /// <summary>
+        /// Raises <see cref="Opened"/>.
+        /// </summary>
+        internal void OnOpened()
+        {
+            if (Opened != null)
+                Opened(AdaptedObject, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Raises <see cref="Closing"/>.
+        /// </summary>
+        /// <returns><c>true</c> if no handler cancelled the closing.</returns>
+        internal bool OnClosing()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            if (Closing != null)
+                Closing(AdaptedObject, e);
+            return !e.Cancel;
+        }
+
+        /// <summary>
+        /// Raises <see cref="Closed"/>.
+        /// </summary>
+        internal void OnClosed()
+        {
+            if (Closed != null)
+                Closed(AdaptedObject, EventArgs.Empty);
+        }
+
         /// <summary>
         /// Opens the screen.
         /// </summary>
         public void Show()
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            Screen.ShowScreen(null);
         }
 
         /// <summary>
@@ -65,7 +99,7 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public void Show(Point position)
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            Screen.ShowScreen(position);
         }
 
         /// <summary>
@@ -73,7 +107,7 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public void Show(int left, int top)
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            Screen.ShowScreen(new Point(left, top));
         }
 
         /// <summary>
@@ -81,7 +115,7 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public void Close()
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            Screen.CloseScreen();
         }
 
         /// <summary>
