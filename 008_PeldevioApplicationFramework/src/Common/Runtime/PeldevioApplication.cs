@@ -13,6 +13,14 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         private static Type m_StartScreenType;
 
         /// <summary>
+        /// Gets the main screen of the application, the one it started with.
+        /// </summary>
+        public static object MainScreen
+        {
+            get { return m_MainScreen; }
+        }
+
+        /// <summary>
         /// Gets the type of the screen the application started with.
         /// </summary>
         public static Type StartScreenType

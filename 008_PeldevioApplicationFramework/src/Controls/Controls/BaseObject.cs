@@ -29,6 +29,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private ControlBindingsCollection m_DataBindings;
         private BindingContext m_BindingContext;
         private Control m_Surface;
+        private bool m_IsPressed;
 
         #endregion
 
@@ -126,7 +127,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool Enabled
         {
             get { return m_Enabled; }
-            set { m_Enabled = value; }
+            set
+            {
+                m_Enabled = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -148,7 +153,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool EnabledDynamicsValue
         {
             get { return m_EnabledDynamicsValue; }
-            set { m_EnabledDynamicsValue = value; }
+            set
+            {
+                m_EnabledDynamicsValue = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -187,11 +196,96 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
+        /// Gets whether the object takes touches: it is enabled and its enabled dynamics say so.
+        /// </summary>
+        public bool IsUsable
+        {
+            get { return m_Enabled && m_EnabledDynamicsValue; }
+        }
+
+        /// <summary>
+        /// Gets whether the object is pressed.
+        /// </summary>
+        public bool IsPressed
+        {
+            get { return m_IsPressed; }
+        }
+
+        /// <summary>
+        /// Gets whether a handler follows the object's mouse events.
+        /// </summary>
+        internal bool HasMouseHandlers
+        {
+            get { return Click != null || MouseDown != null || MouseUp != null || TakesTouch; }
+        }
+
+        /// <summary>
+        /// Gets whether the object takes touches of its own, without handlers.
+        /// </summary>
+        protected virtual bool TakesTouch
+        {
+            get { return false; }
+        }
+
+        /// <summary>
         /// Gets whether the object is drawn: it is visible and its visibility dynamics say so.
         /// </summary>
         public bool IsShown
         {
             get { return m_Visible && m_VisibleDynamicsValue; }
+        }
+
+        #endregion
+
+        #region Mouse
+
+        /// <summary>
+        /// Presses the object: raises <see cref="MouseDown"/>.
+        /// </summary>
+        internal void PerformMouseDown(MouseEventArgs e)
+        {
+            m_IsPressed = true;
+            Invalidate();
+            OnMouseDown(e);
+        }
+
+        /// <summary>
+        /// Releases the object: raises <see cref="MouseUp"/>, and <see cref="Click"/> if it was released over it.
+        /// </summary>
+        internal void PerformMouseUp(MouseEventArgs e, bool isClick)
+        {
+            m_IsPressed = false;
+            Invalidate();
+            OnMouseUp(e);
+            if (isClick)
+                OnClick(e);
+        }
+
+        /// <summary>
+        /// Raises <see cref="MouseDown"/>.
+        /// </summary>
+        protected virtual void OnMouseDown(MouseEventArgs e)
+        {
+            if (MouseDown != null)
+                MouseDown(this, e);
+        }
+
+        /// <summary>
+        /// Raises <see cref="MouseUp"/>.
+        /// </summary>
+        protected virtual void OnMouseUp(MouseEventArgs e)
+        {
+            if (MouseUp != null)
+                MouseUp(this, e);
+        }
+
+        /// <summary>
+        /// Raises <see cref="Click"/>.
+        /// </summary>
+        protected virtual void OnClick(EventArgs e)
+        {
+            if (Click != null)
+                Click(this, e);
         }
 
         #endregion

@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
+using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Controls.Security;
@@ -19,7 +21,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// </summary>
     public class Form : System.Windows.Forms.Form, IScreen
     {
-        private const string NavigationIssue = "Screens draw their objects, and the menu opens every screen";
         private const string SecurityIssue = "Security: users, login, logout and access rights";
         private const string TagsIssue = "Tags: live PLC values on the screens, and operator writes to the PLC";
 
@@ -50,6 +51,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// The full (not popup) screen that is shown; the panel shows one at a time.
         /// </summary>
         private static Form m_ShownScreen;
+
+        private static readonly Stack<Form> m_BackScreens = new Stack<Form>();
+        private static readonly Stack<Form> m_ForwardScreens = new Stack<Form>();
+        private static bool m_Navigating;
+        private BaseObject m_PressedObject;
 
         #endregion
 
@@ -311,10 +317,17 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
                 Form previous = m_ShownScreen;
                 m_ShownScreen = this;
+                if (previous != null && previous != this && !m_Navigating)
+                {
+                    m_BackScreens.Push(previous);
+                    m_ForwardScreens.Clear();
+                }
                 Show();
                 BringToFront();
                 if (previous != null && previous != this)
                     previous.Hide();
+                if (ShownScreenChanged != null)
+                    ShownScreenChanged(this, new ActiveScreenChangedEventArgs());
             }
 
             Invalidate();
@@ -342,6 +355,138 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 m_ScreenBelow = null;
             }
             adapter.OnClosed();
+        }
+
+        /// <summary>
+        /// Gets the full screen that <see cref="ShowBackScreen"/> would show, or <c>null</c>.
+        /// </summary>
+        public static Form PreviousScreen
+        {
+            get { return m_BackScreens.Count > 0 ? m_BackScreens.Peek() : null; }
+        }
+
+        /// <summary>
+        /// Gets the full screen that <see cref="ShowForwardScreen"/> would show, or <c>null</c>.
+        /// </summary>
+        public static Form NextScreen
+        {
+            get { return m_ForwardScreens.Count > 0 ? m_ForwardScreens.Peek() : null; }
+        }
+
+        /// <summary>
+        /// Occurs when another full screen is shown.
+        /// </summary>
+        public static event EventHandler<ActiveScreenChangedEventArgs> ShownScreenChanged;
+
+        /// <summary>
+        /// Shows the full screen shown before the one shown now.
+        /// </summary>
+        public static void ShowBackScreen()
+        {
+            if (m_BackScreens.Count == 0)
+                return;
+
+            if (m_ShownScreen != null)
+                m_ForwardScreens.Push(m_ShownScreen);
+            Navigate(m_BackScreens.Pop());
+        }
+
+        /// <summary>
+        /// Shows the full screen that <see cref="ShowBackScreen"/> went back from.
+        /// </summary>
+        public static void ShowForwardScreen()
+        {
+            if (m_ForwardScreens.Count == 0)
+                return;
+
+            if (m_ShownScreen != null)
+                m_BackScreens.Push(m_ShownScreen);
+            Navigate(m_ForwardScreens.Pop());
+        }
+
+        private static void Navigate(Form screen)
+        {
+            m_Navigating = true;
+            try
+            {
+                screen.ShowScreen(null);
+            }
+            finally
+            {
+                m_Navigating = false;
+            }
+        }
+
+        /// <summary>
+        /// Presses the topmost object under the pointer that handles the mouse, if it is enabled.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            m_PressedObject = GetObjectAt(e.Location);
+            if (m_PressedObject != null)
+                m_PressedObject.PerformMouseDown(e);
+        }
+
+        /// <summary>
+        /// Releases the pressed object; released over it, the object is clicked.
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            BaseObject pressed = m_PressedObject;
+            m_PressedObject = null;
+            if (pressed != null)
+                pressed.PerformMouseUp(e, pressed.Bounds.Contains(e.Location));
+        }
+
+        private BaseObject GetObjectAt(Point location)
+        {
+            for (int index = m_DrawingPrimitives.Count - 1; index >= 0; index--)
+            {
+                BaseObject screenObject = m_DrawingPrimitives[index] as BaseObject;
+                if (screenObject != null && screenObject.IsShown && screenObject.HasMouseHandlers && screenObject.Bounds.Contains(location))
+                    return screenObject.IsUsable ? screenObject : null;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Releases the screen; a disposed screen is no longer shown nor one to go back or forward to.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (m_ShownScreen == this)
+                    m_ShownScreen = null;
+                RemoveFromHistory(m_BackScreens);
+                RemoveFromHistory(m_ForwardScreens);
+            }
+            base.Dispose(disposing);
+        }
+
+        private void RemoveFromHistory(Stack<Form> history)
+        {
+            Form[] screens = history.Where(screen => screen != this).Reverse().ToArray();
+            history.Clear();
+            foreach (Form screen in screens)
+                history.Push(screen);
+        }
+
+        /// <summary>
+        /// A screen that its own code or the user closes is closed as a screen (hidden), so that it stays
+        /// the one instance of its class; only the end of the application closes the window.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                e.Cancel = true;
+                CloseScreen();
+                return;
+            }
+            base.OnFormClosing(e);
         }
 
         /// <summary>
@@ -402,22 +547,34 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         void IScreen.CloseNavigation()
         {
-            throw new NotImplementedException(NavigationIssue);
+            m_BackScreens.Clear();
+            m_ForwardScreens.Clear();
+            CloseScreen();
         }
 
         void IScreen.StartScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            ShowStartScreen();
         }
 
         void IScreen.ForwardScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            ShowForwardScreen();
         }
 
         void IScreen.BackScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            ShowBackScreen();
+        }
+
+        /// <summary>
+        /// Shows the screen the application started with.
+        /// </summary>
+        public static void ShowStartScreen()
+        {
+            Form startScreen = PeldevioApplication.MainScreen as Form;
+            if (startScreen != null)
+                startScreen.ShowScreen(null);
         }
 
         void IScreen.InitializeSecurity()

@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
     /// </summary>
     public class ScreenCFAdapter : ObjectCFAdapter, IScreenAdapter
     {
-        private const string NavigationIssue = "Screens draw their objects, and the menu opens every screen";
 
         #region Events
 
@@ -123,7 +122,7 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public void BackScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            Peldevio.ApplicationFramework.Controls.Controls.Form.ShowBackScreen();
         }
 
         /// <summary>
@@ -131,7 +130,7 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public void ForwardScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            Peldevio.ApplicationFramework.Controls.Controls.Form.ShowForwardScreen();
         }
 
         /// <summary>
@@ -139,7 +138,7 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public void StartScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            Peldevio.ApplicationFramework.Controls.Controls.Form.ShowStartScreen();
         }
 
         #endregion
