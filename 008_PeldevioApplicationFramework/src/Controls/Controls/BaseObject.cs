@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -27,6 +28,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private bool m_IsBlinkEnabled;
         private ControlBindingsCollection m_DataBindings;
         private BindingContext m_BindingContext;
+        private Control m_Surface;
+        private bool m_IsPressed;
 
         #endregion
 
@@ -111,7 +114,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool Visible
         {
             get { return m_Visible; }
-            set { m_Visible = value; }
+            set
+            {
+                m_Visible = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -120,7 +127,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool Enabled
         {
             get { return m_Enabled; }
-            set { m_Enabled = value; }
+            set
+            {
+                m_Enabled = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -129,7 +140,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool VisibleDynamicsValue
         {
             get { return m_VisibleDynamicsValue; }
-            set { m_VisibleDynamicsValue = value; }
+            set
+            {
+                m_VisibleDynamicsValue = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -138,7 +153,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool EnabledDynamicsValue
         {
             get { return m_EnabledDynamicsValue; }
-            set { m_EnabledDynamicsValue = value; }
+            set
+            {
+                m_EnabledDynamicsValue = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -157,6 +176,137 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_IsBlinkEnabled; }
             set { m_IsBlinkEnabled = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the control the object is drawn on.
+        /// </summary>
+        internal Control Surface
+        {
+            get { return m_Surface; }
+            set { m_Surface = value; }
+        }
+
+        /// <summary>
+        /// Gets the area of the object on its screen.
+        /// </summary>
+        public Rectangle Bounds
+        {
+            get { return new Rectangle(m_Left, m_Top, m_Width, m_Height); }
+        }
+
+        /// <summary>
+        /// Gets whether the object takes touches: it is enabled and its enabled dynamics say so.
+        /// </summary>
+        public bool IsUsable
+        {
+            get { return m_Enabled && m_EnabledDynamicsValue; }
+        }
+
+        /// <summary>
+        /// Gets whether the object is pressed.
+        /// </summary>
+        public bool IsPressed
+        {
+            get { return m_IsPressed; }
+        }
+
+        /// <summary>
+        /// Gets whether a handler follows the object's mouse events.
+        /// </summary>
+        internal bool HasMouseHandlers
+        {
+            get { return Click != null || MouseDown != null || MouseUp != null || TakesTouch; }
+        }
+
+        /// <summary>
+        /// Gets whether the object takes touches of its own, without handlers.
+        /// </summary>
+        protected virtual bool TakesTouch
+        {
+            get { return false; }
+        }
+
+        /// <summary>
+        /// Gets whether the object is drawn: it is visible and its visibility dynamics say so.
+        /// </summary>
+        public bool IsShown
+        {
+            get { return m_Visible && m_VisibleDynamicsValue; }
+        }
+
+        #endregion
+
+        #region Mouse
+
+        /// <summary>
+        /// Presses the object: raises <see cref="MouseDown"/>.
+        /// </summary>
+        internal void PerformMouseDown(MouseEventArgs e)
+        {
+            m_IsPressed = true;
+            Invalidate();
+            OnMouseDown(e);
+        }
+
+        /// <summary>
+        /// Releases the object: raises <see cref="MouseUp"/>, and <see cref="Click"/> if it was released over it.
+        /// </summary>
+        internal void PerformMouseUp(MouseEventArgs e, bool isClick)
+        {
+            m_IsPressed = false;
+            Invalidate();
+            OnMouseUp(e);
+            if (isClick)
+                OnClick(e);
+        }
+
+        /// <summary>
+        /// Raises <see cref="MouseDown"/>.
+        /// </summary>
+        protected virtual void OnMouseDown(MouseEventArgs e)
+        {
+            if (MouseDown != null)
+                MouseDown(this, e);
+        }
+
+        /// <summary>
+        /// Raises <see cref="MouseUp"/>.
+        /// </summary>
+        protected virtual void OnMouseUp(MouseEventArgs e)
+        {
+            if (MouseUp != null)
+                MouseUp(this, e);
+        }
+
+        /// <summary>
+        /// Raises <see cref="Click"/>.
+        /// </summary>
+        protected virtual void OnClick(EventArgs e)
+        {
+            if (Click != null)
+                Click(this, e);
+        }
+
+        #endregion
+
+        #region Drawing
+
+        /// <summary>
+        /// Draws the object; an object with nothing to draw draws nothing.
+        /// </summary>
+        /// <param name="graphics">The graphics of the screen.</param>
+        public virtual void Paint(Graphics graphics)
+        {
+        }
+
+        /// <summary>
+        /// Redraws the object's area of its screen.
+        /// </summary>
+        protected void Invalidate()
+        {
+            if (m_Surface != null)
+                m_Surface.Invalidate(Bounds);
         }
 
         #endregion
@@ -182,7 +332,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public BindingContext BindingContext
         {
             get { return m_BindingContext; }
-            set { m_BindingContext = value; }
+            set
+            {
+                m_BindingContext = value;
+                foreach (Binding binding in DataBindings)
+                    System.Windows.Forms.BindingContext.UpdateBinding(value, binding);
+            }
         }
 
         #endregion
