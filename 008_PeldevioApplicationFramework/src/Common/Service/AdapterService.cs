@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Peldevio.ApplicationFramework.Controls.Controls;
+using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Service
@@ -10,6 +12,23 @@ namespace Peldevio.ApplicationFramework.Common.Service
     /// </summary>
     public class AdapterService : IAdapterService
     {
+        /// <summary>
+        /// The adapter type of each object type, the more derived types first.
+        /// </summary>
+        private static readonly KeyValuePair<Type, Type>[] m_AdapterTypes = new[]
+        {
+            new KeyValuePair<Type, Type>(typeof(Form), typeof(ScreenCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(ComboBox), typeof(ComboBoxCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(Button), typeof(ButtonCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(AnalogNumeric), typeof(AnalogNumericCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(TextBase), typeof(TextControlCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(Line), typeof(LineCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(ShapeCF), typeof(ShapeCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(LinearMeterBaseCF), typeof(LinearMeterBaseCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(MeterCF), typeof(MeterCFAdapter)),
+            new KeyValuePair<Type, Type>(typeof(BaseObject), typeof(RenderableCFAdapter)),
+        };
+
         private readonly Dictionary<object, IObjectCFAdapter> m_Adapters = new Dictionary<object, IObjectCFAdapter>();
 
         /// <summary>
@@ -38,7 +57,21 @@ namespace Peldevio.ApplicationFramework.Common.Service
         /// <returns><c>true</c> if an adapter was created.</returns>
         public bool TryCreateAdapter(object adaptedObject, out IObjectCFAdapter objectAdapter)
         {
-            throw new NotImplementedException("Screens draw their objects, and the menu opens every screen");
+            objectAdapter = null;
+            if (adaptedObject == null)
+                return false;
+
+            if (m_Adapters.TryGetValue(adaptedObject, out objectAdapter))
+                return true;
+
+            Type adapterType = GetAdapterType(adaptedObject);
+            if (adapterType == null)
+                return false;
+
+            objectAdapter = (IObjectCFAdapter)Activator.CreateInstance(adapterType);
+            objectAdapter.AdaptedObject = adaptedObject;
+            m_Adapters[adaptedObject] = objectAdapter;
+            return true;
         }
 
         /// <summary>
@@ -55,7 +88,20 @@ namespace Peldevio.ApplicationFramework.Common.Service
         /// </summary>
         public bool IsAdapterRequired(object adaptedObject)
         {
-            throw new NotImplementedException("Screens draw their objects, and the menu opens every screen");
+            return adaptedObject != null && GetAdapterType(adaptedObject) != null;
+        }
+
+        /// <summary>
+        /// Gets the adapter type of the most derived object type that has one, or <c>null</c>.
+        /// </summary>
+        private static Type GetAdapterType(object adaptedObject)
+        {
+            foreach (KeyValuePair<Type, Type> adapter in m_AdapterTypes)
+            {
+                if (adapter.Key.IsInstanceOfType(adaptedObject))
+                    return adapter.Value;
+            }
+            return null;
         }
     }
 }

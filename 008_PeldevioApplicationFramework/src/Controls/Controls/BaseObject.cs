@@ -166,7 +166,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool BlinkDynamicsValue
         {
             get { return m_BlinkDynamicsValue; }
-            set { m_BlinkDynamicsValue = value; }
+            set
+            {
+                m_BlinkDynamicsValue = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -194,6 +198,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return new Rectangle(m_Left, m_Top, m_Width, m_Height); }
         }
+
+        /// <summary>
+        /// Gets or sets whether blinking objects are hidden at the moment; the screens turn it every half second.
+        /// </summary>
+        internal static bool BlinkPhaseOff { get; set; }
 
         /// <summary>
         /// Gets whether the object takes touches: it is enabled and its enabled dynamics say so.
@@ -232,7 +241,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// </summary>
         public bool IsShown
         {
-            get { return m_Visible && m_VisibleDynamicsValue; }
+            get { return m_Visible && m_VisibleDynamicsValue && !(m_BlinkDynamicsValue && BlinkPhaseOff); }
         }
 
         #endregion
@@ -259,6 +268,21 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             OnMouseUp(e);
             if (isClick)
                 OnClick(e);
+        }
+
+        /// <summary>
+        /// Moves the pointer over the pressed object.
+        /// </summary>
+        internal void PerformMouseMove(MouseEventArgs e)
+        {
+            OnMouseMove(e);
+        }
+
+        /// <summary>
+        /// Follows the pointer moving over the pressed object; a plain object does nothing with it.
+        /// </summary>
+        protected virtual void OnMouseMove(MouseEventArgs e)
+        {
         }
 
         /// <summary>

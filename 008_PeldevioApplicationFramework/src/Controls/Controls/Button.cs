@@ -165,6 +165,27 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             set { m_StyleName = value; }
         }
 
+        /// <summary>
+        /// Draws the button; pressed, it is drawn darker.
+        /// </summary>
+        public override void Paint(System.Drawing.Graphics graphics)
+        {
+            base.Paint(graphics);
+            if (IsPressed)
+            {
+                using (System.Drawing.SolidBrush shade = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(80, System.Drawing.Color.Black)))
+                    graphics.FillRectangle(shade, Bounds);
+            }
+        }
+
+        /// <summary>
+        /// A button takes touches of its own, so that it shows its pressed look.
+        /// </summary>
+        protected override bool TakesTouch
+        {
+            get { return true; }
+        }
+
         #endregion
     }
 }

@@ -1,3 +1,4 @@
+using System.Drawing;
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
@@ -90,6 +91,30 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_ShortestPathAnimation; }
             set { m_ShortestPathAnimation = value; }
+        }
+
+        /// <summary>
+        /// Draws the meter: its background, the arc of its scale from the start to the end angle, and
+        /// the needle at the value.
+        /// </summary>
+        public override void Paint(Graphics graphics)
+        {
+            Rectangle bounds = Bounds;
+            BrushPainter.Fill(graphics, Background, bounds, Color.Empty);
+            double sweep = m_Clockwise ? m_EndAngle - m_StartAngle : m_StartAngle - m_EndAngle;
+            if (sweep < 0)
+                sweep += 360;
+
+            Color indicator = IndicatorColor != null && !IndicatorColor.StartColor.IsEmpty ? IndicatorColor.StartColor : Color.Black;
+            Rectangle dial = Rectangle.Inflate(bounds, -2, -2);
+            using (Pen scale = new Pen(Color.Gray))
+                graphics.DrawArc(scale, dial, (float)(m_StartAngle - 90), (float)(m_Clockwise ? sweep : -sweep));
+
+            double angle = (m_StartAngle - 90 + (m_Clockwise ? 1 : -1) * sweep * Fraction) * System.Math.PI / 180;
+            PointF center = new PointF(bounds.X + bounds.Width / 2f, bounds.Y + bounds.Height / 2f);
+            double length = m_IndicatorLength > 0 ? m_IndicatorLength : System.Math.Min(bounds.Width, bounds.Height) / 2.0;
+            using (Pen needle = new Pen(indicator, (float)System.Math.Max(m_IndicatorWidth, 2)))
+                graphics.DrawLine(needle, center, new PointF(center.X + (float)(length * System.Math.Cos(angle)), center.Y + (float)(length * System.Math.Sin(angle))));
         }
 
         #endregion

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Controls.Controls
@@ -42,6 +44,34 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_ShowDayOfWeek; }
             set { m_ShowDayOfWeek = value; }
+        }
+
+        /// <summary>
+        /// Gets the current time in the clock's format.
+        /// </summary>
+        protected override string DisplayText
+        {
+            get
+            {
+                DateTime now = DateTime.Now;
+                string text;
+                switch (m_DisplayFormat)
+                {
+                    case DateTimeDisplayFormat.Date:
+                        text = now.ToShortDateString();
+                        break;
+                    case DateTimeDisplayFormat.Time:
+                        text = m_ShowSeconds ? now.ToLongTimeString() : now.ToShortTimeString();
+                        break;
+                    case DateTimeDisplayFormat.LongTime:
+                        text = now.ToLongTimeString();
+                        break;
+                    default:
+                        text = now.ToShortDateString() + " " + (m_ShowSeconds ? now.ToLongTimeString() : now.ToShortTimeString());
+                        break;
+                }
+                return m_ShowDayOfWeek ? now.ToString("dddd", CultureInfo.CurrentCulture) + " " + text : text;
+            }
         }
 
         #endregion

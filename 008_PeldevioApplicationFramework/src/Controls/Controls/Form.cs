@@ -56,6 +56,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private static readonly Stack<Form> m_ForwardScreens = new Stack<Form>();
         private static bool m_Navigating;
         private BaseObject m_PressedObject;
+        private readonly Timer m_RefreshTimer = new Timer { Interval = 500 };
 
         #endregion
 
@@ -68,6 +69,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public Form()
         {
             StartPosition = FormStartPosition.Manual;
+            m_RefreshTimer.Tick += OnRefreshTimerTick;
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
         }
 
@@ -330,6 +332,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     ShownScreenChanged(this, new ActiveScreenChangedEventArgs());
             }
 
+            m_RefreshTimer.Enabled = true;
             Invalidate();
             if (m_Shown != null)
                 m_Shown(this, new ActiveScreenChangedEventArgs());
@@ -347,6 +350,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return;
 
             Hide();
+            m_RefreshTimer.Enabled = false;
             if (m_ShownScreen == this)
                 m_ShownScreen = null;
             if (m_ScreenBelow != null)
@@ -418,6 +422,24 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
+        /// Turns the blink phase and redraws the blinking objects and the clocks of the shown screen.
+        /// </summary>
+        private void OnRefreshTimerTick(object sender, EventArgs e)
+        {
+            if (!Visible)
+                return;
+
+            if (this == m_ShownScreen)
+                BaseObject.BlinkPhaseOff = !BaseObject.BlinkPhaseOff;
+            foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
+            {
+                BaseObject screenObject = primitive as BaseObject;
+                if (screenObject != null && (screenObject.BlinkDynamicsValue || screenObject is DigitalClockCF))
+                    Invalidate(screenObject.Bounds);
+            }
+        }
+
+        /// <summary>
         /// Presses the topmost object under the pointer that handles the mouse, if it is enabled.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
@@ -426,6 +448,16 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             m_PressedObject = GetObjectAt(e.Location);
             if (m_PressedObject != null)
                 m_PressedObject.PerformMouseDown(e);
+        }
+
+        /// <summary>
+        /// Moves the pointer over the pressed object.
+        /// </summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (m_PressedObject != null)
+                m_PressedObject.PerformMouseMove(e);
         }
 
         /// <summary>
@@ -462,6 +494,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     m_ShownScreen = null;
                 RemoveFromHistory(m_BackScreens);
                 RemoveFromHistory(m_ForwardScreens);
+                m_RefreshTimer.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
@@ -19,7 +22,33 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool AutoSize
         {
             get { return m_AutoSize; }
-            set { m_AutoSize = value; }
+            set
+            {
+                m_AutoSize = value;
+                Invalidate();
+            }
+        }
+
+        #endregion
+
+        #region Drawing
+
+        /// <summary>
+        /// Draws the label; one that sizes itself takes the width of its text first.
+        /// </summary>
+        public override void Paint(Graphics graphics)
+        {
+            string text = DisplayText;
+            if (m_AutoSize && !string.IsNullOrEmpty(text))
+            {
+                using (Font font = CreateFont())
+                using (StringFormat format = CreateStringFormat())
+                {
+                    SizeF size = graphics.MeasureString(text, font, new SizeF(float.MaxValue, float.MaxValue), format);
+                    Width = Math.Max(Width, (int)Math.Ceiling(size.Width) + 2);
+                }
+            }
+            base.Paint(graphics);
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using System.Drawing;
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
@@ -50,6 +51,18 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_Y2; }
             set { m_Y2 = value; }
+        }
+
+        /// <summary>
+        /// Draws the line from (X1, Y1) to (X2, Y2) with its stroke.
+        /// </summary>
+        public override void Paint(Graphics graphics)
+        {
+            if (Stroke == null || Stroke.StartColor.IsEmpty)
+                return;
+
+            using (Pen pen = new Pen(Stroke.StartColor, (float)System.Math.Max(StrokeThickness, 1)))
+                graphics.DrawLine(pen, m_X1, m_Y1, m_X2, m_Y2);
         }
 
         #endregion

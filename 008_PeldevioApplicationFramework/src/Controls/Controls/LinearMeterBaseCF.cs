@@ -1,3 +1,4 @@
+using System.Drawing;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -113,6 +114,54 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_TextScaleMargin; }
             set { m_TextScaleMargin = value; }
+        }
+
+        /// <summary>
+        /// Draws the meter: its background, the bar of the value in the indicator colour (from the left,
+        /// or from the bottom when vertical), and the major ticks of the scale.
+        /// </summary>
+        public override void Paint(Graphics graphics)
+        {
+            Rectangle bounds = Bounds;
+            BrushPainter.Fill(graphics, Background, bounds, Color.Empty);
+            Rectangle bar = m_Orientation == OrientationCF.Vertical
+                ? new Rectangle(bounds.X, bounds.Bottom - (int)(bounds.Height * Fraction), bounds.Width, (int)(bounds.Height * Fraction))
+                : new Rectangle(bounds.X, bounds.Y, (int)(bounds.Width * Fraction), bounds.Height);
+            BrushPainter.Fill(graphics, IndicatorColor, bar, Color.Empty);
+
+            if (!m_ScaleVisible || MajorTickCount < 2 || m_ScaleColor == null)
+                return;
+
+            using (Pen pen = new Pen(m_ScaleColor.StartColor))
+            {
+                for (int tick = 0; tick < MajorTickCount; tick++)
+                {
+                    float position = (float)tick / (MajorTickCount - 1);
+                    if (m_Orientation == OrientationCF.Vertical)
+                    {
+                        float y = bounds.Bottom - 1 - position * (bounds.Height - 1);
+                        graphics.DrawLine(pen, bounds.X, y, bounds.X + bounds.Width / 4f, y);
+                    }
+                    else
+                    {
+                        float x = bounds.X + position * (bounds.Width - 1);
+                        graphics.DrawLine(pen, x, bounds.Bottom - 1, x, bounds.Bottom - bounds.Height / 4f);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets the value at a point of the meter.
+        /// </summary>
+        protected double ValueAt(Point location)
+        {
+            Rectangle bounds = Bounds;
+            double fraction = m_Orientation == OrientationCF.Vertical
+                ? (double)(bounds.Bottom - location.Y) / System.Math.Max(bounds.Height, 1)
+                : (double)(location.X - bounds.X) / System.Math.Max(bounds.Width, 1);
+            fraction = System.Math.Max(0, System.Math.Min(1, fraction));
+            return Minimum + fraction * (Maximum - Minimum);
         }
 
         #endregion

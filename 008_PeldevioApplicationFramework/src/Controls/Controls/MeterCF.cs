@@ -64,6 +64,21 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             set { m_IndicatorColor = value; }
         }
 
+        /// <summary>
+        /// Gets the part of the range from <see cref="Minimum"/> to <see cref="Maximum"/> that the value
+        /// fills, between 0 and 1.
+        /// </summary>
+        public double Fraction
+        {
+            get
+            {
+                if (m_Maximum <= m_Minimum)
+                    return 0;
+
+                return System.Math.Max(0, System.Math.Min(1, (Value - m_Minimum) / (m_Maximum - m_Minimum)));
+            }
+        }
+
         #endregion
     }
 }

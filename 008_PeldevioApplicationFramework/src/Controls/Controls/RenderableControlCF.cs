@@ -25,7 +25,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public IBrushCF Background
         {
             get { return m_Background; }
-            set { m_Background = value; }
+            set
+            {
+                m_Background = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -43,7 +47,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public double Value
         {
             get { return m_Value; }
-            set { m_Value = value; }
+            set
+            {
+                m_Value = value;
+                Invalidate();
+            }
         }
 
         /// <summary>

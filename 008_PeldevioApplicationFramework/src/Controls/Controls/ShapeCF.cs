@@ -1,3 +1,4 @@
+using System.Drawing;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -25,7 +26,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public IBrushCF Fill
         {
             get { return m_Fill; }
-            set { m_Fill = value; }
+            set
+            {
+                m_Fill = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -34,7 +39,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public IBrushCF Stroke
         {
             get { return m_Stroke; }
-            set { m_Stroke = value; }
+            set
+            {
+                m_Stroke = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -43,7 +52,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public double StrokeThickness
         {
             get { return m_StrokeThickness; }
-            set { m_StrokeThickness = value; }
+            set
+            {
+                m_StrokeThickness = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
@@ -53,6 +66,23 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_BitmapEffect; }
             set { m_BitmapEffect = value; }
+        }
+
+        /// <summary>
+        /// Draws the shape: its area filled with its fill brush, outlined with its stroke.
+        /// </summary>
+        public override void Paint(Graphics graphics)
+        {
+            Rectangle bounds = Bounds;
+            BrushPainter.Fill(graphics, m_Fill, bounds, Color.Empty);
+            if (m_StrokeThickness > 0 && m_Stroke != null && !m_Stroke.StartColor.IsEmpty)
+            {
+                using (Pen pen = new Pen(m_Stroke.StartColor, (float)m_StrokeThickness))
+                {
+                    pen.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
+                    graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+                }
+            }
         }
 
         #endregion

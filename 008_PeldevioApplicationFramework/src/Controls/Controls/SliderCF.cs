@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
@@ -20,6 +21,46 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get { return m_Focus; }
             set { m_Focus = value; }
+        }
+
+        /// <summary>
+        /// The operator drags the slider: it takes touches of its own.
+        /// </summary>
+        protected override bool TakesTouch
+        {
+            get { return true; }
+        }
+
+        /// <summary>
+        /// Moves the slider to the touched point.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            Value = ValueAt(e.Location);
+            base.OnMouseDown(e);
+        }
+
+        /// <summary>
+        /// Follows the dragging finger.
+        /// </summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            Value = ValueAt(e.Location);
+            base.OnMouseMove(e);
+        }
+
+        /// <summary>
+        /// Ends the drag at the released point and writes the value to the slider's bindings.
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            Value = ValueAt(e.Location);
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    binding.WriteValue();
+            }
+            base.OnMouseUp(e);
         }
 
         #endregion

@@ -10,7 +10,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
     /// </summary>
     public class AnalogNumericCFAdapter : TextControlCFAdapter, IAnalogNumericAdapter
     {
-        private const string EntryIssue = "Screens draw their objects, and the menu opens every screen";
 
         #region Events
 
@@ -19,8 +18,8 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public event ValueChangedEventHandler ValueChanged
         {
-            add { throw new NotImplementedException(EntryIssue); }
-            remove { throw new NotImplementedException(EntryIssue); }
+            add { AnalogNumeric.ValueChanged += value; }
+            remove { AnalogNumeric.ValueChanged -= value; }
         }
 
         /// <summary>
@@ -28,8 +27,8 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public event ValueChangedEventHandler InputValueChanged
         {
-            add { throw new NotImplementedException(EntryIssue); }
-            remove { throw new NotImplementedException(EntryIssue); }
+            add { AnalogNumeric.InputValueChanged += value; }
+            remove { AnalogNumeric.InputValueChanged -= value; }
         }
 
         /// <summary>
@@ -37,8 +36,8 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public event EventHandler GotFocus
         {
-            add { throw new NotImplementedException(EntryIssue); }
-            remove { throw new NotImplementedException(EntryIssue); }
+            add { AnalogNumeric.GotFocus += value; }
+            remove { AnalogNumeric.GotFocus -= value; }
         }
 
         /// <summary>
@@ -46,8 +45,8 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public event EventHandler LostFocus
         {
-            add { throw new NotImplementedException(EntryIssue); }
-            remove { throw new NotImplementedException(EntryIssue); }
+            add { AnalogNumeric.LostFocus += value; }
+            remove { AnalogNumeric.LostFocus -= value; }
         }
 
         #endregion

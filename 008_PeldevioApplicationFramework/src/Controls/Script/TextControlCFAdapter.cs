@@ -1,4 +1,5 @@
 using System;
+using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -41,8 +42,8 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public double OutlineThickness
         {
-            get { throw new NotImplementedException("Screens draw their objects, and the menu opens every screen"); }
-            set { throw new NotImplementedException("Screens draw their objects, and the menu opens every screen"); }
+            get { return TextObject.BorderThickness != null ? TextObject.BorderThickness.Left : 0; }
+            set { TextObject.BorderThickness = new ThicknessCF(value, value, value, value); }
         }
 
         /// <summary>
@@ -50,8 +51,8 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// </summary>
         public IBrushCF FontColor
         {
-            get { throw new NotImplementedException("Screens draw their objects, and the menu opens every screen"); }
-            set { throw new NotImplementedException("Screens draw their objects, and the menu opens every screen"); }
+            get { return new BrushCF(TextObject.Foreground); }
+            set { TextObject.Foreground = value.StartColor; }
         }
 
         private TextBase TextObject

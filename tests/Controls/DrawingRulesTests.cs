@@ -1,0 +1,91 @@
+using System.Drawing;
+using System.Globalization;
+using Peldevio.ApplicationFramework.Common.Dynamics;
+using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+using Peldevio.ApplicationFramework.Controls.Controls;
+using Peldevio.ApplicationFramework.Interfaces;
+using Xunit;
+
+namespace Peldevio.Tests.Controls
+{
+    /// <summary>
+    /// The rules the screens' drawing rests on.
+    /// </summary>
+    public class DrawingRulesTests
+    {
+        [Fact]
+        public void BrushIsChosenByTheIntervalThatHoldsABoundaryValue()
+        {
+            BrushCFIntervalMapper mapper = new BrushCFIntervalMapper();
+            mapper.DefaultValue = new BrushCF(Color.Gray);
+            mapper.AddInterval(0, 100, new BrushCF(Color.Green));
+            mapper.AddInterval(101, 200, new BrushCF(Color.Red));
+
+            BrushCF brush;
+            Assert.True(mapper.GetValue(100, out brush));
+            Assert.Equal(Color.Green, brush.StartColor);
+            Assert.True(mapper.GetValue(101, out brush));
+            Assert.Equal(Color.Red, brush.StartColor);
+            Assert.False(mapper.GetValue(100.5, out brush));
+            Assert.Equal(Color.Gray, brush.StartColor);
+        }
+
+        [Fact]
+        public void LabelShowsTheTextOfTheValuesIntervalElseTheMappersDefault()
+        {
+            StringIntervalMapperCF mapper = new StringIntervalMapperCF { DefaultValue = "OFF" };
+            mapper.AddInterval(1, 1, "ON");
+            ShownLabel label = new ShownLabel { Text = "OFF", TextIntervalMapper = mapper };
+
+            label.Value = 1;
+            Assert.Equal("ON", label.Shown);
+            label.Value = 2;
+            Assert.Equal("OFF", label.Shown);
+
+            label.Texts = new[] { "AN" };
+            label.Value = 1;
+            Assert.Equal("AN", label.Shown);
+        }
+
+        [Fact]
+        public void LabelWithoutIntervalsShowsItsText()
+        {
+            ShownLabel label = new ShownLabel { Text = "HMI firmware", TextIntervalMapper = new StringIntervalMapperCF { DefaultValue = "HMI firmware" } };
+            label.Text = "Firmware";
+            Assert.Equal("Firmware", label.Shown);
+        }
+
+        [Fact]
+        public void NumericDisplayFormatsShowTheGivenDecimals()
+        {
+            Assert.Equal(12.35.ToString("F2", CultureInfo.CurrentCulture), AnalogNumeric.FormatValue(12.3456, AnalogNumericDisplayFormat.Decimal, 2));
+            Assert.Equal(12.0.ToString("F1", CultureInfo.CurrentCulture), AnalogNumeric.FormatValue(12, AnalogNumericDisplayFormat.Float, 1));
+            Assert.Equal(12.5.ToString("0.####", CultureInfo.CurrentCulture), AnalogNumeric.FormatValue(12.5, AnalogNumericDisplayFormat.String, 4));
+            Assert.Equal("FF", AnalogNumeric.FormatValue(255, AnalogNumericDisplayFormat.Hex, 4));
+            Assert.Equal("1:30", AnalogNumeric.FormatValue(1.5, AnalogNumericDisplayFormat.HoursMinutesDigital, 0));
+        }
+
+        [Fact]
+        public void NumericEntryOutsideTheLimitsIsRefused()
+        {
+            AnalogNumeric numeric = new AnalogNumeric { ValidateValueOnInput = true, MinValue = 1, MaxValue = 2000, Value = 100.0 };
+
+            Assert.False(numeric.EnterValue(2001));
+            Assert.False(numeric.EnterValue(0.5));
+            Assert.Equal(100.0, numeric.Value);
+            Assert.True(numeric.EnterValue(2000));
+            Assert.Equal(2000.0, numeric.Value);
+        }
+
+        /// <summary>
+        /// A label that tells the text it shows.
+        /// </summary>
+        private class ShownLabel : Label
+        {
+            public string Shown
+            {
+                get { return DisplayText; }
+            }
+        }
+    }
+}
