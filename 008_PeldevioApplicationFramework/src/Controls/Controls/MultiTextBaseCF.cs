@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Linq;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 
@@ -11,7 +13,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         #region Fields
 
         private StringIntervalMapperCF m_TextIntervalMapper;
-        private double m_Value;
+        private object m_Value;
 
         #endregion
 
@@ -29,7 +31,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <summary>
         /// Gets or sets the value that chooses the text.
         /// </summary>
-        public double Value
+        public object Value
         {
             get { return m_Value; }
             set
@@ -64,19 +66,29 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         /// <summary>
         /// Gets the text the object shows: with text intervals, the text of the interval that holds
-        /// the value (the mapper's default if none does); else its text.
+        /// the value (the mapper's default if none does); else its value, if it has one, or its text.
         /// </summary>
         protected override string DisplayText
         {
             get
             {
                 if (m_TextIntervalMapper == null || m_TextIntervalMapper.Intervals.Count == 0)
-                    return Text;
+                    return m_Value != null && Convert.ToString(m_Value, CultureInfo.CurrentCulture).Length > 0 ? Convert.ToString(m_Value, CultureInfo.CurrentCulture) : Text;
 
                 string text;
-                m_TextIntervalMapper.GetValue(m_Value, out text);
+                m_TextIntervalMapper.GetValue(ToNumber(m_Value), out text);
                 return text;
             }
+        }
+
+        private static double ToNumber(object value)
+        {
+            double number;
+            IConvertible convertible = value as IConvertible;
+            if (convertible == null || value is string)
+                return double.TryParse(Convert.ToString(value, CultureInfo.CurrentCulture), NumberStyles.Float, CultureInfo.CurrentCulture, out number) ? number : double.NaN;
+
+            return convertible.ToDouble(CultureInfo.InvariantCulture);
         }
 
         #endregion
