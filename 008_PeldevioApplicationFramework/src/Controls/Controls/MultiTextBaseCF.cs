@@ -66,19 +66,29 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         /// <summary>
         /// Gets the text the object shows: with text intervals, the text of the interval that holds
-        /// the value (the mapper's default if none does); else its value, if it has one, or its text.
+        /// the value (the mapper's default if none does); else a value that is a text (not a number), or
+        /// its text.
         /// </summary>
         protected override string DisplayText
         {
             get
             {
                 if (m_TextIntervalMapper == null || m_TextIntervalMapper.Intervals.Count == 0)
-                    return m_Value != null && Convert.ToString(m_Value, CultureInfo.CurrentCulture).Length > 0 ? Convert.ToString(m_Value, CultureInfo.CurrentCulture) : Text;
+                    return IsText(m_Value) ? Convert.ToString(m_Value, CultureInfo.CurrentCulture) : Text;
 
                 string text;
                 m_TextIntervalMapper.GetValue(ToNumber(m_Value), out text);
                 return text;
             }
+        }
+
+        private static bool IsText(object value)
+        {
+            string text = value as string;
+            double number;
+            if (text == null && value != null && !(value is IConvertible))
+                text = Convert.ToString(value, CultureInfo.CurrentCulture);
+            return !string.IsNullOrEmpty(text) && !double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number);
         }
 
         private static double ToNumber(object value)

@@ -162,7 +162,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Creates the layout of the text: alignment, wrapping and lines as the object says.
+        /// Creates the layout of the text: alignment and wrapping as the object says; a text that does not
+        /// wrap runs on past the object's edge.
         /// </summary>
         protected StringFormat CreateStringFormat()
         {
@@ -170,7 +171,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             format.Alignment = ToStringAlignment(TextHorizontalAlignment, StringAlignment.Near);
             format.LineAlignment = ToStringAlignment(TextVerticalAlignment, StringAlignment.Center);
             if (!m_WordWrap)
-                format.FormatFlags |= StringFormatFlags.NoWrap;
+                format.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
             return format;
         }
 
