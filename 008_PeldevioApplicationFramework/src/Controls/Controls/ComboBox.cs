@@ -16,6 +16,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private int m_FontSizePixels;
         private bool m_Bold;
         private bool m_VisibleDynamicsValue = true;
+        private bool m_Visible = true;
         private bool m_EnabledDynamicsValue = true;
         private StringIntervalMapperCF m_IntervalMapper;
         private double m_Value;
@@ -57,7 +58,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool VisibleDynamicsValue
         {
             get { return m_VisibleDynamicsValue; }
-            set { m_VisibleDynamicsValue = value; }
+            set
+            {
+                m_VisibleDynamicsValue = value;
+                base.SetVisibleCore(m_Visible && value);
+            }
         }
 
         /// <summary>
@@ -66,7 +71,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool EnabledDynamicsValue
         {
             get { return m_EnabledDynamicsValue; }
-            set { m_EnabledDynamicsValue = value; }
+            set
+            {
+                m_EnabledDynamicsValue = value;
+                Enabled = value;
+            }
         }
 
         /// <summary>
@@ -123,6 +132,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         #region Items
 
         /// <summary>
+        /// Shows the combo box if it is visible and its visibility dynamics say so.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            m_Visible = value;
+            base.SetVisibleCore(value && m_VisibleDynamicsValue);
+        }
+
+        /// <summary>
         /// Sets the value to the start of the chosen item's interval.
         /// </summary>
         protected override void OnSelectedIndexChanged(System.EventArgs e)
@@ -166,10 +184,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Signals the object that initialization is complete.
+        /// Signals the object that initialization is complete: it takes its font and fills its items.
         /// </summary>
         public void EndInit()
         {
+            string family = string.IsNullOrEmpty(m_FontFamily) ? Font.FontFamily.Name : m_FontFamily;
+            float size = m_FontSizePixels > 0 ? m_FontSizePixels : Font.Size;
+            Font = new System.Drawing.Font(family, size, m_Bold ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             FillItems();
         }
 
