@@ -56,6 +56,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private static readonly Stack<Form> m_ForwardScreens = new Stack<Form>();
         private static bool m_Navigating;
         private BaseObject m_PressedObject;
+        private AliasInstancesCF m_AliasInstances;
         private readonly Timer m_RefreshTimer = new Timer { Interval = 500 };
 
         #endregion
@@ -91,6 +92,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public Collection<IDrawingPrimitive> DrawingPrimitives
         {
             get { return m_DrawingPrimitives; }
+        }
+
+        /// <summary>
+        /// Gets the alias instances the screen was shown with, or <c>null</c> before it is first shown.
+        /// </summary>
+        public AliasInstancesCF AliasInstances
+        {
+            get { return m_AliasInstances; }
         }
 
         /// <summary>
@@ -286,7 +295,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <summary>
         /// Shows the screen. A full screen takes the place of the full screen shown; a popup screen
         /// opens over it, and a modal popup keeps the screen below from input until it closes.
-        /// The first time, the screen connects its data bindings. Raises the adapter's <c>Opened</c>.
+        /// The first time, the screen takes its alias instances, binds its aliases and connects its data
+        /// bindings. Raises the adapter's <c>Opened</c>.
         /// </summary>
         /// <param name="position">The position to show the screen at, or <c>null</c> for its own.</param>
         internal void ShowScreen(Point? position)
@@ -297,6 +307,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (!m_DataBindingsConnected)
             {
                 m_DataBindingsConnected = true;
+                m_AliasInstances = CreateInstanceData();
+                BindAliases();
                 ConnectDataBindings();
                 foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
                     primitive.BindingContext = BindingContext;
