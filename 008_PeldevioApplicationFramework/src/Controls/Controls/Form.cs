@@ -55,6 +55,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private static readonly Stack<Form> m_ForwardScreens = new Stack<Form>();
         private static bool m_Navigating;
         private BaseObject m_PressedObject;
+        private AliasInstancesCF m_AliasInstances;
+        private readonly Timer m_RefreshTimer = new Timer { Interval = 500 };
 
         #endregion
 
@@ -67,6 +69,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public Form()
         {
             StartPosition = FormStartPosition.Manual;
+            m_RefreshTimer.Tick += OnRefreshTimerTick;
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
         }
 
@@ -88,6 +91,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public Collection<IDrawingPrimitive> DrawingPrimitives
         {
             get { return m_DrawingPrimitives; }
+        }
+
+        /// <summary>
+        /// Gets the alias instances the screen was shown with, or <c>null</c> before it is first shown.
+        /// </summary>
+        public AliasInstancesCF AliasInstances
+        {
+            get { return m_AliasInstances; }
         }
 
         /// <summary>
@@ -283,7 +294,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <summary>
         /// Shows the screen. A full screen takes the place of the full screen shown; a popup screen
         /// opens over it, and a modal popup keeps the screen below from input until it closes.
-        /// The first time, the screen connects its data bindings. Raises the adapter's <c>Opened</c>.
+        /// The first time, the screen takes its alias instances, binds its aliases and connects its data
+        /// bindings. Raises the adapter's <c>Opened</c>.
         /// </summary>
         /// <param name="position">The position to show the screen at, or <c>null</c> for its own.</param>
         internal void ShowScreen(Point? position)
@@ -294,6 +306,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (!m_DataBindingsConnected)
             {
                 m_DataBindingsConnected = true;
+                m_AliasInstances = CreateInstanceData();
+                BindAliases();
                 ConnectDataBindings();
                 foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
                     primitive.BindingContext = BindingContext;
@@ -329,6 +343,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     ShownScreenChanged(this, new ActiveScreenChangedEventArgs());
             }
 
+            m_RefreshTimer.Enabled = true;
             Invalidate();
             if (m_Shown != null)
                 m_Shown(this, new ActiveScreenChangedEventArgs());
@@ -346,6 +361,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return;
 
             Hide();
+            m_RefreshTimer.Enabled = false;
             if (m_ShownScreen == this)
                 m_ShownScreen = null;
             if (m_ScreenBelow != null)
@@ -417,6 +433,24 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
+        /// Turns the blink phase and redraws the blinking objects and the clocks of the shown screen.
+        /// </summary>
+        private void OnRefreshTimerTick(object sender, EventArgs e)
+        {
+            if (!Visible)
+                return;
+
+            if (this == m_ShownScreen)
+                BaseObject.BlinkPhaseOff = !BaseObject.BlinkPhaseOff;
+            foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
+            {
+                BaseObject screenObject = primitive as BaseObject;
+                if (screenObject != null && (screenObject.BlinkDynamicsValue || screenObject is DigitalClockCF))
+                    Invalidate(screenObject.Bounds);
+            }
+        }
+
+        /// <summary>
         /// Presses the topmost object under the pointer that handles the mouse, if it is enabled.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
@@ -425,6 +459,16 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             m_PressedObject = GetObjectAt(e.Location);
             if (m_PressedObject != null)
                 m_PressedObject.PerformMouseDown(e);
+        }
+
+        /// <summary>
+        /// Moves the pointer over the pressed object.
+        /// </summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (m_PressedObject != null)
+                m_PressedObject.PerformMouseMove(e);
         }
 
         /// <summary>
@@ -461,6 +505,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     m_ShownScreen = null;
                 RemoveFromHistory(m_BackScreens);
                 RemoveFromHistory(m_ForwardScreens);
+                m_RefreshTimer.Dispose();
             }
             base.Dispose(disposing);
         }
