@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Runtime;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Generated;
 using Screen = Peldevio.ApplicationFramework.Controls.Controls.Form;
 
@@ -13,11 +14,14 @@ namespace Peldevio.Tests.Runtime
     /// <summary>
     /// The panel program started by its own <c>Globals.Main</c> on a thread of its own, until
     /// <c>Main_Screen</c> is shown (at most 10 s); it records the full screens shown in turn.
+    /// COM2 is stood in while it runs. When it has ended, the service container goes back to empty,
+    /// so that the tests after it create the application's components and services anew.
     /// </summary>
     public sealed class RunningProgram : IDisposable
     {
         private readonly Thread m_Program;
         private readonly List<string> m_ShownScreens = new List<string>();
+        private readonly Com2Pty m_Com2 = new Com2Pty();
 
         public RunningProgram()
         {
@@ -43,6 +47,11 @@ namespace Peldevio.Tests.Runtime
 
         public Exception Failure { get; private set; }
 
+        public Com2Pty Com2
+        {
+            get { return m_Com2; }
+        }
+
         public List<string> ShownScreens
         {
             get { lock (m_ShownScreens) return new List<string>(m_ShownScreens); }
@@ -61,6 +70,8 @@ namespace Peldevio.Tests.Runtime
             if (PeldevioApplication.MainScreen != null && m_Program.IsAlive)
                 Invoke(Application.Exit);
             m_Program.Join(TimeSpan.FromSeconds(5));
+            m_Com2.Dispose();
+            typeof(ServiceContainerCF).GetField("m_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
     }
 }

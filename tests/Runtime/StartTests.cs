@@ -7,7 +7,8 @@ namespace Peldevio.Tests.Runtime
     /// The start of the panel program and the screen rules it rests on. One class, so that its tests,
     /// which share the shown screen, run one after the other on the running program.
     /// </summary>
-    public partial class StartTests : IClassFixture<RunningProgram>
+    [Collection("Program")]
+    public partial class StartTests
     {
         private readonly RunningProgram m_Program;
 

@@ -3,7 +3,7 @@ using Xunit;
 namespace Peldevio.Tests.ScriptModule
 {
     /// <summary>
-    /// The script module and panel service tests share the application's tags, log file and COM2:
+    /// The script module and panel service tests share the application's tags, log file and platform service:
     /// they run one after another, with no other test at the same time.
     /// </summary>
     [CollectionDefinition("Script modules", DisableParallelization = true)]

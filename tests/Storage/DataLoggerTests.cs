@@ -28,6 +28,7 @@ namespace Peldevio.Tests.Storage
 
             Globals.DataLogger1.Start();
             Thread.Sleep(2500);
+            Globals.DataLogger1.Stop();
 
             DataTable rows = new DatabaseManager(Path.Combine(m_Fixture.Folder, "Database.sdf")).GetTable("DataLogger1");
             Assert.InRange(rows.Rows.Count, 2, 3);
@@ -44,8 +45,10 @@ namespace Peldevio.Tests.Storage
                 dataLogger.DatabaseTableName = "CapTest";
                 dataLogger.MinimumItemsToSave = 3;
                 dataLogger.LogInterval = TimeSpan.FromMilliseconds(50);
+                int logs = 0;
+                dataLogger.LogValuesUpdated += (sender, e) => Interlocked.Increment(ref logs);
                 dataLogger.Start();
-                Thread.Sleep(600);
+                SpinWait.SpinUntil(() => logs >= 6, TimeSpan.FromSeconds(5));
                 dataLogger.Stop();
             }
 
