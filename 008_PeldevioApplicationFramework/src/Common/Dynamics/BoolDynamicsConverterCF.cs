@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Dynamics
@@ -65,6 +67,42 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public int TrueValue
         {
             get { return m_TrueValue; }
+        }
+
+        #endregion
+
+        #region IValueConverterCF
+
+        /// <summary>
+        /// Gives true when the data item's value equals the true text (if one is set) or the true value.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            object content = value is VariantValue ? ((VariantValue)value).Value : value;
+            bool isTrue;
+            if (!string.IsNullOrEmpty(m_TrueText))
+            {
+                isTrue = System.Convert.ToString(content, culture) == m_TrueText;
+            }
+            else
+            {
+                object number = VariantValueConverterCF.ChangeType(content, typeof(double), culture);
+                isTrue = number != null && (double)number == m_TrueValue;
+            }
+            return VariantValueConverterCF.ChangeType(isTrue, targetType, culture);
+        }
+
+        /// <summary>
+        /// Gives the true text or value for true, and for false an empty text or the other of 1 and 0.
+        /// </summary>
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            bool isTrue = System.Convert.ToBoolean(value is VariantValue ? ((VariantValue)value).Value : value, culture);
+            if (!string.IsNullOrEmpty(m_TrueText))
+            {
+                return new VariantValue(isTrue ? m_TrueText : string.Empty);
+            }
+            return new VariantValue(isTrue ? m_TrueValue : (m_TrueValue == 0 ? 1 : 0));
         }
 
         #endregion

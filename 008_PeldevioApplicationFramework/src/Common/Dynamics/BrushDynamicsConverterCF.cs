@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Dynamics
@@ -21,6 +24,34 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public BrushCFIntervalMapper BrushIntervalMapper
         {
             get { return m_BrushIntervalMapper; }
+        }
+
+        #endregion
+
+        #region IValueConverterCF
+
+        /// <summary>
+        /// Gives the brush of the interval the data item's value lies in, or the mapper's default brush.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            object number = VariantValueConverterCF.ChangeType(value, typeof(double), culture);
+            BrushCF brush;
+            if (number == null)
+            {
+                return m_BrushIntervalMapper.DefaultValue;
+            }
+            m_BrushIntervalMapper.GetValue((double)number, out brush);
+            return brush;
+        }
+
+        /// <summary>
+        /// A brush gives no value of a data item back.
+        /// </summary>
+        /// <exception cref="NotSupportedException">Always.</exception>
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException("A brush gives no value back");
         }
 
         #endregion

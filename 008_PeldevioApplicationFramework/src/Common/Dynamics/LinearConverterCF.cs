@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Dynamics
@@ -54,6 +56,46 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         {
             get { return m_EndPropertyValue; }
             set { m_EndPropertyValue = value; }
+        }
+
+        #endregion
+
+        #region IValueConverterCF
+
+        /// <summary>
+        /// Maps a data item's value linearly from the data range onto the property range.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            object dataValue = VariantValueConverterCF.ChangeType(value, typeof(double), culture);
+            if (dataValue == null)
+            {
+                return null;
+            }
+            double propertyValue = Map((double)dataValue, m_StartDataValue, m_EndDataValue, m_StartPropertyValue, m_EndPropertyValue);
+            return VariantValueConverterCF.ChangeType(propertyValue, targetType, culture);
+        }
+
+        /// <summary>
+        /// Maps a property value linearly from the property range back onto the data range.
+        /// </summary>
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            object propertyValue = VariantValueConverterCF.ChangeType(value, typeof(double), culture);
+            if (propertyValue == null)
+            {
+                return null;
+            }
+            return new VariantValue(Map((double)propertyValue, m_StartPropertyValue, m_EndPropertyValue, m_StartDataValue, m_EndDataValue));
+        }
+
+        private static double Map(double value, double fromStart, double fromEnd, double toStart, double toEnd)
+        {
+            if (fromEnd == fromStart)
+            {
+                return toStart;
+            }
+            return toStart + (value - fromStart) * (toEnd - toStart) / (fromEnd - fromStart);
         }
 
         #endregion

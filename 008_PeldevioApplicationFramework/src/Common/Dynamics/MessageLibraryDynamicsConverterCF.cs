@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Dynamics
@@ -33,6 +35,26 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         {
             get { return m_MessageLibraryGroupResolver; }
             set { m_MessageLibraryGroupResolver = value; }
+        }
+
+        #endregion
+
+        #region IValueConverterCF
+
+        /// <summary>
+        /// Gives the text of the message group's item for the data item's value.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException("Languages, text library and expressions");
+        }
+
+        /// <summary>
+        /// Gives the value of the message group's item with the text.
+        /// </summary>
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException("Languages, text library and expressions");
         }
 
         #endregion

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Dynamics
@@ -15,6 +17,22 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public static RawConverterCF Default
         {
             get { return s_Default; }
+        }
+
+        /// <summary>
+        /// Gives a data item's value to the bound property as it is, only of the property's type.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return VariantValueConverterCF.ChangeType(value, targetType, culture);
+        }
+
+        /// <summary>
+        /// Gives a value of the bound property to the data item as it is.
+        /// </summary>
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value as VariantValue ?? new VariantValue(value);
         }
     }
 }

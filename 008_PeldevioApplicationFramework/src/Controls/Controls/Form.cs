@@ -191,11 +191,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Gets the cookie under which the screen's data item proxies are kept.
+        /// Gets the cookie under which the screen's data item proxies are kept: the screen's class, of which
+        /// the application holds one instance.
         /// </summary>
         public string ProxyCookie
         {
-            get { throw new NotImplementedException(TagsIssue); }
+            get { return GetType().FullName; }
         }
 
         #endregion

@@ -1,13 +1,22 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using log4net;
+using Peldevio.ApplicationFramework.Common.Runtime;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Tools.OpcClient
 {
     /// <summary>
     /// Holds the tags of the application (<see cref="GlobalDataItems"/>) and the poll groups they are
-    /// read in. The generated Tags component derives from it.
+    /// read in, and connects the tags to the data items of the controllers they name. The generated
+    /// Tags component derives from it; it is the application's <see cref="IGlobalController"/> service.
     /// </summary>
     public class GlobalController : Component, IGlobalController, ISupportInitialize, ISupportMultiLanguage
     {
@@ -15,6 +24,28 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         private readonly List<GlobalDataItem> m_GlobalDataItems = new List<GlobalDataItem>();
         private readonly List<PollGroup> m_PollGroups = new List<PollGroup>();
+        private readonly List<DataSourceContainer> m_Controllers = new List<DataSourceContainer>();
+        private System.Threading.Timer m_SystemTagTimer;
+
+        private static readonly ILog m_Log = LogManager.GetLogger(typeof(GlobalController));
+
+        /// <summary>
+        /// The file, in the program's folder, that keeps which controllers are in use.
+        /// </summary>
+        public const string ActiveControllersFileName = "ActiveControllers.txt";
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GlobalController"/> class and makes it the
+        /// application's <see cref="IGlobalController"/>.
+        /// </summary>
+        public GlobalController()
+        {
+            ServiceContainerCF.Instance.ReplaceService(typeof(IGlobalController), this);
+        }
 
         #endregion
 
@@ -36,15 +67,164 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             get { return m_PollGroups; }
         }
 
+        /// <summary>
+        /// Gets the controllers that the tags name, once the tags are connected.
+        /// </summary>
+        public IList<DataSourceContainer> Controllers
+        {
+            get { return m_Controllers.AsReadOnly(); }
+        }
+
         #endregion
 
         #region Methods
 
         /// <summary>
-        /// Connects the data bindings of the component. The base holds none of its own.
+        /// Finds a tag by its name.
+        /// </summary>
+        /// <param name="name">The name of the tag.</param>
+        /// <returns>The tag, or null.</returns>
+        public GlobalDataItem FindGlobalDataItem(string name)
+        {
+            return m_GlobalDataItems.FirstOrDefault(globalDataItem => globalDataItem.Name == name);
+        }
+
+        /// <summary>
+        /// Connects each tag not yet connected to the data items of the controllers it names, creating
+        /// each controller (a class of the application named as the tags name it), and starts reading the
+        /// controllers in use, each data item at the interval of its tags' poll group; the system tags
+        /// follow the running program.
         /// </summary>
         public virtual void ConnectDataBindings()
         {
+            foreach (GlobalDataItem globalDataItem in m_GlobalDataItems)
+            {
+                PollGroup pollGroup = m_PollGroups.FirstOrDefault(group => group.Name == globalDataItem.PollGroupName);
+                foreach (GlobalDataSubItem subItem in globalDataItem.GlobalDataSubItems)
+                {
+                    if (!subItem.IsEnabled)
+                    {
+                        continue;
+                    }
+                    for (int index = 0; index < subItem.ControllerNames.Count && index < subItem.DataItemNames.Count; index++)
+                    {
+                        DataSourceContainer controller = GetController(subItem.ControllerNames[index]);
+                        DataItem dataItem = controller.DataItems.FirstOrDefault(item => item.Name == subItem.DataItemNames[index]);
+                        if (dataItem == null)
+                        {
+                            m_Log.WarnFormat("{0} names {1}.{2}, which does not exist", globalDataItem.Name, subItem.ControllerNames[index], subItem.DataItemNames[index]);
+                            continue;
+                        }
+                        if (pollGroup != null && pollGroup.Interval > 0 && (dataItem.UpdateRate == 0 || pollGroup.Interval < dataItem.UpdateRate))
+                        {
+                            dataItem.UpdateRate = pollGroup.Interval;
+                        }
+                        globalDataItem.Connect(dataItem, subItem.ArrayIndex);
+                    }
+                }
+            }
+
+            foreach (DataSourceContainer controller in m_Controllers)
+            {
+                controller.Init();
+            }
+
+            if (m_SystemTagTimer == null && m_GlobalDataItems.OfType<SystemDataItem>().Any())
+            {
+                m_SystemTagTimer = new System.Threading.Timer(state => RefreshSystemTags(), null, 0, 1000);
+            }
+        }
+
+        private DataSourceContainer GetController(string name)
+        {
+            DataSourceContainer controller = m_Controllers.FirstOrDefault(item => item.Name == name);
+            if (controller == null)
+            {
+                Type type = GetType().Assembly.GetType(GetType().Namespace + "." + name, true);
+                controller = (DataSourceContainer)Activator.CreateInstance(type);
+                controller.Name = name;
+                controller.IsActive = !ReadInactiveControllers().Contains(name);
+                controller.PropertyChanged += OnControllerPropertyChanged;
+                m_Controllers.Add(controller);
+            }
+            return controller;
+        }
+
+        private void OnControllerPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "IsControllerConnected" || e.PropertyName == "IsActive")
+            {
+                foreach (SystemDataItem systemDataItem in m_GlobalDataItems.OfType<SystemDataItem>().Where(item => item.SystemTagInfoName == SystemDataItem.CommunicationErrors))
+                {
+                    systemDataItem.Refresh(m_Controllers);
+                }
+            }
+        }
+
+        private void RefreshSystemTags()
+        {
+            try
+            {
+                foreach (SystemDataItem systemDataItem in m_GlobalDataItems.OfType<SystemDataItem>())
+                {
+                    systemDataItem.Refresh(m_Controllers);
+                }
+            }
+            catch (Exception exception)
+            {
+                m_Log.Error("Updating the system tags failed", exception);
+            }
+        }
+
+        private static string ActiveControllersFilePath
+        {
+            get { return Path.Combine(Path.GetDirectoryName(Path.GetFullPath(GlobalsBase.ExecutablePath ?? Application.ExecutablePath)), ActiveControllersFileName); }
+        }
+
+        private static List<string> ReadInactiveControllers()
+        {
+            string path = ActiveControllersFilePath;
+            if (!File.Exists(path))
+            {
+                return new List<string>();
+            }
+            return File.ReadAllLines(path).Where(line => line.StartsWith("-", StringComparison.Ordinal)).Select(line => line.Substring(1)).ToList();
+        }
+
+        /// <summary>
+        /// Sets which controllers are in use: those given are read and written, the others not. The
+        /// choice is kept in <see cref="ActiveControllersFileName"/> for the next start.
+        /// </summary>
+        /// <param name="activeControllerNames">The names of the controllers in use.</param>
+        public void SetActiveControllers(IEnumerable<string> activeControllerNames)
+        {
+            List<string> active = activeControllerNames.ToList();
+            foreach (DataSourceContainer controller in m_Controllers)
+            {
+                controller.IsActive = active.Contains(controller.Name);
+            }
+            File.WriteAllLines(ActiveControllersFilePath, m_Controllers.Select(controller => (controller.IsActive ? "+" : "-") + controller.Name).ToArray());
+        }
+
+        /// <summary>
+        /// Stops reading the controllers and updating the system tags.
+        /// </summary>
+        /// <param name="disposing">Whether managed resources are released.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (m_SystemTagTimer != null)
+                {
+                    m_SystemTagTimer.Dispose();
+                    m_SystemTagTimer = null;
+                }
+                foreach (DataSourceContainer controller in m_Controllers)
+                {
+                    controller.Dispose();
+                }
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -60,11 +240,41 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Activates the controllers chosen on the panel and deactivates the others.
+        /// Lets the operator choose the controllers in use, in a dialog that lists them with a check box
+        /// each, and applies the choice (<see cref="SetActiveControllers(IEnumerable{string})"/>).
         /// </summary>
         public void SetActiveControllers()
         {
-            throw new NotImplementedException("Tags: live PLC values on the screens, and operator writes to the PLC");
+            using (System.Windows.Forms.Form dialog = new System.Windows.Forms.Form())
+            using (CheckedListBox controllerList = new CheckedListBox())
+            using (System.Windows.Forms.Button okButton = new System.Windows.Forms.Button())
+            using (System.Windows.Forms.Button cancelButton = new System.Windows.Forms.Button())
+            {
+                dialog.Text = "Active controllers";
+                dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
+                dialog.StartPosition = FormStartPosition.CenterScreen;
+                dialog.ClientSize = new Size(300, 220);
+                dialog.TopMost = true;
+                controllerList.CheckOnClick = true;
+                controllerList.SetBounds(10, 10, 280, 160);
+                foreach (DataSourceContainer controller in m_Controllers)
+                {
+                    controllerList.Items.Add(controller.Name, controller.IsActive);
+                }
+                okButton.Text = "OK";
+                okButton.DialogResult = DialogResult.OK;
+                okButton.SetBounds(130, 180, 75, 30);
+                cancelButton.Text = "Cancel";
+                cancelButton.DialogResult = DialogResult.Cancel;
+                cancelButton.SetBounds(215, 180, 75, 30);
+                dialog.Controls.AddRange(new System.Windows.Forms.Control[] { controllerList, okButton, cancelButton });
+                dialog.AcceptButton = okButton;
+                dialog.CancelButton = cancelButton;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    SetActiveControllers(controllerList.CheckedItems.Cast<string>());
+                }
+            }
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Interop.DataSource;
@@ -11,7 +13,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     /// read and write, connected through its <see cref="GlobalDataSubItems"/> to the data items of
     /// the controllers. <see cref="ValueChange"/> is raised when the value really changes.
     /// </summary>
-    public class GlobalDataItem : Component, IGlobalDataItem, IScriptTag, INotifyPropertyChanged
+    public class GlobalDataItem : Component, IGlobalDataItem, IScriptTag, IDataItemProxySource, INotifyPropertyChanged
     {
         #region Fields
 
@@ -30,8 +32,9 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         private BEDATATYPE m_GlobalDataType;
         private string m_Description;
         private short m_ArraySize;
-        private VariantValue m_Value;
+        private VariantValue[] m_Values;
         private readonly List<GlobalDataSubItem> m_GlobalDataSubItems = new List<GlobalDataSubItem>();
+        private readonly Dictionary<DataItem, int> m_DataItems = new Dictionary<DataItem, int>();
 
         #endregion
 
@@ -72,7 +75,11 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             m_GlobalDataType = globalDataType;
             m_Description = description;
             m_ArraySize = arraySize;
-            m_Value = new VariantValue(DefaultValue(dataType));
+            m_Values = new VariantValue[Math.Max((int)arraySize, 1)];
+            for (int index = 0; index < m_Values.Length; index++)
+            {
+                m_Values[index] = new VariantValue(DefaultValue(dataType));
+            }
         }
 
         #endregion
@@ -121,7 +128,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Gets or sets the offset of the scaling between controller and tag.
+        /// Gets or sets the offset of the scaling between controller and tag; the tag's data items carry
+        /// it to their server, which scales (tag value = controller value × gain + offset).
         /// </summary>
         public double Offset
         {
@@ -130,7 +138,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Gets or sets the gain of the scaling between controller and tag.
+        /// Gets or sets the gain of the scaling between controller and tag; the tag's data items carry
+        /// it to their server, which scales (tag value = controller value × gain + offset).
         /// </summary>
         public double Gain
         {
@@ -236,23 +245,53 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Gets or sets the value of the tag. Setting a value that differs from the present one
+        /// Gets or sets the value of the tag (its first element), of the tag's data type. Setting a value
+        /// that differs from the present one writes it to the controllers the tag is connected to and
         /// raises <see cref="ValueChange"/>.
         /// </summary>
         public virtual VariantValue Value
         {
-            get { return m_Value; }
+            get { return m_Values[0]; }
+            set { SetElement(0, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the values of all elements of the tag.
+        /// </summary>
+        public VariantValue[] Values
+        {
+            get { return (VariantValue[])m_Values.Clone(); }
             set
             {
-                VariantValue newValue = new VariantValue(value);
-                if (newValue.Equals(m_Value))
+                for (int index = 0; index < value.Length && index < m_Values.Length; index++)
                 {
-                    return;
+                    SetElement(index, value[index]);
                 }
-
-                m_Value = newValue;
-                OnValueChange();
             }
+        }
+
+        /// <summary>
+        /// Gets the data type on the controller side if the tag sets one, else the tag's own.
+        /// </summary>
+        public BEDATATYPE GlobalDataTypeOrDataTypeIfDefault
+        {
+            get { return m_GlobalDataType != BEDATATYPE.DT_DEFAULT ? m_GlobalDataType : m_DataType; }
+        }
+
+        /// <summary>
+        /// Gets whether the tag is connected to a controller that has not yet given a value of known quality.
+        /// </summary>
+        public bool IsQualityChanged
+        {
+            get { return m_DataItems.Count > 0 && m_Values[0].Quality == DataItemQuality.Unknown; }
+        }
+
+        /// <summary>
+        /// Gets whether the last read or write of the tag's controller failed.
+        /// </summary>
+        public bool IsBadQuality
+        {
+            get { return m_Values[0].Quality == DataItemQuality.Bad; }
         }
 
         #endregion
@@ -273,7 +312,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// </summary>
         public void ToggleTag()
         {
-            Value = !m_Value.Bool;
+            Value = !m_Values[0].Bool;
         }
 
         /// <summary>
@@ -284,12 +323,96 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         {
             foreach (GlobalDataSubItem subItem in m_GlobalDataSubItems)
             {
-                if (subItem.InitialValue != null)
+                if (subItem.InitialValue != null && subItem.ArrayIndex < m_Values.Length)
                 {
-                    m_Value = new VariantValue(subItem.InitialValue);
-                    return;
+                    m_Values[subItem.ArrayIndex] = new VariantValue(ToDataType(subItem.InitialValue.Value));
                 }
             }
+        }
+
+        /// <summary>
+        /// Connects an element of the tag to a data item of a controller: the element takes the values
+        /// the data item reads, and writes to the element go to the data item.
+        /// </summary>
+        /// <param name="dataItem">The data item.</param>
+        /// <param name="arrayIndex">The index of the element.</param>
+        internal void Connect(DataItem dataItem, int arrayIndex)
+        {
+            if (m_DataItems.ContainsKey(dataItem))
+            {
+                return;
+            }
+            m_DataItems.Add(dataItem, arrayIndex);
+            dataItem.ValueChangeOrError += OnDataItemValueChangeOrError;
+        }
+
+        private void OnDataItemValueChangeOrError(object sender, ValueChangedEventArgs e)
+        {
+            DataItem dataItem = (DataItem)sender;
+            if ((m_AccessRight & AccessRights.Read) == 0)
+            {
+                return;
+            }
+            int index = m_DataItems[dataItem];
+            if (!dataItem.IsGoodQuality)
+            {
+                m_Values[index].Quality = dataItem.Quality;
+                return;
+            }
+            VariantValue newValue = new VariantValue(ToDataType(dataItem.Value.Value), DataItemQuality.Good);
+            VariantValue oldValue = m_Values[index];
+            m_Values[index] = newValue;
+            if (!newValue.Equals(oldValue))
+            {
+                OnValueChange();
+            }
+        }
+
+        /// <summary>
+        /// Sets an element to a value converted to the tag's data type; a value that differs from the
+        /// present one goes to the connected data items and raises <see cref="ValueChange"/>.
+        /// </summary>
+        /// <param name="index">The index of the element.</param>
+        /// <param name="value">The new value.</param>
+        private void SetElement(int index, VariantValue value)
+        {
+            VariantValue newValue = new VariantValue(ToDataType(value == null ? null : value.Value), m_Values[index].Quality);
+            if (newValue.Equals(m_Values[index]))
+            {
+                return;
+            }
+
+            m_Values[index] = newValue;
+            if ((m_AccessRight & AccessRights.Write) != 0)
+            {
+                foreach (KeyValuePair<DataItem, int> connection in new List<KeyValuePair<DataItem, int>>(m_DataItems))
+                {
+                    if (connection.Value == index)
+                    {
+                        connection.Key.BatchWrite(newValue.Value);
+                    }
+                }
+            }
+            OnValueChange();
+        }
+
+        /// <summary>
+        /// Converts a value to the .NET type of the tag's data type.
+        /// </summary>
+        /// <exception cref="FormatException">The value is not of the data type.</exception>
+        /// <exception cref="OverflowException">The value is outside the range of the data type.</exception>
+        private object ToDataType(object value)
+        {
+            object defaultValue = DefaultValue(m_DataType);
+            if (value == null)
+            {
+                return defaultValue;
+            }
+            if (value is bool && !(defaultValue is bool) && !(defaultValue is string))
+            {
+                value = (bool)value ? 1 : 0;
+            }
+            return Convert.ChangeType(value, defaultValue.GetType(), CultureInfo.InvariantCulture);
         }
 
         /// <summary>

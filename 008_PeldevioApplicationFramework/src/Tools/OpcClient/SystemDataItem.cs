@@ -1,3 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Peldevio.ApplicationFramework.Common.Runtime;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interop.DataSource;
 
@@ -11,7 +18,14 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     {
         #region Fields
 
+        /// <summary>
+        /// The system tag that counts the controllers that do not answer.
+        /// </summary>
+        public const string CommunicationErrors = "Communication Errors";
+
         private readonly string m_SystemTagInfoName;
+        private TimeSpan m_LastProcessorTime;
+        private DateTime m_LastRefresh;
 
         #endregion
 
@@ -65,6 +79,50 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public void UpdateSystemValue(VariantValue value)
         {
             Value = value;
+        }
+
+        /// <summary>
+        /// Sets the item to the present value of its system tag, for the system tags the running program
+        /// itself keeps: communication errors, current user, second, CPU load and used storage. The others
+        /// are set by the part of the panel they show, through <see cref="UpdateSystemValue"/>.
+        /// </summary>
+        /// <param name="controllers">The controllers of the application.</param>
+        internal void Refresh(IEnumerable<DataSourceContainer> controllers)
+        {
+            switch (m_SystemTagInfoName)
+            {
+                case CommunicationErrors:
+                    UpdateSystemValue(controllers.Count(controller => controller.IsActive && controller.IsDriverLoaded && !controller.IsControllerConnected));
+                    break;
+                case "Current User":
+                    ISecurityServiceCF securityService = ServiceContainerCF.GetServiceSafe<ISecurityServiceCF>();
+                    if (securityService != null)
+                    {
+                        UpdateSystemValue(securityService.CurrentUser ?? string.Empty);
+                    }
+                    break;
+                case "Second":
+                    UpdateSystemValue(DateTime.Now.Second);
+                    break;
+                case "CPU Load":
+                    DateTime now = DateTime.UtcNow;
+                    TimeSpan processorTime = Process.GetCurrentProcess().TotalProcessorTime;
+                    if (m_LastRefresh != DateTime.MinValue && now > m_LastRefresh)
+                    {
+                        double load = (processorTime - m_LastProcessorTime).TotalMilliseconds / (now - m_LastRefresh).TotalMilliseconds / Environment.ProcessorCount * 100;
+                        UpdateSystemValue(Math.Min(100, Math.Round(load)));
+                    }
+                    m_LastProcessorTime = processorTime;
+                    m_LastRefresh = now;
+                    break;
+                case "Used Storage Percent":
+                    DriveInfo drive = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(GlobalsBase.ExecutablePath ?? AppDomain.CurrentDomain.BaseDirectory)));
+                    if (drive.IsReady && drive.TotalSize > 0)
+                    {
+                        UpdateSystemValue(Math.Round(100.0 * (drive.TotalSize - drive.TotalFreeSpace) / drive.TotalSize));
+                    }
+                    break;
+            }
         }
 
         #endregion
