@@ -42,6 +42,22 @@ namespace Peldevio.Tests.OpcClient
         }
 
         [Fact]
+        public void OperatorEntryOnBoundObjectReachesTheController()
+        {
+            using (TextBox textBox = new TextBox())
+            {
+                textBox.BindingContext = new BindingContext();
+                textBox.DataBindings.Add(new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.PumpChar_PlungerStroke"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default));
+                textBox.CreateControl();
+
+                textBox.Text = "8";
+
+                Assert.Equal(8, m_Tags.PumpChar_PlungerStroke.Value.Double);
+                Assert.Equal("8", Send("getdint 40252"));
+            }
+        }
+
+        [Fact]
         public void RpmUpChangesTheRpmRequestRegister()
         {
             Send("set 41001 1");
