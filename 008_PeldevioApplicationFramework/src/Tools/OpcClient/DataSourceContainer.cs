@@ -211,7 +211,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         private bool IsRegistered(DataItem dataItem)
         {
-            return m_DataSource != null && dataItem.BeDataItemCookie != 0 && m_DataSource.IsValidDevice(dataItem.BeDataItemCookie);
+            return m_IsActive && m_DataSource != null && dataItem.BeDataItemCookie != 0 && m_DataSource.IsValidDevice(dataItem.BeDataItemCookie);
         }
 
         private bool TakeValue(DataItem dataItem)
@@ -273,7 +273,14 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                     bool good = true;
                     foreach (DataItem dataItem in dataItems)
                     {
-                        good &= TakeValue(dataItem);
+                        try
+                        {
+                            good &= TakeValue(dataItem);
+                        }
+                        catch (Exception exception)
+                        {
+                            m_Log.Error("Taking the value of " + dataItem.FullName + " failed", exception);
+                        }
                     }
                     SetCommunicationError(!good);
                 });

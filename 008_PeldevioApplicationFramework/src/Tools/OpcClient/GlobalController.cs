@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -10,6 +11,7 @@ using log4net;
 using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Interfaces.Events;
 
 namespace Peldevio.ApplicationFramework.Tools.OpcClient
 {
@@ -33,6 +35,11 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// The file, in the program's folder, that keeps which controllers are in use.
         /// </summary>
         public const string ActiveControllersFileName = "ActiveControllers.txt";
+
+        /// <summary>
+        /// The file, in the program's folder, that keeps the values of the non-volatile tags.
+        /// </summary>
+        public const string NonVolatileFileName = "NonVolatileTags.txt";
 
         #endregion
 
@@ -176,9 +183,62 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             }
         }
 
+        /// <summary>
+        /// Gets the folder of the program.
+        /// </summary>
+        private static string ProgramFolder
+        {
+            get { return GlobalsBase.ExecutablePath == null ? AppDomain.CurrentDomain.BaseDirectory : Path.GetDirectoryName(Path.GetFullPath(GlobalsBase.ExecutablePath)); }
+        }
+
         private static string ActiveControllersFilePath
         {
-            get { return Path.Combine(Path.GetDirectoryName(Path.GetFullPath(GlobalsBase.ExecutablePath ?? Application.ExecutablePath)), ActiveControllersFileName); }
+            get { return Path.Combine(ProgramFolder, ActiveControllersFileName); }
+        }
+
+        /// <summary>
+        /// Gives the non-volatile tags the values they had when the program last ran, and keeps each
+        /// new value of theirs in <see cref="NonVolatileFileName"/>.
+        /// </summary>
+        private void RestoreNonVolatileTags()
+        {
+            string path = Path.Combine(ProgramFolder, NonVolatileFileName);
+            List<GlobalDataItem> nonVolatileTags = m_GlobalDataItems.Where(globalDataItem => globalDataItem.NonVolatile).ToList();
+            if (File.Exists(path))
+            {
+                foreach (string line in File.ReadAllLines(path))
+                {
+                    int separator = line.IndexOf('=');
+                    GlobalDataItem globalDataItem = separator > 0 ? nonVolatileTags.FirstOrDefault(item => item.Name == line.Substring(0, separator)) : null;
+                    if (globalDataItem != null)
+                    {
+                        globalDataItem.RestoreValue(line.Substring(separator + 1));
+                    }
+                }
+            }
+            foreach (GlobalDataItem globalDataItem in nonVolatileTags)
+            {
+                globalDataItem.ValueChange += OnNonVolatileTagValueChange;
+            }
+        }
+
+        private void OnNonVolatileTagValueChange(object sender, ValueChangedEventArgs e)
+        {
+            try
+            {
+                lock (m_GlobalDataItems)
+                {
+                    File.WriteAllLines(Path.Combine(ProgramFolder, NonVolatileFileName), m_GlobalDataItems.Where(globalDataItem => globalDataItem.NonVolatile).Select(globalDataItem => globalDataItem.Name + "=" + System.Convert.ToString(globalDataItem.Value.Value, CultureInfo.InvariantCulture)).ToArray());
+                }
+            }
+            catch (IOException exception)
+            {
+                m_Log.Error("Keeping the non-volatile tags failed", exception);
+            }
+            catch (UnauthorizedAccessException exception)
+            {
+                m_Log.Error("Keeping the non-volatile tags failed", exception);
+            }
         }
 
         private static List<string> ReadInactiveControllers()
@@ -285,7 +345,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Signals that the tags are set up: each tag starts with the initial value of its elements.
+        /// Signals that the tags are set up: each tag starts with the initial value of its elements, a
+        /// non-volatile tag with the value it had when the program last ran.
         /// </summary>
         public void EndInit()
         {
@@ -293,6 +354,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             {
                 globalDataItem.ApplyInitialValue();
             }
+            RestoreNonVolatileTags();
         }
 
         #endregion

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Interop.DataSource;
@@ -331,6 +332,25 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
+        /// Gives the tag a value it kept over a restart, written in the invariant culture, without
+        /// raising <see cref="ValueChange"/>; a value the tag's data type cannot take is left out.
+        /// </summary>
+        /// <param name="text">The value as text.</param>
+        internal void RestoreValue(string text)
+        {
+            try
+            {
+                m_Values[0] = new VariantValue(ToDataType(text));
+            }
+            catch (FormatException)
+            {
+            }
+            catch (OverflowException)
+            {
+            }
+        }
+
+        /// <summary>
         /// Connects an element of the tag to a data item of a controller: the element takes the values
         /// the data item reads, and writes to the element go to the data item.
         /// </summary>
@@ -382,7 +402,16 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 return;
             }
 
+            VariantValue oldValue = m_Values[index];
             m_Values[index] = newValue;
+            if (m_LogToAuditTrail)
+            {
+                IAuditTrailService auditTrailService = ServiceContainerCF.GetServiceSafe<IAuditTrailService>();
+                if (auditTrailService != null)
+                {
+                    auditTrailService.LogAction(m_Name, "ValueChange", newValue.String, m_Name, "Changed from " + oldValue.String);
+                }
+            }
             if ((m_AccessRight & AccessRights.Write) != 0)
             {
                 foreach (KeyValuePair<DataItem, int> connection in new List<KeyValuePair<DataItem, int>>(m_DataItems))
