@@ -299,7 +299,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// Hands values read on to the thread of the screens, once a screen is open; before, on the
         /// thread that read them.
         /// </summary>
-        private static void Deliver(Action action)
+        internal static void Deliver(Action action)
         {
             System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Count > 0 ? System.Windows.Forms.Application.OpenForms[0] : null;
             if (screen != null && screen.IsHandleCreated && screen.InvokeRequired)

@@ -138,7 +138,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
             if (m_SystemTagTimer == null && m_GlobalDataItems.OfType<SystemDataItem>().Any())
             {
-                m_SystemTagTimer = new System.Threading.Timer(state => RefreshSystemTags(), null, 0, 1000);
+                m_SystemTagTimer = new System.Threading.Timer(state => DataSourceContainer.Deliver(RefreshSystemTags), null, 0, 1000);
             }
         }
 
@@ -170,16 +170,16 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         private void RefreshSystemTags()
         {
-            try
+            foreach (SystemDataItem systemDataItem in m_GlobalDataItems.OfType<SystemDataItem>())
             {
-                foreach (SystemDataItem systemDataItem in m_GlobalDataItems.OfType<SystemDataItem>())
+                try
                 {
                     systemDataItem.Refresh(m_Controllers);
                 }
-            }
-            catch (Exception exception)
-            {
-                m_Log.Error("Updating the system tags failed", exception);
+                catch (Exception exception)
+                {
+                    m_Log.Error("Updating the system tag " + systemDataItem.Name + " failed", exception);
+                }
             }
         }
 

@@ -358,7 +358,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// <param name="arrayIndex">The index of the element.</param>
         internal void Connect(DataItem dataItem, int arrayIndex)
         {
-            if (m_DataItems.ContainsKey(dataItem))
+            if (m_DataItems.ContainsKey(dataItem) || arrayIndex >= m_Values.Length)
             {
                 return;
             }

@@ -26,6 +26,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         private readonly string m_SystemTagInfoName;
         private TimeSpan m_LastProcessorTime;
         private DateTime m_LastRefresh;
+        private bool m_Updating;
 
         #endregion
 
@@ -78,13 +79,38 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// <param name="value">The new value of the system tag.</param>
         public void UpdateSystemValue(VariantValue value)
         {
-            Value = value;
+            m_Updating = true;
+            try
+            {
+                Value = value;
+            }
+            finally
+            {
+                m_Updating = false;
+            }
+        }
+
+        /// <summary>
+        /// Raises the value change; a backlight level the operator sets goes to the panel's backlight.
+        /// </summary>
+        protected override void OnValueChange()
+        {
+            if (!m_Updating && m_SystemTagInfoName == "Backlight Brightness Level")
+            {
+                IBacklightService backlightService = ServiceContainerCF.GetServiceSafe<IBacklightService>();
+                if (backlightService != null)
+                {
+                    backlightService.SetBacklightBrightLevel(Value.Int);
+                }
+            }
+            base.OnValueChange();
         }
 
         /// <summary>
         /// Sets the item to the present value of its system tag, for the system tags the running program
-        /// itself keeps: communication errors, current user, second, CPU load and used storage. The others
-        /// are set by the part of the panel they show, through <see cref="UpdateSystemValue"/>.
+        /// and the panel's services give: communication errors, current user, second, CPU load, used
+        /// storage, used RAM and backlight level. The others are set by the part of the panel they show,
+        /// through <see cref="UpdateSystemValue"/>.
         /// </summary>
         /// <param name="controllers">The controllers of the application.</param>
         internal void Refresh(IEnumerable<DataSourceContainer> controllers)
@@ -114,6 +140,23 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                     }
                     m_LastProcessorTime = processorTime;
                     m_LastRefresh = now;
+                    break;
+                case "Used RAM Percent":
+                    IPlatformFactoryService platformFactory = ServiceContainerCF.GetServiceSafe<IPlatformFactoryService>();
+                    if (platformFactory != null)
+                    {
+                        MEMORYSTATUSEX memoryStatus = new MEMORYSTATUSEX();
+                        memoryStatus.dwLength = (uint)System.Runtime.InteropServices.Marshal.SizeOf(typeof(MEMORYSTATUSEX));
+                        platformFactory.Create<INativeAPI>().GlobalMemoryStatusEx(ref memoryStatus);
+                        UpdateSystemValue((int)memoryStatus.dwMemoryLoad);
+                    }
+                    break;
+                case "Backlight Brightness Level":
+                    IBacklightService backlightService = ServiceContainerCF.GetServiceSafe<IBacklightService>();
+                    if (backlightService != null)
+                    {
+                        UpdateSystemValue(backlightService.GetBacklightBrightLevel());
+                    }
                     break;
                 case "Used Storage Percent":
                     DriveInfo drive = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(GlobalsBase.ExecutablePath ?? AppDomain.CurrentDomain.BaseDirectory)));
