@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
+using log4net;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Data
@@ -13,6 +14,8 @@ namespace Peldevio.ApplicationFramework.Common.Data
     /// </summary>
     public class DynamicBinding : Binding
     {
+        private static readonly ILog m_Log = LogManager.GetLogger(typeof(DynamicBinding));
+
         private readonly IValueConverterCF m_Converter;
 
         /// <summary>
@@ -44,46 +47,92 @@ namespace Peldevio.ApplicationFramework.Common.Data
         }
 
         /// <summary>
-        /// Converts the value of the data item to the value of the property.
+        /// Converts the value of the data item to the value of the property. A value the converter cannot
+        /// convert is logged and leaves the property as it is.
         /// </summary>
         /// <param name="cevent">The value and the type of the property.</param>
         protected override void OnFormat(ConvertEventArgs cevent)
         {
             if (m_Converter != null)
             {
-                cevent.Value = m_Converter.Convert(cevent.Value, cevent.DesiredType, null, CultureInfo.CurrentCulture);
+                try
+                {
+                    cevent.Value = m_Converter.Convert(cevent.Value, cevent.DesiredType, null, CultureInfo.CurrentCulture);
+                }
+                catch (Exception exception)
+                {
+                    m_Log.Warn(string.Format("{0} of {1} shows no value of {2}", PropertyName, BindableComponent, DataSourceName), exception);
+                    cevent.Value = BindableComponent == null ? null : TypeDescriptor.GetProperties(BindableComponent)[PropertyName].GetValue(BindableComponent);
+                }
             }
             base.OnFormat(cevent);
         }
 
         /// <summary>
-        /// Converts the value of the property back to a value of the data item.
+        /// Converts the value of the property back to a value of the data item. A value the converter
+        /// cannot convert back is logged and leaves the data item as it is.
         /// </summary>
         /// <param name="cevent">The value and the type of the data item's property.</param>
         protected override void OnParse(ConvertEventArgs cevent)
         {
             if (m_Converter != null)
             {
-                cevent.Value = m_Converter.ConvertBack(cevent.Value, cevent.DesiredType, null, CultureInfo.CurrentCulture);
+                try
+                {
+                    cevent.Value = m_Converter.ConvertBack(cevent.Value, cevent.DesiredType, null, CultureInfo.CurrentCulture);
+                }
+                catch (Exception exception)
+                {
+                    m_Log.Warn(string.Format("{0} of {1} gives no value to {2}", PropertyName, BindableComponent, DataSourceName), exception);
+                    cevent.Value = TypeDescriptor.GetProperties(DataSource)[BindingMemberInfo.BindingField].GetValue(DataSource);
+                }
             }
             base.OnParse(cevent);
         }
 
+        private string DataSourceName
+        {
+            get
+            {
+                IDataItemProxy proxy = DataSource as IDataItemProxy;
+                return proxy == null ? Convert.ToString(DataSource, CultureInfo.InvariantCulture) : proxy.FullName;
+            }
+        }
+
         /// <summary>
-        /// Shows a new value of the data item on the screen object, on the object's thread.
+        /// Shows a new value of the data item on the screen object, on the thread of a control.
         /// </summary>
         private void OnDataSourcePropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            Control control = Control;
-            if (control == null || !IsBinding)
-            {
-                return;
-            }
-            if (control.InvokeRequired)
+            Control control = BindableComponent as Control;
+            if (control != null && control.InvokeRequired)
             {
                 if (control.IsHandleCreated)
                 {
-                    control.BeginInvoke(new MethodInvoker(ReadValue));
+                    control.BeginInvoke(new MethodInvoker(ShowValue));
+                }
+                return;
+            }
+            ShowValue();
+        }
+
+        /// <summary>
+        /// Reads the value of the data item into the property. A binding that was added to its object
+        /// before the object had a binding context starts when it is added again, which shows the value.
+        /// </summary>
+        private void ShowValue()
+        {
+            IBindableComponent component = BindableComponent;
+            if (component == null)
+            {
+                return;
+            }
+            if (!IsBinding)
+            {
+                if (component.BindingContext != null)
+                {
+                    component.DataBindings.Remove(this);
+                    component.DataBindings.Add(this);
                 }
                 return;
             }

@@ -296,13 +296,22 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Hands values read on to the thread of the screens, once a screen is open; before, on the
+        /// Hands values read on to the thread of the screens, once a screen is shown; before, on the
         /// thread that read them.
         /// </summary>
         internal static void Deliver(Action action)
         {
-            System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Count > 0 ? System.Windows.Forms.Application.OpenForms[0] : null;
-            if (screen != null && screen.IsHandleCreated && screen.InvokeRequired)
+            System.Windows.Forms.FormCollection openForms = System.Windows.Forms.Application.OpenForms;
+            System.Windows.Forms.Form screen = null;
+            for (int index = 0; index < openForms.Count && screen == null; index++)
+            {
+                System.Windows.Forms.Form form = index < openForms.Count ? openForms[index] : null;
+                if (form != null && form.Visible && form.IsHandleCreated)
+                {
+                    screen = form;
+                }
+            }
+            if (screen != null && screen.InvokeRequired)
             {
                 screen.BeginInvoke(action);
             }

@@ -138,7 +138,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
             if (m_SystemTagTimer == null && m_GlobalDataItems.OfType<SystemDataItem>().Any())
             {
-                m_SystemTagTimer = new System.Threading.Timer(state => DataSourceContainer.Deliver(RefreshSystemTags), null, 0, 1000);
+                m_SystemTagTimer = new System.Threading.Timer(OnSystemTagTimer, null, 0, 1000);
             }
         }
 
@@ -165,6 +165,18 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 {
                     systemDataItem.Refresh(m_Controllers);
                 }
+            }
+        }
+
+        private void OnSystemTagTimer(object state)
+        {
+            try
+            {
+                DataSourceContainer.Deliver(RefreshSystemTags);
+            }
+            catch (Exception exception)
+            {
+                m_Log.Error("Updating the system tags failed", exception);
             }
         }
 
