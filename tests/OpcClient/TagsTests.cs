@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Common.Dynamics;
+using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interop.DataSource;
@@ -28,16 +29,16 @@ namespace Peldevio.Tests.OpcClient
         [Fact]
         public void RegisterSetOnTheControllerShowsAsTagValueAndOnBoundObject()
         {
-            using (TextBox textBox = new TextBox())
+            using (AnalogNumeric motorRpm = new AnalogNumeric())
             {
-                textBox.BindingContext = new BindingContext();
-                textBox.DataBindings.Add(new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.MotorRPM"), "Value", true, DataSourceUpdateMode.Never, VariantValueConverterCF.Default));
-                textBox.CreateControl();
+                motorRpm.DataBindings.Add(new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.MotorRPM"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default));
+                motorRpm.BindingContext = new BindingContext();
 
-                Assert.Equal("ok", Send("setdint 40010 1450"));
+                int rpm = m_Tags.MotorRPM.Value.Int + 1450;
+                Assert.Equal("ok", Send("setdint 40010 " + rpm));
 
-                WaitFor(() => m_Tags.MotorRPM.Value.Double == 1450);
-                WaitFor(() => textBox.Text == "1450");
+                WaitFor(() => m_Tags.MotorRPM.Value.Double == rpm);
+                WaitFor(() => Convert.ToDouble(motorRpm.Value) == rpm);
             }
         }
 
