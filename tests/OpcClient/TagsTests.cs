@@ -22,7 +22,13 @@ namespace Peldevio.Tests.OpcClient
     [Collection("Controller stand-in")]
     public class TagsTests
     {
-        private static readonly Tags m_Tags = Globals.Tags;
+        /// <summary>
+        /// Gets the application's tags; a test of the program's start that stops it makes new ones.
+        /// </summary>
+        private static Tags m_Tags
+        {
+            get { return Globals.Tags; }
+        }
 
         #region Jobs
 

@@ -279,13 +279,18 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Stops reading the controllers and updating the system tags.
+        /// Stops reading the controllers and updating the system tags, and leaves the application's
+        /// <see cref="IGlobalController"/> service.
         /// </summary>
         /// <param name="disposing">Whether managed resources are released.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
+                if (ServiceContainerCF.Instance.GetService(typeof(IGlobalController)) == this)
+                {
+                    ServiceContainerCF.Instance.RemoveService(typeof(IGlobalController));
+                }
                 if (m_SystemTagTimer != null)
                 {
                     m_SystemTagTimer.Dispose();
