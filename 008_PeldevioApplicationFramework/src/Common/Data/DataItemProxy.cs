@@ -10,7 +10,8 @@ namespace Peldevio.ApplicationFramework.Common.Data
     /// <summary>
     /// A proxy of a data item, named by its full name, that screen objects bind to. The name is the
     /// name of the tags component and the name of the tag ("Tags.RpmRequest"); the proxy finds the tag
-    /// in the application's <see cref="IGlobalController"/> when it is first used after the tags exist.
+    /// in the application's <see cref="IGlobalController"/> when it is first used after the tags exist,
+    /// and again whenever the application's tags are connected anew.
     /// </summary>
     public class DataItemProxy : IDataItemProxy
     {
@@ -24,6 +25,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
         public DataItemProxy(string fullName)
         {
             FullName = fullName;
+            GlobalController.ApplicationTagsChanged += OnApplicationTagsChanged;
         }
 
         #region IDataItemProxy Members
@@ -159,6 +161,24 @@ namespace Peldevio.ApplicationFramework.Common.Data
                 }
             }
             return m_Source;
+        }
+
+        /// <summary>
+        /// Finds the tag again in the application's tags that are now connected; a proxy whose tag
+        /// changes tells its listeners of the new value.
+        /// </summary>
+        private void OnApplicationTagsChanged(object sender, EventArgs e)
+        {
+            GlobalDataItem oldSource = m_Source;
+            if (m_Source != null)
+            {
+                m_Source.PropertyChanged -= OnSourcePropertyChanged;
+                m_Source = null;
+            }
+            if (Resolve() != oldSource)
+            {
+                OnSourcePropertyChanged(this, new PropertyChangedEventArgs("Value"));
+            }
         }
 
         private void OnSourcePropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -43,6 +43,16 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         #endregion
 
+        #region Events
+
+        /// <summary>
+        /// Occurs when the application's tags are connected, or leave: data item proxies find their
+        /// tags again.
+        /// </summary>
+        internal static event EventHandler ApplicationTagsChanged;
+
+        #endregion
+
         #region Constructors
 
         /// <summary>
@@ -139,6 +149,16 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             if (m_SystemTagTimer == null && m_GlobalDataItems.OfType<SystemDataItem>().Any())
             {
                 m_SystemTagTimer = new System.Threading.Timer(OnSystemTagTimer, null, 0, 1000);
+            }
+            OnApplicationTagsChanged();
+        }
+
+        private static void OnApplicationTagsChanged()
+        {
+            EventHandler applicationTagsChanged = ApplicationTagsChanged;
+            if (applicationTagsChanged != null)
+            {
+                applicationTagsChanged(null, EventArgs.Empty);
             }
         }
 
@@ -290,6 +310,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 if (ServiceContainerCF.Instance.GetService(typeof(IGlobalController)) == this)
                 {
                     ServiceContainerCF.Instance.RemoveService(typeof(IGlobalController));
+                    OnApplicationTagsChanged();
                 }
                 if (m_SystemTagTimer != null)
                 {
