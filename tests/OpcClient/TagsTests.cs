@@ -19,7 +19,7 @@ namespace Peldevio.Tests.OpcClient
     /// The application's tags (generated Tags and Controller1) against the controller stand-in, driven
     /// through its text port as a tester would.
     /// </summary>
-    [Collection("Controller stand-in")]
+    [Collection("Globals")]
     public class TagsTests
     {
         /// <summary>
