@@ -38,22 +38,33 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
         }
 
         /// <summary>
-        /// Gets the TCP port the text port listens on.
+        /// Gets the TCP port the text port listens on; 0 when it could not start.
         /// </summary>
         public int Port
         {
-            get { return ((IPEndPoint)m_Listener.LocalEndpoint).Port; }
+            get { return m_Listener == null ? 0 : ((IPEndPoint)m_Listener.LocalEndpoint).Port; }
         }
 
         /// <summary>
-        /// Starts listening on loopback, on the port of the setting.
+        /// Starts listening on loopback, on the port of the setting. A port that is taken leaves the
+        /// controller without its text port (logged), as a controller whose engineering cable is unplugged.
         /// </summary>
         public void Start()
         {
             string setting = ConfigurationManager.AppSettings["ControllerTextPort"];
             int port = string.IsNullOrEmpty(setting) ? 0 : int.Parse(setting, CultureInfo.InvariantCulture);
-            m_Listener = new TcpListener(IPAddress.Loopback, port);
-            m_Listener.Start();
+            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+            try
+            {
+                listener.Start();
+            }
+            catch (SocketException exception)
+            {
+                m_Log.Error("Controller text port " + port + " cannot be opened", exception);
+                Console.WriteLine("Controller text port {0} cannot be opened: {1}", port, exception.Message);
+                return;
+            }
+            m_Listener = listener;
             m_Log.InfoFormat("Controller text port listening on {0}", m_Listener.LocalEndpoint);
             Console.WriteLine("Controller text port: {0}", Port);
             Thread thread = new Thread(Accept) { IsBackground = true, Name = "ControllerTextPort" };
