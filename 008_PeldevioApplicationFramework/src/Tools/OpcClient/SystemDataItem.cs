@@ -1,3 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Peldevio.ApplicationFramework.Common.Runtime;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interop.DataSource;
 
@@ -11,7 +18,15 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     {
         #region Fields
 
+        /// <summary>
+        /// The system tag that counts the controllers that do not answer.
+        /// </summary>
+        public const string CommunicationErrors = "Communication Errors";
+
         private readonly string m_SystemTagInfoName;
+        private TimeSpan m_LastProcessorTime;
+        private DateTime m_LastRefresh;
+        private bool m_Updating;
 
         #endregion
 
@@ -65,7 +80,93 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// <param name="value">The new value of the system tag.</param>
         public void UpdateSystemValue(VariantValue value)
         {
-            Value = value;
+            m_Updating = true;
+            try
+            {
+                Value = value;
+            }
+            finally
+            {
+                m_Updating = false;
+            }
+        }
+
+        /// <summary>
+        /// Raises the value change; a backlight level the operator sets goes to the panel's backlight.
+        /// </summary>
+        protected override void OnValueChange()
+        {
+            if (!m_Updating && m_SystemTagInfoName == "Backlight Brightness Level")
+            {
+                IBacklightService backlightService = ServiceContainerCF.GetServiceSafe<IBacklightService>();
+                if (backlightService != null)
+                {
+                    backlightService.SetBacklightBrightLevel(Value.Int);
+                }
+            }
+            base.OnValueChange();
+        }
+
+        /// <summary>
+        /// Sets the item to the present value of its system tag, for the system tags the running program
+        /// and the panel's services give: communication errors, current user, second, CPU load, used
+        /// storage, used RAM and backlight level. The others are set by the part of the panel they show,
+        /// through <see cref="UpdateSystemValue"/>.
+        /// </summary>
+        /// <param name="controllers">The controllers of the application.</param>
+        internal void Refresh(IEnumerable<DataSourceContainer> controllers)
+        {
+            switch (m_SystemTagInfoName)
+            {
+                case CommunicationErrors:
+                    UpdateSystemValue(controllers.Count(controller => controller.IsActive && controller.IsDriverLoaded && !controller.IsControllerConnected));
+                    break;
+                case "Current User":
+                    ISecurityServiceCF securityService = ServiceContainerCF.GetServiceSafe<ISecurityServiceCF>();
+                    if (securityService != null)
+                    {
+                        UpdateSystemValue(securityService.CurrentUser ?? string.Empty);
+                    }
+                    break;
+                case "Second":
+                    UpdateSystemValue(DateTime.Now.Second);
+                    break;
+                case "CPU Load":
+                    DateTime now = DateTime.UtcNow;
+                    TimeSpan processorTime = Process.GetCurrentProcess().TotalProcessorTime;
+                    if (m_LastRefresh != DateTime.MinValue && now > m_LastRefresh)
+                    {
+                        double load = (processorTime - m_LastProcessorTime).TotalMilliseconds / (now - m_LastRefresh).TotalMilliseconds / Environment.ProcessorCount * 100;
+                        UpdateSystemValue(Math.Min(100, Math.Round(load)));
+                    }
+                    m_LastProcessorTime = processorTime;
+                    m_LastRefresh = now;
+                    break;
+                case "Used RAM Percent":
+                    IPlatformFactoryService platformFactory = ServiceContainerCF.GetServiceSafe<IPlatformFactoryService>();
+                    if (platformFactory != null)
+                    {
+                        MEMORYSTATUSEX memoryStatus = new MEMORYSTATUSEX();
+                        memoryStatus.dwLength = (uint)System.Runtime.InteropServices.Marshal.SizeOf(typeof(MEMORYSTATUSEX));
+                        platformFactory.Create<INativeAPI>().GlobalMemoryStatusEx(ref memoryStatus);
+                        UpdateSystemValue((int)memoryStatus.dwMemoryLoad);
+                    }
+                    break;
+                case "Backlight Brightness Level":
+                    IBacklightService backlightService = ServiceContainerCF.GetServiceSafe<IBacklightService>();
+                    if (backlightService != null)
+                    {
+                        UpdateSystemValue(backlightService.GetBacklightBrightLevel());
+                    }
+                    break;
+                case "Used Storage Percent":
+                    DriveInfo drive = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(GlobalsBase.ExecutablePath ?? AppDomain.CurrentDomain.BaseDirectory)));
+                    if (drive.IsReady && drive.TotalSize > 0)
+                    {
+                        UpdateSystemValue(Math.Round(100.0 * (drive.TotalSize - drive.TotalFreeSpace) / drive.TotalSize));
+                    }
+                    break;
+            }
         }
 
         #endregion
