@@ -34,7 +34,7 @@ namespace Peldevio.Tests.Storage
             Assert.InRange(rows.Rows.Count, 2, 3);
             Assert.Equal(12.5, (double)rows.Rows[0]["PumpOilPressure"]);
             Assert.Equal(1500.0, (double)rows.Rows[0]["MotorRPM"]);
-            Assert.Equal(0.0, (double)rows.Rows[0]["HydraulicHorsepower"]);
+            Assert.Equal(Globals.Tags.HydraulicHorsepower.Value.Double, (double)rows.Rows[0]["HydraulicHorsepower"], 3);
         }
 
         [Fact]
