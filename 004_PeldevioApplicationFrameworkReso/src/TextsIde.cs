@@ -101,6 +101,24 @@ namespace Peldevio.ApplicationFramework.Resources.Texts {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Copies a project downloaded to a target to the memory card of the target..
+        /// </summary>
+        public static string CopyProjectToSDCardFeature_Description {
+            get {
+                return ResourceManager.GetString("CopyProjectToSDCardFeature_Description", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Copy project to memory card.
+        /// </summary>
+        public static string CopyProjectToSDCardFeature_FriendlyName {
+            get {
+                return ResourceManager.GetString("CopyProjectToSDCardFeature_FriendlyName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Database files (*.sdf)|*.sdf.
         /// </summary>
         public static string DatabaseFilesWithSdfExtension {

@@ -1853,8 +1853,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         private void StartCommunicationTask(ICommunicationTask communicationTask)
         {
-            if (TransferState == TransferState.Idle)
-                TransferState = TransferState.Running;
+            if (TransferState == TransferState.Disconnected)
+                TransferState = TransferState.Connected;
             HookCommunicationTaskEvents(ref communicationTask);
             m_ActiveCommunicationTask = communicationTask;
 
@@ -2147,7 +2147,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
        #region Event
         private void FireTransferFinnished()
         {
-            TransferState = TransferState.Idle;
+            TransferState = TransferState.Disconnected;
             var success = !m_SessionTaskState.HasFlag(CommunicationTaskState.Failed) &&
                          !m_SessionTaskState.HasFlag(CommunicationTaskState.Abort);
             if (m_TransferFinished != null)

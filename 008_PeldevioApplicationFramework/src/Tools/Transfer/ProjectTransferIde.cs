@@ -19,6 +19,7 @@ using Peldevio.ApplicationFramework.Resources;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.ApplicationFramework.Tools.Transfer.Feature;
 using Peldevio.ApplicationFramework.Transfer;
+using Peldevio.ApplicationFramework.Transfer.Interfaces;
 using Peldevio.ApplicationFramework.Transfer.Transfer;
 using Peldevio.ApplicationFramework.Tools.Transfer.Properties;
 
@@ -287,11 +288,11 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         protected override List<string> ShowConfirmationDialog(List<string> fileNames)
         {
-            if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.Never)
+            if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.All)
             {
                 return new List<string>();
             }
-            else if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.Always)
+            else if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.None)
             {
                 return fileNames;
             }

@@ -25,7 +25,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.PropertyPages
         /// </summary>
         public static readonly DependencyProperty OverwriteFilesSettingProperty =
                     DependencyProperty.Register("OverwriteFilesSetting", typeof(OverwriteFilesEnum), typeof(DeploymentPropertyPage),
-                    new UIPropertyMetadata(OverwriteFilesEnum.True));
+                    new UIPropertyMetadata(OverwriteFilesEnum.Select));
 
         #endregion
 

@@ -49,6 +49,24 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         }
 
         /// <summary>
+        /// Handle the target's answer: the device information becomes the terminal info
+        /// </summary>
+        /// <param name="xmlDocument">The answer</param>
+        /// <param name="commandParser">The parser over the answer</param>
+        protected override void HandleResponse(System.Xml.XmlDocument xmlDocument, CommandParser commandParser)
+        {
+            StopTimeOutTimer();
+            if (!string.IsNullOrEmpty(commandParser.Error))
+            {
+                RaiseCommunicationTaskFinnished(this, CommunicationTaskState.Failed, commandParser.Error);
+                return;
+            }
+
+            TerminalInfo = commandParser;
+            RaiseCommunicationTaskFinnished(this, CommunicationTaskState.Success);
+        }
+
+        /// <summary>
         /// The result of the command execution
         /// </summary>
         protected override object Result

@@ -90,7 +90,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
             }
         }
 
-        private void OnTransferFinished(object sender, Interfaces.Events.TransferFinishedEvent e)
+        private void OnTransferFinished(object sender, Peldevio.ApplicationFramework.Interfaces.Events.TransferFinishedEvent e)
         {
             UpdateButtonEnabledState();
             m_ProjectTransferWindow.Transfer.TransferFinished -= OnTransferFinished;

@@ -7,6 +7,7 @@ using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.ApplicationFramework.Tools.Transfer;
 using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecoder;
+using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.Views;
 using Peldevio.ApplicationFramework.Transfer.Transfer.ExtensionMethods;
 using System;
 using System.IO;
