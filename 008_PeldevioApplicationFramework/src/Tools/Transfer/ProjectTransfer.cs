@@ -14,7 +14,6 @@ using CommunicationServer.Protocols.Interfaces.Events;
 using log4net;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Common.Utilities;
-using Peldevio.ApplicationFramework.Controls.BaseClasses;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Resources.Texts;
@@ -607,7 +606,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         protected virtual void BackupFile(bool restartProgramOnTransfer = true)
         {
-            var task = new BackupFileFromTarget(Address, m_Files.Dequeue(), TargetPath, m_TcpConnectToPort, m_BackupFileTimeout);
+            ICommunicationTask task = new BackupFileFromTarget(Address, m_Files.Dequeue(), TargetPath, m_TcpConnectToPort, m_BackupFileTimeout);
             if (restartProgramOnTransfer)
             {
                 task.CommunicationTaskFinnished += OnBackupFileFromTargetFinnishedRestartProject;
@@ -1744,7 +1743,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         protected void RebootTarget(bool startProjectAfterReboot=true, int ackTimeout = 3000, int timeout = 600000, int getIpTimer = 5000)
         {
-            var task = new RebootTarget(Address, startProjectAfterReboot, !IsTargetWindowsCE, m_UdpSendPort, ackTimeout, timeout, getIpTimer);
+            ICommunicationTask task = new RebootTarget(Address, startProjectAfterReboot, !IsTargetWindowsCE, m_UdpSendPort, ackTimeout, timeout, getIpTimer);
             task.CommunicationTaskFinnished += OnRebootTargetFinnished;
             StartCommunicationTask(task);
             GetInterfaceName(task);
@@ -1812,7 +1811,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         private void SetTargetIP(TargetTerminalInfo terminalInfo)
         {
-            var task = new SetTargetIPSettings(Address, terminalInfo, 9999, 10000);
+            ICommunicationTask task = new SetTargetIPSettings(Address, terminalInfo, 9999, 10000);
             task.CommunicationTaskFinnished += OnSetTargetIPSettingsFinnished;
             StartCommunicationTask(task);
         }
@@ -1853,8 +1852,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         private void StartCommunicationTask(ICommunicationTask communicationTask)
         {
-            if (TransferState == TransferState.Disconnected)
-                TransferState = TransferState.Connected;
+            if (TransferState == TransferState.Idle)
+                TransferState = TransferState.Running;
             HookCommunicationTaskEvents(ref communicationTask);
             m_ActiveCommunicationTask = communicationTask;
 
@@ -1969,7 +1968,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         protected void ExecuteOnTarget(TransferDeploymentCommand transferDeploymentCommand, int ackTimeout = 3000, int timeOut = 600000)
         {
-            var task = new ExecuteOnTarget(Address, transferDeploymentCommand, GetProjectExecutableNameAndPath(), m_UdpSendPort, ackTimeout, timeOut);
+            ICommunicationTask task = new ExecuteOnTarget(Address, transferDeploymentCommand, GetProjectExecutableNameAndPath(), m_UdpSendPort, ackTimeout, timeOut);
             task.CommunicationTaskFinnished += OnExecuteOnTargetFinnished;
             StartCommunicationTask(task);
         }
@@ -2147,7 +2146,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
        #region Event
         private void FireTransferFinnished()
         {
-            TransferState = TransferState.Disconnected;
+            TransferState = TransferState.Idle;
             var success = !m_SessionTaskState.HasFlag(CommunicationTaskState.Failed) &&
                          !m_SessionTaskState.HasFlag(CommunicationTaskState.Abort);
             if (m_TransferFinished != null)

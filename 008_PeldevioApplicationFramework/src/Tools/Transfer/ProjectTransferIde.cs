@@ -12,6 +12,7 @@ using System.Xml;
 using CommunicationServer.Protocols;
 using Peldevio.ApplicationFramework.Attributes;
 using Peldevio.ApplicationFramework.Common;
+using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Security;
@@ -288,11 +289,11 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         protected override List<string> ShowConfirmationDialog(List<string> fileNames)
         {
-            if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.All)
+            if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.Never)
             {
                 return new List<string>();
             }
-            else if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.None)
+            else if (ProjectManager.Project.OverwriteFilesOnTarget == OverwriteFilesEnum.Always)
             {
                 return fileNames;
             }
