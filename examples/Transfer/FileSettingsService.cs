@@ -8,7 +8,7 @@ namespace Peldevio.Examples.Transfer
     /// <summary>
     /// Keeps each type of user settings in an XML file named after the type, in one folder.
     /// </summary>
-    internal class FileSettingsService : IFileSettingsService
+    public class FileSettingsService : IFileSettingsService
     {
         private readonly string m_Folder;
 

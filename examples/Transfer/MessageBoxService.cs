@@ -9,7 +9,7 @@ namespace Peldevio.Examples.Transfer
     /// <summary>
     /// Writes each message to the console and keeps it; a question is answered with its default button.
     /// </summary>
-    internal class MessageBoxService : IMessageBoxService
+    public class MessageBoxService : IMessageBoxService
     {
         private readonly List<string> m_Messages = new List<string>();
 

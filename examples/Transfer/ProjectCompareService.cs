@@ -8,7 +8,7 @@ namespace Peldevio.Examples.Transfer
     /// <summary>
     /// Compares a project version file fetched from a target with the project's own.
     /// </summary>
-    internal class ProjectCompareService : IProjectCompareService
+    public class ProjectCompareService : IProjectCompareService
     {
         private readonly string m_ProjectVersionFile;
 

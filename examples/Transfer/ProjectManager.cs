@@ -14,7 +14,7 @@ namespace Peldevio.Examples.Transfer
     /// uploaded archive by extracting it into a folder beside it. The designer's other project work is
     /// not part of this example.
     /// </summary>
-    internal class ProjectManager : IProjectManager
+    public class ProjectManager : IProjectManager
     {
         private readonly string m_ProjectFolder;
 

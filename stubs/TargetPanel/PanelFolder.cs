@@ -44,6 +44,16 @@ namespace TargetPanel
         }
 
         /// <summary>
+        /// Gets the bytes the panel's files take, but for a file that is about to be replaced.
+        /// </summary>
+        public long GetUsedStorage(string replacedFile)
+        {
+            return Directory.GetFiles(m_Settings.Folder, "*", SearchOption.AllDirectories)
+                .Where(x => x != replacedFile && Path.GetFileName(x) != "requests.log")
+                .Sum(x => new FileInfo(x).Length);
+        }
+
+        /// <summary>
         /// Records a request.
         /// </summary>
         public void Log(string source, string request)

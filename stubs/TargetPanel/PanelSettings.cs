@@ -45,6 +45,7 @@ namespace TargetPanel
             ActiveIME = Get("ActiveIME", "");
             UnicodeSupported = bool.Parse(Get("UnicodeSupported", "True"));
             RebootSeconds = int.Parse(Get("RebootSeconds", "3"));
+            StorageSize = long.Parse(Get("StorageSize", "0"));
         }
 
         public string Folder { get; private set; }
@@ -70,6 +71,7 @@ namespace TargetPanel
         public string ActiveIME { get; private set; }
         public bool UnicodeSupported { get; private set; }
         public int RebootSeconds { get; private set; }
+        public long StorageSize { get; private set; }
 
         private string Get(string key, string defaultValue)
         {

@@ -145,6 +145,8 @@ namespace TargetPanel
                 var folder = m_Folder.GetLocalPath(transferFile.TargetPath);
                 Directory.CreateDirectory(folder);
                 var filePath = Path.Combine(folder, transferFile.Name);
+                if (m_Settings.StorageSize > 0 && m_Folder.GetUsedStorage(filePath) + new FileInfo(transferFile.FilePath).Length > m_Settings.StorageSize)
+                    throw new IOException("Not enough storage for " + transferFile.Name);
                 File.Copy(transferFile.FilePath, filePath, true);
                 File.SetLastWriteTimeUtc(filePath, File.GetLastWriteTimeUtc(transferFile.FilePath));
                 Reply(CommandTypes.Ready, transferFile.Name, null);
