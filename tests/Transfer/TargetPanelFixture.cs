@@ -31,6 +31,14 @@ namespace Peldevio.Tests.Transfer
             var services = ServiceContainerCF.Instance;
             services.ReplaceService(typeof(IFileSettingsService), new FileSettingsService(Path.Combine(Folder, "settings")));
             services.ReplaceService(typeof(IMessageBoxServiceCF), MessageBoxService);
+            LoadDesignerTools();
+        }
+
+        /// <summary>
+        /// Loads the tools the transfer rests on (brand, version comparer) once in this process.
+        /// </summary>
+        public static void LoadDesignerTools()
+        {
             lock (s_ToolsLock)
             {
                 if (!s_ToolsLoaded)
@@ -111,6 +119,14 @@ namespace Peldevio.Tests.Transfer
         public string PanelFolder { get; private set; }
         public int TcpPort { get; private set; }
         public int UdpPort { get; private set; }
+
+        /// <summary>
+        /// Gets the requests the stand-in has recorded.
+        /// </summary>
+        public string RequestLog
+        {
+            get { return File.ReadAllText(Path.Combine(PanelFolder, "requests.log")); }
+        }
 
         /// <summary>
         /// Gets the folder on this machine of the target's project folder.

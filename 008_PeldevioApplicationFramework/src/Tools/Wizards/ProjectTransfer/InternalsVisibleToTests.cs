@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The reply parser and its decoders are internal; the tests reach them as the transfer window does.
+[assembly: InternalsVisibleTo("Peldevio.Tests")]

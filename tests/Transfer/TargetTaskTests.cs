@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Design;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using CommunicationServer.Protocols.Interfaces.Events;
+using Peldevio.ApplicationFramework.Common.Service;
+using Peldevio.ApplicationFramework.Transfer.Interfaces;
+using ServiceContainer = Peldevio.ApplicationFramework.Common.Service.ServiceContainer;
+using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Tools.Setup;
+using Peldevio.ApplicationFramework.Tools.Transfer.SocketClient;
+using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer;
+using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecoder;
+using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.VersionComparer;
+using Peldevio.ApplicationFramework.Transfer.TargetDescription;
+using Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks;
+using Peldevio.ApplicationFramework.Transfer.Wizards;
+using Xunit;
+
+namespace Peldevio.Tests.Transfer
+{
+    /// <summary>
+    /// The transfer window's jobs beside download and upload, through the same classes the window uses,
+    /// against the target panel stand-in on loopback.
+    /// </summary>
+    [Collection("Transfer")]
+    public class TargetTaskTests : IClassFixture<TargetPanelFixture>
+    {
+        private readonly TargetPanelFixture m_Fixture;
+
+        public TargetTaskTests(TargetPanelFixture fixture)
+        {
+            m_Fixture = fixture;
+        }
+
+        [Theory]
+        [InlineData("2.14", "TargetPanel", PlatformID.WinCE)]
+        [InlineData("2.15", "TargetPanel (3.2.1.0)", PlatformID.WinCE)]
+        public void DiscoveryDecodesTheTargetByItsProtocolVersion(string protocolVersion, string terminalType, PlatformID platform)
+        {
+            var panel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "discovery" + protocolVersion),
+                                               "ProtocolVersion=" + protocolVersion, "RTVersion=3.2.1.0", "MacAddress=02-00-00-00-00-07");
+            var replies = new List<TerminalInfoViewModel>();
+            var parser = new UdpReplyParser(new Lazy<bool>(() => true), new Lazy<IReplyDecoderFactory>(() => new ReplyDecoderFactory()));
+            var socketClient = new UdpSocketClient(false) { SendPort = panel.UdpPort };
+            IUdpClientService client = socketClient;
+            client.ConnectedTerminalReply += (sender, e) => replies.Add(parser.Parse((ObjectEventArgs)e));
+            client.Open();
+
+            client.SendCommand("request=getip", "127.0.0.1");
+            for (var i = 0; i < 50 && replies.Count == 0; i++)
+                Thread.Sleep(100);
+            client.Close();
+
+            var terminal = Assert.Single(replies);
+            Assert.Equal("127.0.0.1", terminal.IpAddress);
+            Assert.Equal("02-00-00-00-00-07", terminal.MacAddress);
+            Assert.Equal(terminalType, terminal.TerminalType);
+            Assert.Equal(platform, terminal.TargetPlatform);
+        }
+
+        [Fact]
+        public void SetIpMakesTheTargetAnswerAtTheNewSettings()
+        {
+            var panel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "setip"));
+            var newSettings = new TerminalInfo
+                {
+                    MacAddress = "02-00-00-00-00-01",
+                    IpAddress = "127.0.0.2",
+                    SubnetMask = "255.255.255.0",
+                    DefaultGateway = "127.0.0.1",
+                    Description = "moved"
+                };
+
+            var result = Run(new SetTargetIPSettings("127.0.0.1", newSettings, panel.UdpPort, 10000));
+
+            Assert.Equal(CommunicationTaskState.Success, result);
+            using (var client = new TcpClient("127.0.0.2", panel.TcpPort))
+                Assert.True(client.Connected);
+            Assert.Contains("request=getip", panel.RequestLog);
+        }
+
+        [Fact]
+        public void RebootCompletesWhenTheTargetAnswersAgain()
+        {
+            var panel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "reboot"), "RebootSeconds=2");
+            var stopwatch = Stopwatch.StartNew();
+
+            var result = Run(new RebootTarget("127.0.0.1", false, false, panel.UdpPort, 3000, 30000, 500));
+
+            Assert.Equal(CommunicationTaskState.Success, result);
+            Assert.True(stopwatch.Elapsed >= TimeSpan.FromSeconds(2));
+        }
+
+        [Fact]
+        public void ADeploymentCommandReachesTheTargetWithItsMacroExpanded()
+        {
+            var command = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), "$logall$", "");
+
+            var result = Run(new ExecuteOnTarget("127.0.0.1", command, @"\FlashDrive\Project\demo.exe", m_Fixture.Panel.UdpPort, 3000, 10000));
+
+            Assert.Equal(CommunicationTaskState.Success, result);
+            Assert.Contains("request=setreg;registrykey=HKEY_LOCAL_MACHINE", m_Fixture.Panel.RequestLog);
+            Assert.Contains(";valuename=LogAll;valuetype=String;value=True", m_Fixture.Panel.RequestLog);
+        }
+
+        [Fact]
+        public void TheRelaxedDownloadSettingSelectsTheAlwaysTrueComparer()
+        {
+            TargetPanelFixture.LoadDesignerTools();
+            var services = (IServiceContainer)ServiceContainer.Instance;
+            var defaultComparer = ServiceContainer.GetService<IVersionComparer>();
+            try
+            {
+                Assert.False(defaultComparer.IsMatch(new Version(1, 0, 0), new Version(2, 0, 0)));
+
+                VersionComparerSelector.ReplaceAccordingToSettings(new Dictionary<string, string> { { "RelaxedDownloadCheck", "True" } });
+
+                Assert.True(ServiceContainer.GetService<IVersionComparer>().IsMatch(new Version(1, 0, 0), new Version(2, 0, 0)));
+            }
+            finally
+            {
+                services.RemoveService(typeof(IVersionComparer));
+                services.AddService(typeof(IVersionComparer), defaultComparer);
+            }
+        }
+
+        [Fact]
+        public void TheToolsRegisterTheServicesTheTransferUses()
+        {
+            TargetPanelFixture.LoadDesignerTools();
+            ITool socketClientTool = new SocketClientTool { Owner = new TestServiceContainer() };
+
+            socketClientTool.RegisterServices();
+
+            Assert.NotNull(ServiceContainer.GetServiceSafe<IBrandService>());
+            Assert.NotNull(ServiceContainer.GetServiceSafe<IVersionComparer>());
+            var owner = (TestServiceContainer)((SocketClientTool)socketClientTool).Owner;
+            Assert.IsType<SocketClient>(owner.GetService(typeof(ApplicationFramework.Transfer.Transfer.ITransferClientService)));
+            Assert.IsType<UdpSocketClient>(owner.GetService(typeof(IUdpClientService)));
+        }
+
+        private static CommunicationTaskState Run(ICommunicationTask task)
+        {
+            var finished = new ManualResetEvent(false);
+            var state = CommunicationTaskState.Unknown;
+            task.CommunicationTaskFinnished += (sender, e) =>
+                {
+                    state = e.State;
+                    finished.Set();
+                };
+            task.Start();
+            finished.WaitOne(TimeSpan.FromSeconds(30));
+            task.Stop();
+            task.Dispose();
+            return state;
+        }
+
+        private class TestServiceContainer : IServiceContainerCF
+        {
+            private readonly Dictionary<Type, object> m_Services = new Dictionary<Type, object>();
+
+            public object GetService(Type serviceType)
+            {
+                object service;
+                return m_Services.TryGetValue(serviceType, out service) ? service : null;
+            }
+
+            public void AddService(Type serviceType, ServiceCreatorCallbackCF callback) { throw new NotSupportedException(); }
+            public void AddService(Type serviceType, object serviceInstance) { m_Services.Add(serviceType, serviceInstance); }
+            public void AddService(Type serviceType, ServiceCreatorCallbackCF callback, bool promote) { throw new NotSupportedException(); }
+            public void AddService(Type serviceType, object serviceInstance, bool promote) { m_Services.Add(serviceType, serviceInstance); }
+            public void AddService(Type serviceType, object serviceInstance, bool promote, bool isRemovable) { m_Services.Add(serviceType, serviceInstance); }
+            public void RemoveService(Type serviceType) { m_Services.Remove(serviceType); }
+            public void RemoveService(Type serviceType, bool promote) { m_Services.Remove(serviceType); }
+            public void ReplaceService(Type serviceType, object serviceInstance) { m_Services[serviceType] = serviceInstance; }
+        }
+    }
+}
