@@ -7,14 +7,21 @@ using System.IO;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.Setup;
+using Peldevio.ApplicationFramework.Interfaces.Security;
+using Peldevio.ApplicationFramework.Tools.SDCardBackup;
 using Peldevio.ApplicationFramework.Tools.Transfer.SocketClient;
+using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.VersionComparer;
+using Peldevio.ApplicationFramework.Transfer;
+using Peldevio.ApplicationFramework.Transfer.TargetDescription;
 
 namespace Peldevio.Examples.Transfer
 {
     /// <summary>
     /// Downloads a project folder to the target, uploads it back, backs up the target's database and
-    /// verifies the project on the target, printing each task's status. Settings in the .exe.config, each
-    /// also as Key=Value on the command line.
+    /// verifies the project on the target; then discovers the target, checks the version comparer, runs a
+    /// deployment command, starts and stops the communication server, reboots the target, copies the project
+    /// to the memory card where that feature is activated, and gives the target new IP settings; printing
+    /// each task's status. Settings in the .exe.config, each also as Key=Value on the command line.
     /// </summary>
     internal static class Program
     {
@@ -57,7 +64,8 @@ namespace Peldevio.Examples.Transfer
                     { "PanelBrandID", Get("PanelBrandID") },
                     { "PanelHardwareID", Get("PanelHardwareID") },
                     // Files on the target that the project also holds are overwritten without asking.
-                    { "OverwriteFilesOnTarget", "All" }
+                    { "OverwriteFilesOnTarget", "All" },
+                    { "RelaxedDownloadCheck", Get("RelaxedDownloadCheck") }
                 };
             var jobs = new TransferJobs(transfer, outputFolder, TimeSpan.FromMinutes(2));
             jobs.StatusChanged += (sender, status) => Console.WriteLine("  task: " + status);
@@ -78,6 +86,50 @@ namespace Peldevio.Examples.Transfer
             var verified = jobs.Verify();
             allDone &= Report("Verify", verified == null ? null : verified.Value ? "done: identical" : "done: differs");
 
+            var targetAddress = ((IProjectTransfer)transfer).Address;
+            var isTargetWindowsCE = bool.Parse(Get("IsTargetWindowsCE"));
+            var targetJobs = new TargetJobs(int.Parse(Get("UdpPort")), TimeSpan.FromMinutes(1));
+
+            Console.WriteLine("Discover {0}", targetAddress);
+            var terminal = targetJobs.Discover(targetAddress, isTargetWindowsCE);
+            allDone &= Report("Discover", terminal == null ? null : string.Format("done: {0} {1} {2}, {3}", terminal.IpAddress, terminal.MacAddress,
+                terminal.TerminalType, terminal.IsTargetMatch ? "matches the project" : "does not match the project"));
+
+            VersionComparerSelector.ReplaceAccordingToSettings(transfer.TransferSettings);
+            Report("Version check", "done: " + ServiceContainerCF.GetService<IVersionComparer>().GetType().Name);
+
+            Console.WriteLine("Deployment command {0}", Get("DeploymentCommand"));
+            var command = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), Get("DeploymentCommand"), "");
+            allDone &= Report("Deployment command", Done(targetJobs.Execute(targetAddress, command, @"\FlashDrive\Project\" + Get("ProjectExecutableName"))));
+
+            Console.WriteLine("Communication server");
+            allDone &= Report("Start communication server", Done(targetJobs.CommunicationServer(targetAddress, CommunicationServerActionEnum.StartCommunicationServer)));
+            allDone &= Report("Stop communication server", Done(targetJobs.CommunicationServer(targetAddress, CommunicationServerActionEnum.StopCommunicationServer)));
+
+            Console.WriteLine("Reboot {0}", targetAddress);
+            allDone &= Report("Reboot", Done(targetJobs.Reboot(targetAddress, true, !isTargetWindowsCE)));
+
+            var features = ServiceContainerCF.GetServiceSafe<IFeatureSecurityService>();
+            if (features != null && features.IsActivated<CopyProjectToSDCardFeature>())
+            {
+                Console.WriteLine("Copy to memory card");
+                ((IProjectTransfer)transfer).CopyToMemoryCard = true;
+                allDone &= Report("Copy to memory card", jobs.Download() ? "done" : null);
+            }
+            else
+            {
+                Report("Copy to memory card", "not offered: the CopyProjectToSDCardFeature is not activated");
+            }
+
+            if (terminal != null)
+            {
+                var newSettings = new TerminalInfo();
+                newSettings.AssignValues(terminal);
+                newSettings.IpAddress = Get("NewTargetAddress");
+                Console.WriteLine("Set IP {0}", newSettings.IpAddress);
+                allDone &= Report("Set IP", targetJobs.SetIpSettings(transfer, newSettings) ? "done: target at " + ((IProjectTransfer)transfer).Address : null);
+            }
+
             // The transfer's dispatcher keeps the process alive; end it here.
             Environment.Exit(allDone ? 0 : 1);
             return 0;
@@ -87,6 +139,11 @@ namespace Peldevio.Examples.Transfer
         {
             Console.WriteLine("{0}: {1}", job, result ?? "failed");
             return result != null;
+        }
+
+        private static string Done(CommunicationTaskState state)
+        {
+            return state == CommunicationTaskState.Success ? "done" : null;
         }
 
         private static string Get(string key)
