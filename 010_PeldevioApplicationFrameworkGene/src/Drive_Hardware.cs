@@ -7,13 +7,12 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Controls.Script;
 	using Peldevio.ApplicationFramework.Controls.Symbol;
 	using Peldevio.ApplicationFramework.Interfaces;
-	using Peldevio.ApplicationFramework.Tools.Controls.ScreenBoundMessageDialogStrongTyping;
 	
 	/// <summary>
 	/// Representing Peldevio.ApplicationFramework.Generated.Drive_Hardware screen
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-	public class Drive_Hardware : global::Peldevio.ApplicationFramework.Controls.Background
+	public class Drive_Hardware : global::Peldevio.ApplicationFramework.Generated.Background
 	{
 		private global::Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle7;
 		

@@ -15,12 +15,10 @@ using Peldevio.ApplicationFramework.Tools;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using System.Drawing.Drawing2D;
-using Peldevio.ApplicationFramework.Common.Drawing;
 using Peldevio.ApplicationFramework.Generated;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Drive_Speed_Command : Background
 	{
 		/// <summary>

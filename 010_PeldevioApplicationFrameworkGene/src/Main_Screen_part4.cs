@@ -9,23 +9,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics;
-    using Peldevio.ApplicationFramework.Common.Graphics.Imaging;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Graphics.Transformation;
-    using Peldevio.ApplicationFramework.Common.Localization;
-    using Peldevio.ApplicationFramework.Common.Resources;
-    using Peldevio.ApplicationFramework.Common.Toolkit;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Authentications;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Licensing;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Logging;
-    using Peldevio.ApplicationFramework.Generated.Datasources;
-    using Peldevio.ApplicationFramework.Generated.HelpSystem;
-    using Peldevio.ApplicationFramework.Generated.Menus;
-    using Peldevio.ApplicationFramework.Generated.PeldevioProject;
-    using Peldevio.ApplicationFramework.Generated.NetworkSettings;
-    using Peldevio.ApplicationFramework.Generated.Resources.LocalizedStrings;
-    using Peldevio.ApplicationFramework.Generated.Resources.UnlocalizableStrings;
-    using Peldevio.ApplicationFramework.Generated.Schedulers;
     using Peldevio.ApplicationFramework.Interfaces;
     
     

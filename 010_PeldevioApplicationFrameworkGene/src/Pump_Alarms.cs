@@ -5,6 +5,8 @@ namespace Peldevio.ApplicationFramework.Generated
    using System.ComponentModel;
    using System.Drawing;
    using System.Windows.Forms;
+   using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+   using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
    using System.Resources;
    using Peldevio.ApplicationFramework;
    using Peldevio.ApplicationFramework.Common.Alias;
@@ -14,7 +16,6 @@ namespace Peldevio.ApplicationFramework.Generated
    using Peldevio.ApplicationFramework.Common.Dynamics;
    using Peldevio.ApplicationFramework.Controls;
    using Peldevio.ApplicationFramework.Controls.Controls;
-   using Peldevio.ApplicationFramework.Controls.Design;
    using Peldevio.ApplicationFramework.Controls.Script;
    using Peldevio.ApplicationFramework.Interfaces;
    using Peldevio.ApplicationFramework.Tools.MultiLanguage;

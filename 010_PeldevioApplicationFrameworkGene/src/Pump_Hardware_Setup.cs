@@ -5,7 +5,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
-    using Peldevio.ApplicationFramework.Controls.BaseClass;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Controls.Symbol;
@@ -13,12 +12,13 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
     using Peldevio.ApplicationFramework.Tools.Security;
-    using Peldevio.Language.Miscellaneous;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+    using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
     
     
     [EditorBrowsable(EditorBrowsableState.Never)]
