@@ -152,11 +152,30 @@ namespace Peldevio.Tests.Transfer
                 try
                 {
                     using (new TcpClient("127.0.0.1", TcpPort))
-                        return;
+                        break;
                 }
                 catch (SocketException)
                 {
                     Thread.Sleep(100);
+                }
+            }
+
+            using (var client = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                client.Client.ReceiveTimeout = 200;
+                var request = System.Text.Encoding.ASCII.GetBytes("request=getip");
+                for (var i = 0; i < 50; i++)
+                {
+                    client.Send(request, request.Length, new IPEndPoint(IPAddress.Loopback, UdpPort));
+                    try
+                    {
+                        IPEndPoint sender = null;
+                        client.Receive(ref sender);
+                        return;
+                    }
+                    catch (SocketException)
+                    {
+                    }
                 }
             }
         }

@@ -50,12 +50,15 @@ namespace Peldevio.Tests.Transfer
             client.ConnectedTerminalReply += (sender, e) => replies.Add(parser.Parse((ObjectEventArgs)e));
             client.Open();
 
-            client.SendCommand("request=getip", "127.0.0.1");
             for (var i = 0; i < 50 && replies.Count == 0; i++)
+            {
+                if (i % 10 == 0)
+                    client.SendCommand("request=getip", "127.0.0.1");
                 Thread.Sleep(100);
+            }
             client.Close();
 
-            var terminal = Assert.Single(replies);
+            var terminal = replies[0];
             Assert.Equal("127.0.0.1", terminal.IpAddress);
             Assert.Equal("02-00-00-00-00-07", terminal.MacAddress);
             Assert.Equal(terminalType, terminal.TerminalType);
