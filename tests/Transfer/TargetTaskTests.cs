@@ -111,6 +111,19 @@ namespace Peldevio.Tests.Transfer
         }
 
         [Fact]
+        public void CopyToMemoryCardCopiesTheTargetsProject()
+        {
+            var panel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "memorycard"));
+            Directory.CreateDirectory(panel.TargetProjectFolder);
+            File.WriteAllText(Path.Combine(panel.TargetProjectFolder, "demo.exe"), "program");
+
+            var result = Run(new CopyProjectToMemoryCard("127.0.0.1", @"\FlashDrive\Project\demo.exe", panel.UdpPort, 3000, 10000));
+
+            Assert.Equal(CommunicationTaskState.Success, result);
+            Assert.Equal("program", File.ReadAllText(Path.Combine(panel.PanelFolder, "Storage Card", "Project", "demo.exe")));
+        }
+
+        [Fact]
         public void TheRelaxedDownloadSettingSelectsTheAlwaysTrueComparer()
         {
             TargetPanelFixture.LoadDesignerTools();
