@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
+using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Controls.Security;
@@ -19,9 +21,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// </summary>
     public class Form : System.Windows.Forms.Form, IScreen
     {
-        private const string ScreenStartIssue = "The panel program starts: Globals.Main shows Logo_Screen, then Main_Screen";
-        private const string NavigationIssue = "Screens draw their objects, and the menu opens every screen";
-        private const string SecurityIssue = "Security: users, login, logout and access rights";
         private const string TagsIssue = "Tags: live PLC values on the screens, and operator writes to the PLC";
 
         #region Fields
@@ -44,10 +43,44 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private SecurityGroups m_SecurityGroups;
         private EventHandler<ActiveScreenChangedEventArgs> m_Shown;
         private IBrushCF m_Background;
+        private bool m_DataBindingsConnected;
+        private Form m_ScreenBelow;
+
+        /// <summary>
+        /// The full (not popup) screen that is shown; the panel shows one at a time.
+        /// </summary>
+        private static Form m_ShownScreen;
+
+        private static readonly Stack<Form> m_BackScreens = new Stack<Form>();
+        private static readonly Stack<Form> m_ForwardScreens = new Stack<Form>();
+        private static bool m_Navigating;
+        private BaseObject m_PressedObject;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Form"/> class: a screen placed by its own
+        /// position, that paints its objects itself.
+        /// </summary>
+        public Form()
+        {
+            StartPosition = FormStartPosition.Manual;
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
+        }
 
         #endregion
 
         #region Properties
+
+        /// <summary>
+        /// Gets the full screen that is shown, or <c>null</c>.
+        /// </summary>
+        public static Form ShownScreen
+        {
+            get { return m_ShownScreen; }
+        }
 
         /// <summary>
         /// Gets the objects the screen draws, in drawing order.
@@ -247,6 +280,240 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             return ScreenTitle;
         }
 
+        /// <summary>
+        /// Shows the screen. A full screen takes the place of the full screen shown; a popup screen
+        /// opens over it, and a modal popup keeps the screen below from input until it closes.
+        /// The first time, the screen connects its data bindings. Raises the adapter's <c>Opened</c>.
+        /// </summary>
+        /// <param name="position">The position to show the screen at, or <c>null</c> for its own.</param>
+        internal void ShowScreen(Point? position)
+        {
+            if (position.HasValue)
+                Location = position.Value;
+
+            if (!m_DataBindingsConnected)
+            {
+                m_DataBindingsConnected = true;
+                ConnectDataBindings();
+                foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
+                    primitive.BindingContext = BindingContext;
+            }
+
+            if (PopupScreen)
+            {
+                if (ModalScreen && m_ShownScreen != null && m_ShownScreen != this)
+                {
+                    m_ScreenBelow = m_ShownScreen;
+                    m_ScreenBelow.Enabled = false;
+                }
+                Show();
+                BringToFront();
+            }
+            else
+            {
+                if (m_ShownScreen == this && Visible)
+                    return;
+
+                Form previous = m_ShownScreen;
+                m_ShownScreen = this;
+                if (previous != null && previous != this && !m_Navigating)
+                {
+                    m_BackScreens.Push(previous);
+                    m_ForwardScreens.Clear();
+                }
+                Show();
+                BringToFront();
+                if (previous != null && previous != this)
+                    previous.Hide();
+                if (ShownScreenChanged != null)
+                    ShownScreenChanged(this, new ActiveScreenChangedEventArgs());
+            }
+
+            Invalidate();
+            if (m_Shown != null)
+                m_Shown(this, new ActiveScreenChangedEventArgs());
+            ((ScreenCFAdapter)Adapter).OnOpened();
+        }
+
+        /// <summary>
+        /// Closes the screen, unless a handler of the adapter's <c>Closing</c> cancels it. The screen is
+        /// hidden, not disposed: it stays the one instance of its class.
+        /// </summary>
+        internal void CloseScreen()
+        {
+            ScreenCFAdapter adapter = (ScreenCFAdapter)Adapter;
+            if (!adapter.OnClosing())
+                return;
+
+            Hide();
+            if (m_ShownScreen == this)
+                m_ShownScreen = null;
+            if (m_ScreenBelow != null)
+            {
+                m_ScreenBelow.Enabled = true;
+                m_ScreenBelow = null;
+            }
+            adapter.OnClosed();
+        }
+
+        /// <summary>
+        /// Gets the full screen that <see cref="ShowBackScreen"/> would show, or <c>null</c>.
+        /// </summary>
+        public static Form PreviousScreen
+        {
+            get { return m_BackScreens.Count > 0 ? m_BackScreens.Peek() : null; }
+        }
+
+        /// <summary>
+        /// Gets the full screen that <see cref="ShowForwardScreen"/> would show, or <c>null</c>.
+        /// </summary>
+        public static Form NextScreen
+        {
+            get { return m_ForwardScreens.Count > 0 ? m_ForwardScreens.Peek() : null; }
+        }
+
+        /// <summary>
+        /// Occurs when another full screen is shown.
+        /// </summary>
+        public static event EventHandler<ActiveScreenChangedEventArgs> ShownScreenChanged;
+
+        /// <summary>
+        /// Shows the full screen shown before the one shown now.
+        /// </summary>
+        public static void ShowBackScreen()
+        {
+            if (m_BackScreens.Count == 0)
+                return;
+
+            if (m_ShownScreen != null)
+                m_ForwardScreens.Push(m_ShownScreen);
+            Navigate(m_BackScreens.Pop());
+        }
+
+        /// <summary>
+        /// Shows the full screen that <see cref="ShowBackScreen"/> went back from.
+        /// </summary>
+        public static void ShowForwardScreen()
+        {
+            if (m_ForwardScreens.Count == 0)
+                return;
+
+            if (m_ShownScreen != null)
+                m_BackScreens.Push(m_ShownScreen);
+            Navigate(m_ForwardScreens.Pop());
+        }
+
+        private static void Navigate(Form screen)
+        {
+            m_Navigating = true;
+            try
+            {
+                screen.ShowScreen(null);
+            }
+            finally
+            {
+                m_Navigating = false;
+            }
+        }
+
+        /// <summary>
+        /// Presses the topmost object under the pointer that handles the mouse, if it is enabled.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            m_PressedObject = GetObjectAt(e.Location);
+            if (m_PressedObject != null)
+                m_PressedObject.PerformMouseDown(e);
+        }
+
+        /// <summary>
+        /// Releases the pressed object; released over it, the object is clicked.
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            BaseObject pressed = m_PressedObject;
+            m_PressedObject = null;
+            if (pressed != null)
+                pressed.PerformMouseUp(e, pressed.Bounds.Contains(e.Location));
+        }
+
+        private BaseObject GetObjectAt(Point location)
+        {
+            for (int index = m_DrawingPrimitives.Count - 1; index >= 0; index--)
+            {
+                BaseObject screenObject = m_DrawingPrimitives[index] as BaseObject;
+                if (screenObject != null && screenObject.IsShown && screenObject.HasMouseHandlers && screenObject.Bounds.Contains(location))
+                    return screenObject.IsUsable ? screenObject : null;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Releases the screen; a disposed screen is no longer shown nor one to go back or forward to.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (m_ShownScreen == this)
+                    m_ShownScreen = null;
+                RemoveFromHistory(m_BackScreens);
+                RemoveFromHistory(m_ForwardScreens);
+            }
+            base.Dispose(disposing);
+        }
+
+        private void RemoveFromHistory(Stack<Form> history)
+        {
+            Form[] screens = history.Where(screen => screen != this).Reverse().ToArray();
+            history.Clear();
+            foreach (Form screen in screens)
+                history.Push(screen);
+        }
+
+        /// <summary>
+        /// A screen that its own code or the user closes is closed as a screen (hidden), so that it stays
+        /// the one instance of its class; only the end of the application closes the window.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                e.Cancel = true;
+                CloseScreen();
+                return;
+            }
+            base.OnFormClosing(e);
+        }
+
+        /// <summary>
+        /// Paints the screen's background brush.
+        /// </summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            BrushPainter.Fill(e.Graphics, m_Background, ClientRectangle, BackColor);
+        }
+
+        /// <summary>
+        /// Paints the screen's objects in drawing order.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
+            {
+                BaseObject screenObject = primitive as BaseObject;
+                if (screenObject == null)
+                    continue;
+
+                screenObject.Surface = this;
+                if (screenObject.IsShown)
+                    screenObject.Paint(e.Graphics);
+            }
+        }
+
         #endregion
 
         #region IScreen Members
@@ -259,47 +526,59 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         void IScreen.Show()
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            ShowScreen(null);
         }
 
         void IScreen.Show(Point position)
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            ShowScreen(position);
         }
 
         void IScreen.Show(int left, int top)
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            ShowScreen(new Point(left, top));
         }
 
         void IScreen.Close()
         {
-            throw new NotImplementedException(ScreenStartIssue);
+            CloseScreen();
         }
 
         void IScreen.CloseNavigation()
         {
-            throw new NotImplementedException(NavigationIssue);
+            m_BackScreens.Clear();
+            m_ForwardScreens.Clear();
+            CloseScreen();
         }
 
         void IScreen.StartScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            ShowStartScreen();
         }
 
         void IScreen.ForwardScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            ShowForwardScreen();
         }
 
         void IScreen.BackScreen()
         {
-            throw new NotImplementedException(NavigationIssue);
+            ShowBackScreen();
+        }
+
+        /// <summary>
+        /// Shows the screen the application started with.
+        /// </summary>
+        public static void ShowStartScreen()
+        {
+            Form startScreen = PeldevioApplication.MainScreen as Form;
+            if (startScreen != null)
+                startScreen.ShowScreen(null);
         }
 
         void IScreen.InitializeSecurity()
         {
-            throw new NotImplementedException(SecurityIssue);
+            ServiceContainerCF.GetService<ISecurityServiceCF>().AddSecurityExtender(this, SecurityExtender);
         }
 
         void IScreen.BindAliases()

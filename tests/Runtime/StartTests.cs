@@ -1,0 +1,52 @@
+using Xunit;
+using Screen = Peldevio.ApplicationFramework.Controls.Controls.Form;
+
+namespace Peldevio.Tests.Runtime
+{
+    /// <summary>
+    /// The start of the panel program and the screen rules it rests on. One class, so that its tests,
+    /// which share the shown screen, run one after the other on the running program.
+    /// </summary>
+    public partial class StartTests : IClassFixture<RunningProgram>
+    {
+        private readonly RunningProgram m_Program;
+
+        public StartTests(RunningProgram program)
+        {
+            m_Program = program;
+        }
+
+        [Fact]
+        public void MainShowsLogoScreenThenMainScreen()
+        {
+            Assert.Null(m_Program.Failure);
+            Assert.Equal(new[] { "Logo_Screen", "Main_Screen" }, m_Program.ShownScreens.GetRange(0, 2));
+        }
+
+        [Fact]
+        public void FullScreenReplacesTheShownOneAndModalPopupBlocksItUntilClosed()
+        {
+            m_Program.Invoke(() =>
+            {
+                using (Screen first = new Screen { Name = "First" })
+                using (Screen second = new Screen { Name = "Second" })
+                using (Screen popup = new Screen { Name = "Popup", PopupScreen = true, ModalScreen = true })
+                {
+                    first.Adapter.Show();
+                    second.Adapter.Show();
+                    Assert.Same(second, Screen.ShownScreen);
+                    Assert.False(first.Visible);
+
+                    popup.Adapter.Show();
+                    Assert.Same(second, Screen.ShownScreen);
+                    Assert.True(second.Visible);
+                    Assert.False(second.Enabled);
+
+                    popup.Adapter.Close();
+                    Assert.False(popup.Visible);
+                    Assert.True(second.Enabled);
+                }
+            });
+        }
+    }
+}
