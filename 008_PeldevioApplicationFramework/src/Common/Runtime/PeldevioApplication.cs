@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -11,6 +12,14 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     {
         private static object m_MainScreen;
         private static Type m_StartScreenType;
+
+        /// <summary>
+        /// Gets the folder that holds the application's configuration files.
+        /// </summary>
+        public static string ConfigurationsPath
+        {
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Configurations"); }
+        }
 
         /// <summary>
         /// Gets the main screen of the application, the one it started with.

@@ -37,12 +37,28 @@ namespace Peldevio.ApplicationFramework.Common.Service
         /// <exception cref="InvalidOperationException">The platform has no implementation of it.</exception>
         public T Create<T>() where T : class
         {
-            Type implementation = m_PlatformAssembly.GetTypes().FirstOrDefault(type =>
+            Type implementation = GetLoadableTypes().FirstOrDefault(type =>
                 typeof(T).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null);
             if (implementation == null)
                 throw new InvalidOperationException(string.Format("The platform has no implementation of {0}.", typeof(T).FullName));
 
             return (T)Activator.CreateInstance(implementation);
+        }
+
+        /// <summary>
+        /// Gets the types of the platform assembly that load here; the designer's WPF classes do not load
+        /// where WPF is missing (Mono), and are left out.
+        /// </summary>
+        private IEnumerable<Type> GetLoadableTypes()
+        {
+            try
+            {
+                return m_PlatformAssembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException exception)
+            {
+                return exception.Types.Where(type => type != null);
+            }
         }
 
         /// <summary>

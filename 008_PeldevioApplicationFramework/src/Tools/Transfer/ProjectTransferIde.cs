@@ -12,6 +12,7 @@ using System.Xml;
 using CommunicationServer.Protocols;
 using Peldevio.ApplicationFramework.Attributes;
 using Peldevio.ApplicationFramework.Common;
+using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Security;
@@ -19,6 +20,7 @@ using Peldevio.ApplicationFramework.Resources;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.ApplicationFramework.Tools.Transfer.Feature;
 using Peldevio.ApplicationFramework.Transfer;
+using Peldevio.ApplicationFramework.Transfer.Interfaces;
 using Peldevio.ApplicationFramework.Transfer.Transfer;
 using Peldevio.ApplicationFramework.Tools.Transfer.Properties;
 

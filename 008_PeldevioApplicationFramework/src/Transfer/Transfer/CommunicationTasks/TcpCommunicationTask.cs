@@ -3,7 +3,6 @@ using System.Xml;
 using CommunicationServer.Protocols;
 using CommunicationServer.Protocols.Interfaces;
 using CommunicationServer.Protocols.Interfaces.Events;
-using Peldevio.ApplicationFramework.Common.CommunicationServer.Shared;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.ApplicationFramework.Tools.Transfer.SocketClient;
