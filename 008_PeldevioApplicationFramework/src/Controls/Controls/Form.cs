@@ -309,9 +309,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 m_DataBindingsConnected = true;
                 m_AliasInstances = CreateInstanceData();
                 BindAliases();
-                ConnectDataBindings();
                 foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
                     primitive.BindingContext = BindingContext;
+                ConnectDataBindings();
             }
 
             if (PopupScreen)
