@@ -77,6 +77,38 @@ namespace Peldevio.Tests.Controls
             Assert.Equal(2000.0, numeric.Value);
         }
 
+        [Fact]
+        public void LabelSizesItselfToALongerTextUnlessToldNot()
+        {
+            Label sized = new Label { Text = "OFF", FontSizePixels = 16, Bold = true, Width = 10, Height = 21 };
+            Label fixedWidth = new Label { Text = "OFF", FontSizePixels = 16, Bold = true, Width = 10, Height = 21, AutoSize = false };
+            using (Bitmap bitmap = new Bitmap(100, 30))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                sized.Paint(graphics);
+                fixedWidth.Paint(graphics);
+            }
+
+            Assert.True(sized.Width > 20);
+            Assert.Equal(10, fixedWidth.Width);
+        }
+
+        [Fact]
+        public void MeterScaleFrom240To300ClockwiseRunsOverTheTop()
+        {
+            CircularMeterCF meter = new CircularMeterCF { Width = 100, Height = 100, StartAngle = 240, EndAngle = 300, Clockwise = true, Minimum = 0, Maximum = 10, IndicatorLength = 40, IndicatorWidth = 3 };
+            meter.Background = new BrushCF(Color.White);
+            meter.IndicatorColor = new BrushCF(Color.Red);
+            meter.Value = 5;
+            using (Bitmap bitmap = new Bitmap(100, 100))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                meter.Paint(graphics);
+                Assert.Equal(Color.Red.ToArgb(), bitmap.GetPixel(50, 20).ToArgb());
+                Assert.NotEqual(Color.Red.ToArgb(), bitmap.GetPixel(20, 50).ToArgb());
+            }
+        }
+
         /// <summary>
         /// A label that tells the text it shows.
         /// </summary>

@@ -10,14 +10,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     {
         #region Fields
 
-        private bool m_AutoSize;
+        private bool m_AutoSize = true;
 
         #endregion
 
         #region Properties
 
         /// <summary>
-        /// Gets or sets whether the object sizes itself to its text.
+        /// Gets or sets whether the object sizes itself to its text; it does unless set otherwise.
         /// </summary>
         public bool AutoSize
         {
@@ -34,7 +34,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         #region Drawing
 
         /// <summary>
-        /// Draws the label; one that sizes itself takes the width of its text first.
+        /// Draws the label; one that sizes itself takes the width of its text first, and redraws the area it grows by.
         /// </summary>
         public override void Paint(Graphics graphics)
         {
@@ -45,7 +45,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 using (StringFormat format = CreateStringFormat())
                 {
                     SizeF size = graphics.MeasureString(text, font, new SizeF(float.MaxValue, float.MaxValue), format);
-                    Width = Math.Max(Width, (int)Math.Ceiling(size.Width) + 2);
+                    int width = (int)Math.Ceiling(size.Width) + 2;
+                    if (width > Width)
+                    {
+                        Width = width;
+                        Invalidate();
+                    }
                 }
             }
             base.Paint(graphics);
