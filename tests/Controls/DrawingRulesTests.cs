@@ -56,6 +56,22 @@ namespace Peldevio.Tests.Controls
         }
 
         [Fact]
+        public void LabelGrowsToItsTextUnlessToldNotTo()
+        {
+            Label growing = new Label { Text = "OFF", FontSizePixels = 16, Width = 5, Height = 21 };
+            Label fixedWidth = new Label { AutoSize = false, Text = "OFF", FontSizePixels = 16, Width = 5, Height = 21 };
+            using (Bitmap bitmap = new Bitmap(100, 30))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                growing.Paint(graphics);
+                fixedWidth.Paint(graphics);
+            }
+
+            Assert.True(growing.Width > 5);
+            Assert.Equal(5, fixedWidth.Width);
+        }
+
+        [Fact]
         public void NumericDisplayFormatsShowTheGivenDecimals()
         {
             Assert.Equal(12.35.ToString("F2", CultureInfo.CurrentCulture), AnalogNumeric.FormatValue(12.3456, AnalogNumericDisplayFormat.Decimal, 2));

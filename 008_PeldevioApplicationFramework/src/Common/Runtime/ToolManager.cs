@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Services;
 using log4net;
 
 namespace Peldevio.ApplicationFramework.Common.Runtime
@@ -14,7 +15,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     public class ToolManager : IToolManager
     {
         private static readonly ILog m_Log = LogManager.GetLogger(typeof(ToolManager));
-        private static readonly Type[] m_RuntimeTools = new Type[] { typeof(CommandLineTool), typeof(RuntimeServicesTool) };
+        private static readonly Type[] m_RuntimeTools = new Type[] { typeof(CommandLineTool), typeof(RuntimeServicesTool), typeof(PanelServicesTool) };
         private readonly ToolCollection m_Tools = new ToolCollection();
 
         /// <summary>

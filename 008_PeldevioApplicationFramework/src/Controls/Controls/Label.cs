@@ -10,14 +10,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     {
         #region Fields
 
-        private bool m_AutoSize;
+        private bool m_AutoSize = true;
 
         #endregion
 
         #region Properties
 
         /// <summary>
-        /// Gets or sets whether the object sizes itself to its text.
+        /// Gets or sets whether the object sizes itself to its text (it does unless told otherwise).
         /// </summary>
         public bool AutoSize
         {
