@@ -48,6 +48,18 @@ namespace Peldevio.Tests.Controls
         }
 
         [Fact]
+        public void LabelWithoutIntervalsShowsAValueThatIsATextEmptyOrNot()
+        {
+            ShownLabel label = new ShownLabel { Text = "Text", TextIntervalMapper = new StringIntervalMapperCF { DefaultValue = "Text" } };
+            label.Value = "alice";
+            Assert.Equal("alice", label.Shown);
+            label.Value = "";
+            Assert.Equal("", label.Shown);
+            label.Value = 3;
+            Assert.Equal("Text", label.Shown);
+        }
+
+        [Fact]
         public void LabelWithoutIntervalsShowsItsText()
         {
             ShownLabel label = new ShownLabel { Text = "HMI firmware", TextIntervalMapper = new StringIntervalMapperCF { DefaultValue = "HMI firmware" } };

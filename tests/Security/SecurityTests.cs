@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Generated;
@@ -113,6 +115,29 @@ namespace Peldevio.Tests.Security
         }
 
         [Fact]
+        public void TouchingAProtectedObjectOfAShownScreenAsksForALoginFirst()
+        {
+            using (ScreenForm screen = new ScreenForm())
+            {
+                ScreenButton button = new ScreenButton { Width = 100, Height = 50 };
+                int clicks = 0;
+                button.Click += (sender, e) => clicks++;
+                screen.DrawingPrimitives.Add(button);
+                screen.SecurityExtender.SetSecurityGroupsRequired(button, SecurityGroups.Supervisor);
+                ((IScreen)screen).Show();
+
+                AnswerLoginDialog("supervisor", "sup-pass");
+                Touch(screen, new Point(10, 10));
+                Assert.Equal(0, clicks);
+                Assert.Equal("supervisor", CurrentUserTag);
+
+                Touch(screen, new Point(10, 10));
+                Assert.Equal(1, clicks);
+                m_SecurityService.RemoveSecurityExtender(screen);
+            }
+        }
+
+        [Fact]
         public void ObjectsHiddenOnAccessDeniedShowOnlyForTheirGroup()
         {
             using (ScreenForm screen = new ScreenForm())
@@ -189,6 +214,13 @@ namespace Peldevio.Tests.Security
             foreach (MessageBoxCF messageBox in Application.OpenForms.OfType<MessageBoxCF>().ToList())
                 messageBox.Dispose();
             Globals.Tags.SystemTagCurrentUser.Value = "";
+        }
+
+        private static void Touch(ScreenForm screen, Point location)
+        {
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, location.X, location.Y, 0);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { e });
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { e });
         }
 
         /// <summary>

@@ -71,6 +71,18 @@ namespace Peldevio.Tests.Storage
         }
 
         [Fact]
+        public void TagMarkedForTheAuditTrailRecordsEachChangeOnce()
+        {
+            Globals.Tags.Global_UserLoggedIn.Value = (short)0;
+            int count = GlobalsBase.AuditTrailService.GetLogItems().Count;
+
+            Globals.Tags.Global_UserLoggedIn.Value = (short)1;
+
+            Assert.Equal(count + 1, GlobalsBase.AuditTrailService.GetLogItems().Count);
+            Globals.Tags.Global_UserLoggedIn.Value = (short)0;
+        }
+
+        [Fact]
         public void TagNotMarkedForTheAuditTrailRecordsNothing()
         {
             Globals.Tags.PumpTotal.Value = 77f;

@@ -73,21 +73,31 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Gets or sets the left edge of the object, in pixels.
+        /// Gets or sets the left edge of the object, in pixels; a move redraws where it was and where it goes.
         /// </summary>
         public int Left
         {
             get { return m_Left; }
-            set { m_Left = value; }
+            set
+            {
+                Invalidate();
+                m_Left = value;
+                Invalidate();
+            }
         }
 
         /// <summary>
-        /// Gets or sets the top edge of the object, in pixels.
+        /// Gets or sets the top edge of the object, in pixels; a move redraws where it was and where it goes.
         /// </summary>
         public int Top
         {
             get { return m_Top; }
-            set { m_Top = value; }
+            set
+            {
+                Invalidate();
+                m_Top = value;
+                Invalidate();
+            }
         }
 
         /// <summary>

@@ -295,8 +295,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <summary>
         /// Shows the screen. A full screen takes the place of the full screen shown; a popup screen
         /// opens over it, and a modal popup keeps the screen below from input until it closes.
-        /// The first time, the screen takes its alias instances, binds its aliases and connects its data
-        /// bindings. Raises the adapter's <c>Opened</c>.
+        /// The first time, the screen takes its alias instances, binds its aliases, connects its data
+        /// bindings and hands its objects' security settings to the security service. Raises the
+        /// adapter's <c>Opened</c>.
         /// </summary>
         /// <param name="position">The position to show the screen at, or <c>null</c> for its own.</param>
         internal void ShowScreen(Point? position)
@@ -312,6 +313,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
                     primitive.BindingContext = BindingContext;
                 ConnectDataBindings();
+                if (ServiceContainerCF.GetServiceSafe<ISecurityServiceCF>() != null)
+                    ((IScreen)this).InitializeSecurity();
             }
 
             if (PopupScreen)
@@ -452,12 +455,21 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Presses the topmost object under the pointer that handles the mouse, if it is enabled.
+        /// Presses the topmost object under the pointer that handles the mouse, if it is enabled and the
+        /// current user may touch it; if he may not, the touch does what the security manager says on
+        /// access denied.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
             m_PressedObject = GetObjectAt(e.Location);
+            ISecurityServiceCF securityService = ServiceContainerCF.GetServiceSafe<ISecurityServiceCF>();
+            if (m_PressedObject != null && securityService != null && !securityService.IsAccessGranted(m_PressedObject, this, false))
+            {
+                BaseObject deniedObject = m_PressedObject;
+                m_PressedObject = null;
+                securityService.IsAccessGranted(deniedObject, this, true);
+            }
             if (m_PressedObject != null)
                 m_PressedObject.PerformMouseDown(e);
         }

@@ -66,8 +66,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         /// <summary>
         /// Gets the text the object shows: with text intervals, the text of the interval that holds
-        /// the value (the mapper's default if none does); else a value that is a text (not a number), or
-        /// its text.
+        /// the value (the mapper's default if none does); else a value that is a text (not a number; an
+        /// empty text too), or its text.
         /// </summary>
         protected override string DisplayText
         {
@@ -88,7 +88,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             double number;
             if (text == null && value != null && !(value is IConvertible))
                 text = Convert.ToString(value, CultureInfo.CurrentCulture);
-            return !string.IsNullOrEmpty(text) && !double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+            return text != null && (text.Length == 0 || !double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number));
         }
 
         private static double ToNumber(object value)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
-using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Interop.DataSource;
@@ -158,7 +157,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Gets or sets whether writes to the tag are logged to the audit trail.
+        /// Gets or sets whether the audit trail records the changes of the tag.
         /// </summary>
         public bool LogToAuditTrail
         {
@@ -402,16 +401,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 return;
             }
 
-            VariantValue oldValue = m_Values[index];
             m_Values[index] = newValue;
-            if (m_LogToAuditTrail)
-            {
-                IAuditTrailService auditTrailService = ServiceContainerCF.GetServiceSafe<IAuditTrailService>();
-                if (auditTrailService != null)
-                {
-                    auditTrailService.LogAction(m_Name, "ValueChange", newValue.String, m_Name, "Changed from " + oldValue.String);
-                }
-            }
             if ((m_AccessRight & AccessRights.Write) != 0)
             {
                 foreach (KeyValuePair<DataItem, int> connection in new List<KeyValuePair<DataItem, int>>(m_DataItems))
