@@ -48,7 +48,7 @@ namespace Peldevio.Tests.Controls
         }
 
         [Fact]
-        public void LabelWithoutIntervalsShowsAValueThatIsATextEmptyOrNot()
+        public void LabelWithoutIntervalsShowsItsValueTextEmptyOrNumber()
         {
             ShownLabel label = new ShownLabel { Text = "Text", TextIntervalMapper = new StringIntervalMapperCF { DefaultValue = "Text" } };
             label.Value = "alice";
@@ -56,7 +56,15 @@ namespace Peldevio.Tests.Controls
             label.Value = "";
             Assert.Equal("", label.Shown);
             label.Value = 3;
-            Assert.Equal("Text", label.Shown);
+            Assert.Equal("3", label.Shown);
+        }
+
+        [Fact]
+        public void ButtonWithoutIntervalsShowsItsTextNotTheValueItsActionWrites()
+        {
+            ShownButton button = new ShownButton { Text = "Home", TextIntervalMapper = new StringIntervalMapperCF { DefaultValue = "" } };
+            button.Value = 0;
+            Assert.Equal("Home", button.Shown);
         }
 
         [Fact]
@@ -125,6 +133,17 @@ namespace Peldevio.Tests.Controls
         /// A label that tells the text it shows.
         /// </summary>
         private class ShownLabel : Label
+        {
+            public string Shown
+            {
+                get { return DisplayText; }
+            }
+        }
+
+        /// <summary>
+        /// A button that tells the text it shows.
+        /// </summary>
+        private class ShownButton : Button
         {
             public string Shown
             {

@@ -179,6 +179,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
+        /// A button's value is the value its action writes, not a text: the button shows its text.
+        /// </summary>
+        protected override bool ShowsValue
+        {
+            get { return false; }
+        }
+
+        /// <summary>
         /// A button takes touches of its own, so that it shows its pressed look.
         /// </summary>
         protected override bool TakesTouch

@@ -66,15 +66,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         /// <summary>
         /// Gets the text the object shows: with text intervals, the text of the interval that holds
-        /// the value (the mapper's default if none does); else a value that is a text (not a number; an
-        /// empty text too), or its text.
+        /// the value (the mapper's default if none does); else the value (an empty text too) where the
+        /// object shows its value and has one, or its text.
         /// </summary>
         protected override string DisplayText
         {
             get
             {
                 if (m_TextIntervalMapper == null || m_TextIntervalMapper.Intervals.Count == 0)
-                    return IsText(m_Value) ? Convert.ToString(m_Value, CultureInfo.CurrentCulture) : Text;
+                    return ShowsValue && m_Value != null ? Convert.ToString(m_Value, CultureInfo.CurrentCulture) : Text;
 
                 string text;
                 m_TextIntervalMapper.GetValue(ToNumber(m_Value), out text);
@@ -82,13 +82,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
         }
 
-        private static bool IsText(object value)
+        /// <summary>
+        /// Gets whether the object shows its value where it has no text intervals.
+        /// </summary>
+        protected virtual bool ShowsValue
         {
-            string text = value as string;
-            double number;
-            if (text == null && value != null && !(value is IConvertible))
-                text = Convert.ToString(value, CultureInfo.CurrentCulture);
-            return text != null && (text.Length == 0 || !double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number));
+            get { return true; }
         }
 
         private static double ToNumber(object value)
