@@ -124,8 +124,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     [Flags]
     public enum ShowOnScreenKeyboardFlags : uint
     {
-        SIPF_OFF = 0x0,
-        SIPF_ON = 0x1
+        SIPF_OFF = 0x0
     }
     #endregion
 

@@ -1,5 +1,5 @@
 /*
- * How the designer serializes a property: not at all, by value, or by its content.
+ * How the designer serializes a property: not at all or by its content.
  */
 using System;
 
@@ -8,7 +8,6 @@ namespace Peldevio.ApplicationFramework.Attributes
 	public enum PeldevioDesignerSerializationVisibility
 	{
 		Hidden,
-		Visible,
 		Content
 	}
 
