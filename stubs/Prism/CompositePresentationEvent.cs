@@ -56,18 +56,5 @@ namespace Microsoft.Practices.Prism.Events
             lock (m_Subscriptions)
                 m_Subscriptions.RemoveAll(subscription => subscription.Key == token);
         }
-
-        /// <summary>
-        /// Hands the payload to every subscriber.
-        /// </summary>
-        public void Publish(TPayload payload)
-        {
-            Action<TPayload>[] subscribers;
-            lock (m_Subscriptions)
-                subscribers = m_Subscriptions.ConvertAll(subscription => subscription.Value).ToArray();
-
-            foreach (Action<TPayload> subscriber in subscribers)
-                subscriber(payload);
-        }
     }
 }

@@ -114,15 +114,6 @@ namespace System.Data.SqlServerCe
         }
 
         /// <summary>
-        /// Runs the command and returns its rows as a result set, read forward whatever the options.
-        /// </summary>
-        public SqlCeResultSet ExecuteResultSet(ResultSetOptions options)
-        {
-            Prepare();
-            return new SqlCeResultSet(SqlCeException.Run(() => m_Command.ExecuteReader()));
-        }
-
-        /// <summary>
         /// Hands the connection, transaction, text and parameters on to the SQLite command.
         /// </summary>
         public override void Prepare()

@@ -53,22 +53,6 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
             get { return s_TrueValueZero; }
         }
 
-        /// <summary>
-        /// Gets the text value that counts as true; empty when <see cref="TrueValue"/> counts.
-        /// </summary>
-        public string TrueText
-        {
-            get { return m_TrueText; }
-        }
-
-        /// <summary>
-        /// Gets the number that counts as true.
-        /// </summary>
-        public int TrueValue
-        {
-            get { return m_TrueValue; }
-        }
-
         #endregion
 
         #region IValueConverterCF

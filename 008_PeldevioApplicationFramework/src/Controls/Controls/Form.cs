@@ -21,8 +21,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// </summary>
     public class Form : System.Windows.Forms.Form, IScreen
     {
-        private const string TagsIssue = "Tags: live PLC values on the screens, and operator writes to the PLC";
-
         #region Fields
 
         /// <summary>
