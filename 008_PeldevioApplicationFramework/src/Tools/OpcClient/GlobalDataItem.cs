@@ -24,7 +24,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         private double m_Gain;
         private short m_IndexRegisterNumber;
         private bool m_LogToAuditTrail;
-        private string m_DataTriggerName;
         private AccessRights m_AccessRight;
         private string m_PollGroupName;
         private bool m_AlwaysActive;
@@ -67,7 +66,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             m_Gain = gain;
             m_IndexRegisterNumber = indexRegisterNumber;
             m_LogToAuditTrail = logToAuditTrail;
-            m_DataTriggerName = dataTriggerName;
             m_AccessRight = accessRight;
             m_PollGroupName = pollGroupName;
             m_AlwaysActive = alwaysActive;
@@ -166,15 +164,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Gets or sets the name of the trigger the tag is logged on.
-        /// </summary>
-        public string DataTriggerName
-        {
-            get { return m_DataTriggerName; }
-            set { m_DataTriggerName = value; }
-        }
-
-        /// <summary>
         /// Gets or sets whether the tag may be read and/or written.
         /// </summary>
         public AccessRights AccessRight
@@ -208,15 +197,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         {
             get { return m_NonVolatile; }
             set { m_NonVolatile = value; }
-        }
-
-        /// <summary>
-        /// Gets or sets the data type on the controller side; the default means the tag's own.
-        /// </summary>
-        public BEDATATYPE GlobalDataType
-        {
-            get { return m_GlobalDataType; }
-            set { m_GlobalDataType = value; }
         }
 
         /// <summary>
