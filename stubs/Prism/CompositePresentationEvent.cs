@@ -1,5 +1,5 @@
 // Stands in for Microsoft.Practices.Prism.Events.CompositePresentationEvent<TPayload> (Prism 4, not
-// served by the package registry): an event that hands each published payload to its subscribers.
+// served by the package registry): an event that keeps the subscriptions made to it.
 using System;
 using System.Collections.Generic;
 
@@ -13,7 +13,7 @@ namespace Microsoft.Practices.Prism.Events
     }
 
     /// <summary>
-    /// An event that delivers its payload to every subscriber, in the order they subscribed.
+    /// An event that keeps its subscribers, in the order they subscribed.
     /// </summary>
     /// <typeparam name="TPayload">The type of the payload passed to the subscribers.</typeparam>
     public class CompositePresentationEvent<TPayload>
