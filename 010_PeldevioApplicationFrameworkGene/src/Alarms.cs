@@ -15,12 +15,15 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private Label m_Text5;
 
+        private Button m_Button1;
+
         private Peldevio.ApplicationFramework.Controls.Alarm.AlarmViewerCF m_AlarmViewer1;
         #endregion
 
         public Alarms()
         {
             this.InitializeComponent();
+            this.m_Button1.Click += this.m_Button1_Action_Click;
             this.ApplyLanguageInternal();
         }
 
@@ -32,6 +35,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo alarmColumnInfo3 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
             this.m_Rectangle7 = new RectangleCF();
             this.m_Text5 = new Label();
+            this.m_Button1 = new Button();
             this.m_AlarmViewer1 = new Peldevio.ApplicationFramework.Controls.Alarm.AlarmViewerCF();
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).BeginInit();
             this.SuspendLayout();
@@ -86,6 +90,22 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text5.VisibleDynamicsValue = true;
             this.m_Text5.Width = 496;
             // 
+            // m_Button1
+            // 
+            this.m_Button1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Button1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+            this.m_Button1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_Button1.EnabledDynamicsValue = true;
+            this.m_Button1.FontFamily = "Arial Unicode MS";
+            this.m_Button1.FontSizePixels = 22;
+            this.m_Button1.Height = 35;
+            this.m_Button1.Left = 552;
+            this.m_Button1.Name = "m_Button1";
+            this.m_Button1.ScreenOwnerName = "Alarms";
+            this.m_Button1.Top = 81;
+            this.m_Button1.VisibleDynamicsValue = true;
+            this.m_Button1.Width = 115;
+            // 
             // m_AlarmViewer1
             // 
             this.m_AlarmViewer1.Location = new System.Drawing.Point(171, 120);
@@ -105,6 +125,7 @@ namespace Peldevio.ApplicationFramework.Generated
             base.Controls.Add(this.m_AlarmViewer1);
             this.DrawingPrimitives.Add(this.m_Rectangle7);
             this.DrawingPrimitives.Add(this.m_Text5);
+            this.DrawingPrimitives.Add(this.m_Button1);
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();
             this.ResumeLayout(false);
         }
@@ -114,6 +135,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Alarms));
             this.m_Text5.Text = resources.GetText("Alarms.Text5.Text", "ALARMS");
+            this.m_Button1.Text = resources.GetText("Alarms.Button1.Text", "Next");
             this.ApplyResourcesOnForm();
         }
 
@@ -122,6 +144,11 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             this.ApplyLanguageInternal();
             base.ApplyLanguage();
+        }
+
+        private void m_Button1_Action_Click(object sender, System.EventArgs e)
+        {
+            Globals.Motor_Alarms.Show();
         }
     }
     #endregion

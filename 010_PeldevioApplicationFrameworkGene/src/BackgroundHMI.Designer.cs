@@ -164,6 +164,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.btnAlarmWhite.Click += new System.EventHandler(this.btnAlarmWhite_Click);
 			this.btnDiagWhite.Click += new System.EventHandler(this.btnDiagWhite_Click);
 			this.picLogo.MouseUp += new System.Windows.Forms.MouseEventHandler(this.picLogo_MouseUp);
+			this.btnLogOut.Click += new System.EventHandler(this.btnLogout_Click);
 			this.EnableSwitch.MouseUp += new System.Windows.Forms.MouseEventHandler(this.EnableSwitch_MouseUp);
 			this.m_btnHome.Click += new System.EventHandler(this.m_btnHome_Action_Click);
 			this.m_btnAlarm.Click += new System.EventHandler(this.m_btnAlarm_Action_Click);

@@ -14,11 +14,29 @@ namespace Peldevio.ApplicationFramework.Generated
         private RectangleCF m_Rectangle7;
 
         private Label m_Text5;
+
+        private Button m_Button1;
+
+        private Button m_Button2;
+
+        private Button m_Button3;
+
+        private Button m_Button4;
+
+        private Button m_Button5;
+
+        private Label m_Text15;
         #endregion
 
         public Pump_Sensors()
         {
             this.InitializeComponent();
+            this.m_Button1.Click += this.m_Button1_Action_Click;
+            this.m_Button2.Click += this.m_Button2_Action_Click;
+            this.m_Button3.Click += this.m_Button3_Action_Click;
+            this.m_Button4.Click += this.m_Button4_Action_Click;
+            this.m_Button5.Click += this.m_Button5_Action_Click;
+            this.m_Text15.MouseUp += this.m_Text15_Action_MouseUp;
             this.ApplyLanguageInternal();
         }
 
@@ -27,6 +45,12 @@ namespace Peldevio.ApplicationFramework.Generated
             StringIntervalMapperCF stringintervalmappercf = new StringIntervalMapperCF();
             this.m_Rectangle7 = new RectangleCF();
             this.m_Text5 = new Label();
+            this.m_Button1 = new Button();
+            this.m_Button2 = new Button();
+            this.m_Button3 = new Button();
+            this.m_Button4 = new Button();
+            this.m_Button5 = new Button();
+            this.m_Text15 = new Label();
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).BeginInit();
             this.SuspendLayout();
             // 
@@ -79,8 +103,116 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text5.Top = 80;
             this.m_Text5.VisibleDynamicsValue = true;
             this.m_Text5.Width = 496;
+            // 
+            // m_Button1
+            // 
+            this.m_Button1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Button1.Bold = true;
+            this.m_Button1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Button1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_Button1.EnabledDynamicsValue = true;
+            this.m_Button1.FontFamily = "Arial Unicode MS";
+            this.m_Button1.FontSizePixels = 20;
+            this.m_Button1.Height = 38;
+            this.m_Button1.Left = 302;
+            this.m_Button1.Name = "m_Button1";
+            this.m_Button1.ScreenOwnerName = "Pump_Sensors";
+            this.m_Button1.Top = 150;
+            this.m_Button1.VisibleDynamicsValue = true;
+            this.m_Button1.Width = 247;
+            // 
+            // m_Button2
+            // 
+            this.m_Button2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Button2.Bold = true;
+            this.m_Button2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Button2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_Button2.EnabledDynamicsValue = true;
+            this.m_Button2.FontFamily = "Arial Unicode MS";
+            this.m_Button2.FontSizePixels = 20;
+            this.m_Button2.Height = 38;
+            this.m_Button2.Left = 302;
+            this.m_Button2.Name = "m_Button2";
+            this.m_Button2.ScreenOwnerName = "Pump_Sensors";
+            this.m_Button2.Top = 210;
+            this.m_Button2.VisibleDynamicsValue = true;
+            this.m_Button2.Width = 247;
+            // 
+            // m_Button3
+            // 
+            this.m_Button3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Button3.Bold = true;
+            this.m_Button3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Button3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_Button3.EnabledDynamicsValue = true;
+            this.m_Button3.FontFamily = "Arial Unicode MS";
+            this.m_Button3.FontSizePixels = 20;
+            this.m_Button3.Height = 38;
+            this.m_Button3.Left = 302;
+            this.m_Button3.Name = "m_Button3";
+            this.m_Button3.ScreenOwnerName = "Pump_Sensors";
+            this.m_Button3.Top = 270;
+            this.m_Button3.VisibleDynamicsValue = true;
+            this.m_Button3.Width = 247;
+            // 
+            // m_Button4
+            // 
+            this.m_Button4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Button4.Bold = true;
+            this.m_Button4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Button4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_Button4.EnabledDynamicsValue = true;
+            this.m_Button4.FontFamily = "Arial Unicode MS";
+            this.m_Button4.FontSizePixels = 20;
+            this.m_Button4.Height = 38;
+            this.m_Button4.Left = 302;
+            this.m_Button4.Name = "m_Button4";
+            this.m_Button4.ScreenOwnerName = "Pump_Sensors";
+            this.m_Button4.Top = 330;
+            this.m_Button4.VisibleDynamicsValue = true;
+            this.m_Button4.Width = 247;
+            // 
+            // m_Button5
+            // 
+            this.m_Button5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Button5.Bold = true;
+            this.m_Button5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Button5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.m_Button5.EnabledDynamicsValue = true;
+            this.m_Button5.FontFamily = "Arial Unicode MS";
+            this.m_Button5.FontSizePixels = 20;
+            this.m_Button5.Height = 38;
+            this.m_Button5.Left = 302;
+            this.m_Button5.Name = "m_Button5";
+            this.m_Button5.ScreenOwnerName = "Pump_Sensors";
+            this.m_Button5.Top = 390;
+            this.m_Button5.VisibleDynamicsValue = true;
+            this.m_Button5.Width = 247;
+            // 
+            // m_Text15
+            // 
+            this.m_Text15.AutoSize = false;
+            this.m_Text15.Bold = true;
+            this.m_Text15.EnabledDynamicsValue = true;
+            this.m_Text15.FontFamily = "Arial Unicode MS";
+            this.m_Text15.FontSizePixels = 22;
+            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
+            this.m_Text15.Height = 36;
+            this.m_Text15.Left = 355;
+            this.m_Text15.Name = "m_Text15";
+            this.m_Text15.ScreenOwnerName = "Pump_Sensors";
+            this.m_Text15.TextHorizontalAlignment = "Center";
+            this.m_Text15.Top = 550;
+            this.m_Text15.VisibleDynamicsValue = true;
+            this.m_Text15.Width = 136;
             this.DrawingPrimitives.Add(this.m_Rectangle7);
             this.DrawingPrimitives.Add(this.m_Text5);
+            this.DrawingPrimitives.Add(this.m_Button1);
+            this.DrawingPrimitives.Add(this.m_Button2);
+            this.DrawingPrimitives.Add(this.m_Button3);
+            this.DrawingPrimitives.Add(this.m_Button4);
+            this.DrawingPrimitives.Add(this.m_Button5);
+            this.DrawingPrimitives.Add(this.m_Text15);
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();
             this.ResumeLayout(false);
         }
@@ -90,6 +222,12 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Pump_Sensors));
             this.m_Text5.Text = resources.GetText("Pump_Sensors.Text5.Text", "PUMP SENSORS");
+            this.m_Button1.Text = resources.GetText("Pump_Sensors.Button1.Text", "Discharge Pressure");
+            this.m_Button2.Text = resources.GetText("Pump_Sensors.Button2.Text", "Oil Pressure");
+            this.m_Button3.Text = resources.GetText("Pump_Sensors.Button3.Text", "Oil Temperature");
+            this.m_Button4.Text = resources.GetText("Pump_Sensors.Button4.Text", "Pump Rate");
+            this.m_Button5.Text = resources.GetText("Pump_Sensors.Button5.Text", "Charge Pressure");
+            this.m_Text15.Text = resources.GetText("Pump_Sensors.Text15.Text", "Back");
             this.ApplyResourcesOnForm();
         }
 
@@ -98,6 +236,36 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             this.ApplyLanguageInternal();
             base.ApplyLanguage();
+        }
+
+        private void m_Button1_Action_Click(object sender, System.EventArgs e)
+        {
+            Globals.Pump_Discharge_Pressure.Show();
+        }
+
+        private void m_Button2_Action_Click(object sender, System.EventArgs e)
+        {
+            Globals.Pump_Oil_Pressure.Show();
+        }
+
+        private void m_Button3_Action_Click(object sender, System.EventArgs e)
+        {
+            Globals.Pump_Oil_Temp.Show();
+        }
+
+        private void m_Button4_Action_Click(object sender, System.EventArgs e)
+        {
+            Globals.Pump_Rate.Show();
+        }
+
+        private void m_Button5_Action_Click(object sender, System.EventArgs e)
+        {
+            Globals.Charge_Pressure.Show();
+        }
+
+        private void m_Text15_Action_MouseUp(object sender, System.EventArgs e)
+        {
+            Globals.Pump_Hardware_Setup.Show();
         }
     }
     #endregion

@@ -129,6 +129,21 @@ namespace Peldevio.Tests.Controls
             }
         }
 
+        [Fact]
+        public void BevelLitFromTopLeftLightensTopAndLeftEdgesAndDarkensTheOthers()
+        {
+            ShapeCF shape = new ShapeCF { Width = 20, Height = 20, Fill = new BrushCF(Color.Gray), BitmapEffect = new BitmapEffectCF(2, 0, LightAngle.NorthWest) };
+            using (Bitmap bitmap = new Bitmap(20, 20))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                shape.Paint(graphics);
+                int gray = Color.Gray.R;
+                Assert.True(bitmap.GetPixel(10, 1).R > gray && bitmap.GetPixel(1, 10).R > gray);
+                Assert.True(bitmap.GetPixel(10, 18).R < gray && bitmap.GetPixel(18, 10).R < gray);
+                Assert.Equal(gray, bitmap.GetPixel(10, 10).R);
+            }
+        }
+
         /// <summary>
         /// A label that tells the text it shows.
         /// </summary>

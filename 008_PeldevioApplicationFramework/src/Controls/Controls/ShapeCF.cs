@@ -69,7 +69,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Draws the shape: its area filled with its fill brush, outlined with its stroke.
+        /// Draws the shape: its area filled with its fill brush, outlined with its stroke, then its effect.
         /// </summary>
         public override void Paint(Graphics graphics)
         {
@@ -83,6 +83,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
                 }
             }
+            if (m_BitmapEffect != null)
+                m_BitmapEffect.Paint(graphics, bounds);
         }
 
         #endregion

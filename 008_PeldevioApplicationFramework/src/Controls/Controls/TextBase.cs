@@ -131,7 +131,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         #region Drawing
 
         /// <summary>
-        /// Draws the background (unless transparent), the border and the text.
+        /// Draws the background (unless transparent), the border, the bitmap effect and the text.
         /// </summary>
         public override void Paint(Graphics graphics)
         {
@@ -148,6 +148,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
                 }
             }
+            if (m_BitmapEffect != null)
+                m_BitmapEffect.Paint(graphics, bounds);
 
             string text = DisplayText;
             if (string.IsNullOrEmpty(text))

@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+
 namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
 {
     /// <summary>
@@ -65,6 +68,42 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         {
             get { return m_LightAngle; }
             set { m_LightAngle = value; }
+        }
+
+        #endregion
+
+        #region Drawing
+
+        /// <summary>
+        /// Draws the edge inside the given bounds: the sides that face the light lightened, the sides
+        /// opposite it darkened, a side across the light left as it is. A softness above zero fades the
+        /// shading towards the inside over that many of the edge's pixels.
+        /// </summary>
+        public void Paint(System.Drawing.Graphics graphics, Rectangle bounds)
+        {
+            double angle = (int)m_LightAngle * Math.PI / 180;
+            // The outward normals of the right, bottom, left and top sides, as angles on the screen
+            double[] sides = { 0, Math.PI / 2, Math.PI, 3 * Math.PI / 2 };
+            for (int line = 0; line < m_Depth; line++)
+            {
+                int fade = m_Softness > 0 ? Math.Min(line, m_Softness) * 96 / m_Softness : 0;
+                for (int side = 0; side < sides.Length; side++)
+                {
+                    double facing = Math.Cos(sides[side] - angle);
+                    if (Math.Abs(facing) < 0.01)
+                        continue;
+                    Color color = facing > 0 ? Color.FromArgb(160 - fade, Color.White) : Color.FromArgb(160 - fade, Color.Black);
+                    using (Pen pen = new Pen(color))
+                    {
+                        int left = bounds.Left + line, top = bounds.Top + line;
+                        int right = bounds.Right - 1 - line, bottom = bounds.Bottom - 1 - line;
+                        if (side == 0) graphics.DrawLine(pen, right, top, right, bottom);
+                        else if (side == 1) graphics.DrawLine(pen, left, bottom, right, bottom);
+                        else if (side == 2) graphics.DrawLine(pen, left, top, left, bottom);
+                        else graphics.DrawLine(pen, left, top, right, top);
+                    }
+                }
+            }
         }
 
         #endregion
