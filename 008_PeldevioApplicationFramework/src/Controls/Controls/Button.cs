@@ -28,6 +28,19 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         #endregion
 
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Button"/> class with its text centred (the screens
+        /// set only the other alignments on their buttons).
+        /// </summary>
+        public Button()
+        {
+            TextHorizontalAlignment = "Center";
+        }
+
+        #endregion
+
         #region Properties
 
         /// <summary>
