@@ -17,11 +17,12 @@ using Peldevio.ApplicationFramework.Transfer.TargetDescription;
 namespace Peldevio.Examples.Transfer
 {
     /// <summary>
-    /// Downloads a project folder to the target, uploads it back, backs up the target's database and
-    /// verifies the project on the target; then discovers the target, checks the version comparer, runs a
-    /// deployment command, starts and stops the communication server, reboots the target, copies the project
-    /// to the memory card where that feature is activated, and gives the target new IP settings; printing
-    /// each task's status. Settings in the .exe.config, each also as Key=Value on the command line.
+    /// Downloads a project folder to the target (a PC target runs the project's deployment commands before
+    /// and after), uploads it back, backs up the target's database and verifies the project on the target;
+    /// then discovers the target, checks the version comparer, starts and stops the communication server,
+    /// reboots the target, copies the project to the memory card where that feature is activated, and gives
+    /// the target new IP settings; printing each task's status. Settings in the .exe.config, each also as
+    /// Key=Value on the command line.
     /// </summary>
     internal static class Program
     {
@@ -67,11 +68,15 @@ namespace Peldevio.Examples.Transfer
                     { "OverwriteFilesOnTarget", "All" },
                     { "RelaxedDownloadCheck", Get("RelaxedDownloadCheck") }
                 };
+            // The project's deployment commands, as the transfer window hands them on.
+            transfer.PreTransferCommands.AddRange(ReadCommands(Get("PreTransferCommands")));
+            transfer.PostTransferCommands.AddRange(ReadCommands(Get("PostTransferCommands")));
             var jobs = new TransferJobs(transfer, outputFolder, TimeSpan.FromMinutes(2));
             jobs.StatusChanged += (sender, status) => Console.WriteLine("  task: " + status);
 
             var allDone = true;
-            Console.WriteLine("Download {0} to {1}", projectFolder, ((IProjectTransfer)transfer).Address);
+            Console.WriteLine("Download {0} to {1}, commands before: {2}, after: {3}", projectFolder, ((IProjectTransfer)transfer).Address,
+                Get("PreTransferCommands"), Get("PostTransferCommands"));
             projectManager.CompressTo(Path.Combine(projectFolder, "project.zip"), null);
             allDone &= Report("Download", jobs.Download() ? "done" : null);
 
@@ -97,10 +102,6 @@ namespace Peldevio.Examples.Transfer
 
             VersionComparerSelector.ReplaceAccordingToSettings(transfer.TransferSettings);
             Report("Version check", "done: " + ServiceContainerCF.GetService<IVersionComparer>().GetType().Name);
-
-            Console.WriteLine("Deployment command {0}", Get("DeploymentCommand"));
-            var command = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), Get("DeploymentCommand"), "");
-            allDone &= Report("Deployment command", Done(targetJobs.Execute(targetAddress, command, @"\FlashDrive\Project\" + Get("ProjectExecutableName"))));
 
             Console.WriteLine("Communication server");
             allDone &= Report("Start communication server", Done(targetJobs.CommunicationServer(targetAddress, CommunicationServerActionEnum.StartCommunicationServer)));
@@ -144,6 +145,19 @@ namespace Peldevio.Examples.Transfer
         private static string Done(CommunicationTaskState state)
         {
             return state == CommunicationTaskState.Success ? "done" : null;
+        }
+
+        /// <summary>
+        /// Reads deployment commands written as <c>CommandType Arguments</c>, separated by <c>|</c>.
+        /// </summary>
+        private static IEnumerable<TransferDeploymentCommand> ReadCommands(string commands)
+        {
+            foreach (var command in commands.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var parts = command.Trim().Split(new[] { ' ' }, 2);
+                var commandType = (TransferCommandTypeEnum)Enum.Parse(typeof(TransferCommandTypeEnum), parts[0]);
+                yield return new TransferDeploymentCommand(new TransferCommandType(commandType), parts.Length > 1 ? parts[1] : string.Empty, string.Empty);
+            }
         }
 
         private static string Get(string key)

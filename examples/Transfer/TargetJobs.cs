@@ -1,4 +1,4 @@
-// The transfer window's other jobs (the IDE host's part): discovery, IP settings, reboot, commands, communication server.
+// The transfer window's other jobs (the IDE host's part): discovery, IP settings, reboot, communication server.
 using System;
 using System.Threading;
 using CommunicationServer.Protocols.Interfaces.Events;
@@ -19,7 +19,7 @@ namespace Peldevio.Examples.Transfer
     /// <summary>
     /// Runs the transfer window's jobs beside the project transfer through the same classes the window
     /// uses: the terminal's <c>getip</c> reply decoded and matched to the project, new IP settings, a reboot,
-    /// a deployment command, and starting and stopping the communication server.
+    /// and starting and stopping the communication server.
     /// </summary>
     internal class TargetJobs
     {
@@ -86,14 +86,6 @@ namespace Peldevio.Examples.Transfer
         public CommunicationTaskState Reboot(string address, bool startProjectAfterReboot, bool isPC)
         {
             return Run(new RebootTarget(address, startProjectAfterReboot, isPC, m_UdpPort, 3000, (int)m_Timeout.TotalMilliseconds, 1000));
-        }
-
-        /// <summary>
-        /// Runs a deployment command on the terminal.
-        /// </summary>
-        public CommunicationTaskState Execute(string address, TransferDeploymentCommand command, string projectExePath)
-        {
-            return Run(new ExecuteOnTarget(address, command, projectExePath, m_UdpPort, 3000, (int)m_Timeout.TotalMilliseconds));
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Threading;
 using CommunicationServer.Protocols.Interfaces;
 using CommunicationServer.Protocols.Interfaces.Events;
 using Peldevio.ApplicationFramework.Common.Service;
@@ -87,14 +88,21 @@ namespace Peldevio.Examples.Transfer
             return ServiceContainerCF.GetService<IProjectCompareService>().CompareProjectVersionFile(file);
         }
 
+        /// <summary>
+        /// Starts a job and runs this thread's dispatcher, as the IDE's window thread does, until the transfer
+        /// reports it finished: the transfer runs its deployment commands through that dispatcher.
+        /// </summary>
         private bool Run(Action begin)
         {
-            var finished = new ManualResetEvent(false);
+            var dispatcher = Dispatcher.CurrentDispatcher;
+            var frame = new DispatcherFrame();
+            var finished = false;
             var success = false;
             EventHandler<TransferFinishedEvent> onFinished = (sender, e) =>
                 {
                     success = e.TransferSuccessful;
-                    finished.Set();
+                    finished = true;
+                    dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => frame.Continue = false));
                 };
             EventHandler<MessageEventArgs> onFileReceived = (sender, e) => m_ReceivedFile = e;
 
@@ -104,7 +112,9 @@ namespace Peldevio.Examples.Transfer
             try
             {
                 begin();
-                if (!finished.WaitOne(m_Timeout))
+                using (new Timer(state => dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => frame.Continue = false)), null, m_Timeout, Timeout.InfiniteTimeSpan))
+                    Dispatcher.PushFrame(frame);
+                if (!finished)
                 {
                     m_Transfer.Cancel("Timed out");
                     throw new TimeoutException("The transfer did not finish in " + m_Timeout);

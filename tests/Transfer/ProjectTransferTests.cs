@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.Examples.Transfer;
 using Xunit;
@@ -69,6 +70,20 @@ namespace Peldevio.Tests.Transfer
 
             File.WriteAllText(Path.Combine(m_Fixture.Panel.TargetProjectFolder, "project.xml"), "<Project Name=\"other\" />");
             Assert.False(m_Fixture.CreateJobs(project).Verify());
+        }
+
+        [Fact]
+        public void ADeploymentCommandReachesTheTargetWithItsMacroExpanded()
+        {
+            var project = m_Fixture.CreateProject("deploy");
+            var pcPanel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "pcpanel"), "IsPC=True");
+            var command = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), "$logall$", "");
+
+            var jobs = m_Fixture.CreateJobs(project, new Dictionary<string, string> { { "IsTargetWindowsCE", "False" } }, pcPanel, new List<TransferDeploymentCommand> { command });
+
+            Assert.True(jobs.Download());
+            Assert.Contains("request=setreg;registrykey=HKEY_LOCAL_MACHINE", pcPanel.RequestLog);
+            Assert.Contains(";valuename=LogAll;valuetype=String;value=True", pcPanel.RequestLog);
         }
 
         [Fact]

@@ -66,9 +66,11 @@ namespace Peldevio.Tests.Transfer
         }
 
         /// <summary>
-        /// Makes the jobs of a transfer of the project to the stand-in, with the designer's project services for it.
+        /// Makes the jobs of a transfer of the project to the stand-in, with the designer's project services for it
+        /// and the project's commands run after a download.
         /// </summary>
-        public TransferJobs CreateJobs(string project, IDictionary<string, string> settings = null, TargetPanelStandIn panel = null)
+        public TransferJobs CreateJobs(string project, IDictionary<string, string> settings = null, TargetPanelStandIn panel = null,
+                                       List<TransferDeploymentCommand> postTransferCommands = null)
         {
             panel = panel ?? Panel;
             ServiceContainerCF.Instance.ReplaceService(typeof(IProjectManager), new ProjectManager(project));
@@ -87,6 +89,7 @@ namespace Peldevio.Tests.Transfer
                 };
             foreach (var setting in settings ?? new Dictionary<string, string>())
                 transfer.TransferSettings[setting.Key] = setting.Value;
+            transfer.PostTransferCommands = postTransferCommands;
             ((IProjectTransfer)transfer).Address = "127.0.0.1";
             return new TransferJobs(transfer, project + "-received", TimeSpan.FromMinutes(1));
         }

@@ -99,18 +99,6 @@ namespace Peldevio.Tests.Transfer
         }
 
         [Fact]
-        public void ADeploymentCommandReachesTheTargetWithItsMacroExpanded()
-        {
-            var command = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), "$logall$", "");
-
-            var result = Run(new ExecuteOnTarget("127.0.0.1", command, @"\FlashDrive\Project\demo.exe", m_Fixture.Panel.UdpPort, 3000, 10000));
-
-            Assert.Equal(CommunicationTaskState.Success, result);
-            Assert.Contains("request=setreg;registrykey=HKEY_LOCAL_MACHINE", m_Fixture.Panel.RequestLog);
-            Assert.Contains(";valuename=LogAll;valuetype=String;value=True", m_Fixture.Panel.RequestLog);
-        }
-
-        [Fact]
         public void CopyToMemoryCardCopiesTheTargetsProject()
         {
             var panel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "memorycard"));
