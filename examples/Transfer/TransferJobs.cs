@@ -96,13 +96,14 @@ namespace Peldevio.Examples.Transfer
         {
             var dispatcher = Dispatcher.CurrentDispatcher;
             var frame = new DispatcherFrame();
+            Action endFrame = () => dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => frame.Continue = false));
             var finished = false;
             var success = false;
             EventHandler<TransferFinishedEvent> onFinished = (sender, e) =>
                 {
                     success = e.TransferSuccessful;
                     finished = true;
-                    dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => frame.Continue = false));
+                    endFrame();
                 };
             EventHandler<MessageEventArgs> onFileReceived = (sender, e) => m_ReceivedFile = e;
 
@@ -112,7 +113,7 @@ namespace Peldevio.Examples.Transfer
             try
             {
                 begin();
-                using (new Timer(state => dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => frame.Continue = false)), null, m_Timeout, Timeout.InfiniteTimeSpan))
+                using (new Timer(state => endFrame(), null, m_Timeout, Timeout.InfiniteTimeSpan))
                     Dispatcher.PushFrame(frame);
                 if (!finished)
                 {

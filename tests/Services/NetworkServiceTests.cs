@@ -17,7 +17,7 @@ namespace Peldevio.Tests.Services
     {
         public NetworkServiceTests()
         {
-            new PanelServicesTool().RegisterServices();
+            ((ITool)new PanelServicesTool()).RegisterServices();
         }
 
         [Fact]

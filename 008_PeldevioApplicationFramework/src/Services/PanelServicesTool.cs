@@ -1,4 +1,5 @@
 using System;
+using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 
@@ -8,12 +9,11 @@ namespace Peldevio.ApplicationFramework.Services
     /// The tool that gives the application the panel's services: network (IP settings, ping),
     /// date and time, and output devices (printer).
     /// </summary>
-    public class PanelServicesTool : ITool
+    public class PanelServicesTool : ToolBase
     {
         #region Fields
 
         private readonly DateTimeEditService m_DateTimeEditService = new DateTimeEditService();
-        private bool m_IsInitialized;
 
         #endregion
 
@@ -29,27 +29,12 @@ namespace Peldevio.ApplicationFramework.Services
 
         #endregion
 
-        #region ITool Members
-
-        /// <summary>
-        /// Occurs when the tool has been initialized.
-        /// </summary>
-        public event IToolEventHandler Initialized;
-
-        /// <summary>
-        /// Gets or sets the name of the tool.
-        /// </summary>
-        public string Name { get; set; }
-
-        /// <summary>
-        /// Gets or sets the owner of the tool.
-        /// </summary>
-        public object Owner { get; set; }
+        #region ToolBase Members
 
         /// <summary>
         /// Registers the network, date and time, and device manager services.
         /// </summary>
-        public void RegisterServices()
+        protected override void RegisterServices()
         {
             AddService(typeof(INetworkService), new NetworkService());
             AddService(typeof(IDateTimeEditService), m_DateTimeEditService);
@@ -57,36 +42,11 @@ namespace Peldevio.ApplicationFramework.Services
         }
 
         /// <summary>
-        /// Initializes the tool.
-        /// </summary>
-        public void Init()
-        {
-            m_IsInitialized = true;
-            if (Initialized != null)
-                Initialized(this);
-        }
-
-        /// <summary>
         /// Runs the tool's services.
         /// </summary>
-        public void Run()
+        protected override void Run()
         {
             m_DateTimeEditService.Run();
-        }
-
-        /// <summary>
-        /// Stops the tool; its services hold nothing to stop.
-        /// </summary>
-        public void Stop()
-        {
-        }
-
-        /// <summary>
-        /// Gets whether the tool has been initialized.
-        /// </summary>
-        public bool IsInitialized()
-        {
-            return m_IsInitialized;
         }
 
         #endregion

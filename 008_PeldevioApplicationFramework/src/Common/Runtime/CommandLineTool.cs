@@ -11,69 +11,17 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     /// A switch is an argument that starts with '/' or '-'; its parameter follows it after ':' or
     /// as the next argument.
     /// </summary>
-    public class CommandLineTool : ITool, ICommandLineService
+    public class CommandLineTool : ToolBase, ICommandLineService
     {
         private string[] m_Arguments = new string[0];
-        private bool m_Initialized;
-
-        #region ITool Members
-
-        /// <summary>
-        /// Occurs when the tool has been initialized.
-        /// </summary>
-        public event IToolEventHandler Initialized;
-
-        /// <summary>
-        /// Gets or sets the name of the tool.
-        /// </summary>
-        public string Name { get; set; }
-
-        /// <summary>
-        /// Gets or sets the owner of the tool.
-        /// </summary>
-        public object Owner { get; set; }
 
         /// <summary>
         /// Registers the tool as the command-line service.
         /// </summary>
-        public void RegisterServices()
+        protected override void RegisterServices()
         {
             ServiceContainerCF.Instance.AddService(typeof(ICommandLineService), this);
         }
-
-        /// <summary>
-        /// Initializes the tool.
-        /// </summary>
-        public void Init()
-        {
-            m_Initialized = true;
-            if (Initialized != null)
-                Initialized(this);
-        }
-
-        /// <summary>
-        /// Runs the tool; the command line needs no running.
-        /// </summary>
-        public void Run()
-        {
-        }
-
-        /// <summary>
-        /// Stops the tool; the command line needs no stopping.
-        /// </summary>
-        public void Stop()
-        {
-        }
-
-        /// <summary>
-        /// Gets whether the tool has been initialized.
-        /// </summary>
-        public bool IsInitialized()
-        {
-            return m_Initialized;
-        }
-
-        #endregion
 
         #region ICommandLineService Members
 
