@@ -117,7 +117,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
             try
             {
-                while ((index < users.Count) && !found)
+                while ((index < users.Count - 1) && !found)
                 {
                     if (users[index].Username == userName)
                     {

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Services;
 
 namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
 {
@@ -18,20 +19,6 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
         private static readonly Dictionary<int, FileStream> m_Mutexes = new Dictionary<int, FileStream>();
         private static int m_LastHandle;
         private static TimeSpan m_ClockOffset;
-
-        private static SYSTEMTIME ToSystemTime(DateTime time)
-        {
-            SYSTEMTIME systemTime = new SYSTEMTIME();
-            systemTime.wYear = (ushort)time.Year;
-            systemTime.wMonth = (ushort)time.Month;
-            systemTime.wDayOfWeek = (ushort)time.DayOfWeek;
-            systemTime.wDay = (ushort)time.Day;
-            systemTime.wHour = (ushort)time.Hour;
-            systemTime.wMinute = (ushort)time.Minute;
-            systemTime.wSecond = (ushort)time.Second;
-            systemTime.wMilliseconds = (ushort)time.Millisecond;
-            return systemTime;
-        }
 
         private static DateTime FromSystemTime(SYSTEMTIME systemTime)
         {
@@ -237,7 +224,7 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
 
         public void GetSystemTime(out SYSTEMTIME lpSystemTime)
         {
-            lpSystemTime = ToSystemTime(DateTime.UtcNow + m_ClockOffset);
+            lpSystemTime = DateTimeEditService.ToSystemTime(DateTime.UtcNow + m_ClockOffset);
         }
 
         public bool SetSystemTime(ref SYSTEMTIME lpSystemTime)

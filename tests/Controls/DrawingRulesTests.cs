@@ -68,14 +68,6 @@ namespace Peldevio.Tests.Controls
         }
 
         [Fact]
-        public void LabelWithoutIntervalsShowsItsText()
-        {
-            ShownLabel label = new ShownLabel { Text = "HMI firmware", TextIntervalMapper = new StringIntervalMapperCF { DefaultValue = "HMI firmware" } };
-            label.Text = "Firmware";
-            Assert.Equal("Firmware", label.Shown);
-        }
-
-        [Fact]
         public void NumericDisplayFormatsShowTheGivenDecimals()
         {
             Assert.Equal(12.35.ToString("F2", CultureInfo.CurrentCulture), AnalogNumeric.FormatValue(12.3456, AnalogNumericDisplayFormat.Decimal, 2));

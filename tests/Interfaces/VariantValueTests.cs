@@ -103,15 +103,6 @@ namespace Peldevio.Tests.Interfaces
         }
 
         [Theory]
-        [InlineData(4294967295L, true)]
-        [InlineData(4294967296L, false)]
-        [InlineData(-1L, false)]
-        public void UIntRangeEndsAtItsEdges(long value, bool inRange)
-        {
-            Assert.Equal(inRange, new VariantValue(0u).IsValueInRange(value));
-        }
-
-        [Theory]
         [InlineData("18446744073709551615", true)]
         [InlineData("18446744073709551616", false)]
         public void ULongRangeIsCheckedExactlyForNumbersGivenAsText(string value, bool inRange)

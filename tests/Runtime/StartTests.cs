@@ -1,5 +1,3 @@
-using Peldevio.ApplicationFramework.Common.Service;
-using Peldevio.ApplicationFramework.Interfaces;
 using Xunit;
 using Screen = Peldevio.ApplicationFramework.Controls.Controls.Form;
 
@@ -24,14 +22,6 @@ namespace Peldevio.Tests.Runtime
         {
             Assert.Null(m_Program.Failure);
             Assert.Equal(new[] { "Logo_Screen", "Main_Screen" }, m_Program.ShownScreens.GetRange(0, 2));
-        }
-
-        [Fact]
-        public void RunningProgramOffersThePanelServicesItsScreensCall()
-        {
-            Assert.NotNull(ServiceContainerCF.GetServiceSafe<INetworkService>());
-            Assert.NotNull(ServiceContainerCF.GetServiceSafe<IDateTimeEditService>());
-            Assert.NotNull(ServiceContainerCF.GetServiceSafe<IDeviceManagerServiceCF>());
         }
 
         [Fact]

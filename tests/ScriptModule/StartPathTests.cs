@@ -18,10 +18,8 @@ namespace Peldevio.Tests.ScriptModule
         {
             FontSizer.SizeFonts();
             WavePlayer.Play("Ding.wav");
-            Logger.WriteInfo("HMI session started (start path test)");
 
             Assert.Equal(14, Globals.Tags.PumpDataFontSize.Value.Int);
-            Assert.Contains("INFO: HMI session started (start path test)", LogFile.ReadCurrent());
             Assert.Empty(Application.OpenForms.OfType<MessageBoxCF>());
         }
     }

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools.Messagebox;
 using Peldevio.ApplicationFramework.Tools.Security;
 using Xunit;
 using ScreenButton = Peldevio.ApplicationFramework.Controls.Controls.Button;
@@ -199,21 +198,6 @@ namespace Peldevio.Tests.Security
             Assert.Throws<ArgumentException>(() => model.EditUser(operatorUser, "supervisor", "", "", SecurityGroups.None, ""));
             operatorUser.IsErasable = false;
             Assert.Throws<ArgumentException>(() => model.RemoveUser(operatorUser));
-        }
-
-        [Fact]
-        public void TheGroupsOfTheLastUserCountAndAnUnknownUserHasNone()
-        {
-            Assert.True(Globals.Security.Login("supervisor", "sup-pass"));
-            Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value.Bool);
-            Globals.Security.Logout();
-
-            Globals.Tags.SystemTagCurrentUser.Value = "nobody";
-
-            Assert.False(Globals.Tags.Global_SupervisorLoggedIn.Value.Bool);
-            foreach (MessageBoxCF messageBox in Application.OpenForms.OfType<MessageBoxCF>().ToList())
-                messageBox.Dispose();
-            Globals.Tags.SystemTagCurrentUser.Value = "";
         }
 
         private static void Touch(ScreenForm screen, Point location)

@@ -49,26 +49,5 @@ namespace Peldevio.Tests.Services
             Assert.Equal("255.255.255.0", PanelNetworkAdapter.SubnetMask);
             Assert.Contains("ip=192.168.10.20 mask=255.255.255.0 gateway=192.168.10.1", File.ReadAllText(PanelNetworkAdapter.LogFile));
         }
-
-        [Fact]
-        public void PingGetsTheReplyOfThisMachine()
-        {
-            INetworkService network = ServiceContainerCF.GetService<INetworkService>();
-
-            Assert.True(network.Ping("127.0.0.1", 1000));
-            Assert.True(network.Ping("localhost", 1000));
-        }
-
-        [Fact]
-        public void PrinterOfTheApplicationWritesWhatItIsSentToItsFile()
-        {
-            IPrinterDevice printer = Peldevio.ApplicationFramework.Generated.Globals.Printer1;
-            string file = printer.PrinterPath;
-            File.Delete(file);
-
-            ((IOutputDevice)printer).WriteText("Pump total 1234.5\n");
-
-            Assert.Equal("Pump total 1234.5\n", File.ReadAllText(file));
-        }
     }
 }

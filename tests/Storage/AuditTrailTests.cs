@@ -61,16 +61,6 @@ namespace Peldevio.Tests.Storage
         }
 
         [Fact]
-        public void TagMarkedForTheAuditTrailRecordsItsChange()
-        {
-            Globals.Tags.Global_UserLoggedIn.Value = (short)0;
-            Globals.Tags.Global_UserLoggedIn.Value = (short)1;
-
-            Assert.Contains(GlobalsBase.AuditTrailService.GetLogItems(), item => item.Message == "Global_UserLoggedIn" && item.ValueBefore == "0" && item.ValueAfter == "1");
-            Globals.Tags.Global_UserLoggedIn.Value = (short)0;
-        }
-
-        [Fact]
         public void TagMarkedForTheAuditTrailRecordsEachChangeOnce()
         {
             Globals.Tags.Global_UserLoggedIn.Value = (short)0;
@@ -79,6 +69,7 @@ namespace Peldevio.Tests.Storage
             Globals.Tags.Global_UserLoggedIn.Value = (short)1;
 
             Assert.Equal(count + 1, GlobalsBase.AuditTrailService.GetLogItems().Count);
+            Assert.Contains(GlobalsBase.AuditTrailService.GetLogItems(), item => item.Message == "Global_UserLoggedIn" && item.ValueBefore == "0" && item.ValueAfter == "1");
             Globals.Tags.Global_UserLoggedIn.Value = (short)0;
         }
 

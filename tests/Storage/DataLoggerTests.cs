@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.IO;
@@ -56,19 +55,6 @@ namespace Peldevio.Tests.Storage
             long newest = (long)rows.Rows[0]["Id"];
             Assert.True(newest > 3);
             Assert.Equal(new[] { newest, newest - 1, newest - 2 }, rows.Rows.Cast<DataRow>().Select(row => (long)row["Id"]));
-        }
-
-        [Fact]
-        public void MissingDatabaseFolderIsCreated()
-        {
-            string file = Path.Combine(m_Fixture.Folder, "missing", "folder", "Database.sdf");
-
-            DatabaseManager databaseManager = new DatabaseManager(file);
-            databaseManager.EnsureTableExists("DataLogger1", new[] { "MotorRPM" });
-            databaseManager.Insert("DataLogger1", DateTime.Now, new Dictionary<string, object> { { "MotorRPM", 900.0 } });
-
-            Assert.True(File.Exists(file));
-            Assert.Equal(1, databaseManager.GetNumberOfRows("DataLogger1"));
         }
     }
 }

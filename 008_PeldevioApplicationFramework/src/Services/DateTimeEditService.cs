@@ -285,7 +285,10 @@ namespace Peldevio.ApplicationFramework.Services
             return dialog;
         }
 
-        private static SYSTEMTIME ToSystemTime(DateTime dateTime)
+        /// <summary>
+        /// Gives the panel's form of the given time.
+        /// </summary>
+        internal static SYSTEMTIME ToSystemTime(DateTime dateTime)
         {
             SYSTEMTIME systemTime = new SYSTEMTIME();
             systemTime.wYear = (ushort)dateTime.Year;

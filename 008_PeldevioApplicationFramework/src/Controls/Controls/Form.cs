@@ -53,7 +53,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private static readonly Stack<Form> m_ForwardScreens = new Stack<Form>();
         private static bool m_Navigating;
         private BaseObject m_PressedObject;
-        private AliasInstancesCF m_AliasInstances;
         private readonly Timer m_RefreshTimer = new Timer { Interval = 500 };
 
         #endregion
@@ -89,14 +88,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public Collection<IDrawingPrimitive> DrawingPrimitives
         {
             get { return m_DrawingPrimitives; }
-        }
-
-        /// <summary>
-        /// Gets the alias instances the screen was shown with, or <c>null</c> before it is first shown.
-        /// </summary>
-        public AliasInstancesCF AliasInstances
-        {
-            get { return m_AliasInstances; }
         }
 
         /// <summary>
@@ -306,7 +297,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (!m_DataBindingsConnected)
             {
                 m_DataBindingsConnected = true;
-                m_AliasInstances = CreateInstanceData();
+                CreateInstanceData();
                 BindAliases();
                 foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
                     primitive.BindingContext = BindingContext;

@@ -293,14 +293,7 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// <returns>Whether anything handled the request.</returns>
         public bool FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
         {
-            EventHandler<AlarmEventEventArgs> alarmEventInfoRequested = AlarmEventInfoRequested;
-            if (alarmEventInfoRequested == null)
-            {
-                return false;
-            }
-
-            alarmEventInfoRequested(alarmEvent, new AlarmEventEventArgs());
-            return true;
+            return Alarm.AlarmServer.FireAlarmEventInfoRequestedEvent(AlarmEventInfoRequested, alarmEvent);
         }
 
         /// <summary>

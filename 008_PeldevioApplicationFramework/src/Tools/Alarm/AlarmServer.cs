@@ -530,7 +530,17 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// <returns>Whether anything handled the request.</returns>
         public bool FireAlarmEventInfoRequestedEvent(IAlarmEventLight alarmEvent)
         {
-            EventHandler<AlarmEventEventArgs> alarmEventInfoRequested = AlarmEventInfoRequested;
+            return FireAlarmEventInfoRequestedEvent(AlarmEventInfoRequested, alarmEvent);
+        }
+
+        /// <summary>
+        /// Raises the given request for information on an alarm event, of the server, a group or an item.
+        /// </summary>
+        /// <param name="alarmEventInfoRequested">The handlers of the request, or null.</param>
+        /// <param name="alarmEvent">The alarm event.</param>
+        /// <returns>Whether anything handled the request.</returns>
+        internal static bool FireAlarmEventInfoRequestedEvent(EventHandler<AlarmEventEventArgs> alarmEventInfoRequested, IAlarmEventLight alarmEvent)
+        {
             if (alarmEventInfoRequested == null)
             {
                 return false;

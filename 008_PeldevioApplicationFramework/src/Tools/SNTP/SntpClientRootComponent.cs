@@ -8,6 +8,7 @@ using System.Threading;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.SNTP;
+using Peldevio.ApplicationFramework.Services;
 using log4net;
 
 namespace Peldevio.ApplicationFramework.Tools.SNTP
@@ -119,7 +120,7 @@ namespace Peldevio.ApplicationFramework.Tools.SNTP
         private void Synchronize()
         {
             TimeSpan offset = QueryOffset(m_ServerName);
-            SYSTEMTIME systemTime = ToSystemTime(DateTime.UtcNow + offset);
+            SYSTEMTIME systemTime = DateTimeEditService.ToSystemTime(DateTime.UtcNow + offset);
             INativeAPI nativeApi = ServiceContainerCF.GetService<IPlatformFactoryService>().Create<INativeAPI>();
             if (!nativeApi.SetSystemTime(ref systemTime))
                 throw new InvalidOperationException("The panel's clock could not be set.");
@@ -247,20 +248,6 @@ namespace Peldevio.ApplicationFramework.Tools.SNTP
                 seconds >>= 8;
                 fraction >>= 8;
             }
-        }
-
-        private static SYSTEMTIME ToSystemTime(DateTime utc)
-        {
-            SYSTEMTIME systemTime = new SYSTEMTIME();
-            systemTime.wYear = (ushort)utc.Year;
-            systemTime.wMonth = (ushort)utc.Month;
-            systemTime.wDayOfWeek = (ushort)utc.DayOfWeek;
-            systemTime.wDay = (ushort)utc.Day;
-            systemTime.wHour = (ushort)utc.Hour;
-            systemTime.wMinute = (ushort)utc.Minute;
-            systemTime.wSecond = (ushort)utc.Second;
-            systemTime.wMilliseconds = (ushort)utc.Millisecond;
-            return systemTime;
         }
 
         #endregion

@@ -53,15 +53,6 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         }
 
         /// <summary>
-        /// Gets or sets the softness of the edge's shading (0 = hard).
-        /// </summary>
-        public int Softness
-        {
-            get { return m_Softness; }
-            set { m_Softness = value; }
-        }
-
-        /// <summary>
         /// Gets or sets the direction the light falls from.
         /// </summary>
         public LightAngle LightAngle
