@@ -1,8 +1,10 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
+    using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Controls.Controls;
+    using Peldevio.ApplicationFramework.Controls.Symbol;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using System.ComponentModel;
 
@@ -14,19 +16,31 @@ namespace Peldevio.ApplicationFramework.Generated
         private RectangleCF m_Rectangle7;
 
         private Label m_Text5;
+
+        private Label m_Text1;
+
+        private PictureCF m_Picture1;
+
+        private Label m_Text15;
         #endregion
 
         public Pump_ID()
         {
             this.InitializeComponent();
+            this.m_Picture1.MouseUp += this.m_Picture1_Action_MouseUp;
+            this.m_Text15.MouseUp += this.m_Text15_Action_MouseUp;
             this.ApplyLanguageInternal();
         }
 
         private void InitializeComponent()
         {
             StringIntervalMapperCF stringintervalmappercf = new StringIntervalMapperCF();
+            StringIntervalMapperCF stringintervalmappercf1 = new StringIntervalMapperCF();
             this.m_Rectangle7 = new RectangleCF();
             this.m_Text5 = new Label();
+            this.m_Text1 = new Label();
+            this.m_Picture1 = new PictureCF();
+            this.m_Text15 = new Label();
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).BeginInit();
             this.SuspendLayout();
             // 
@@ -79,8 +93,62 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text5.Top = 80;
             this.m_Text5.VisibleDynamicsValue = true;
             this.m_Text5.Width = 496;
+            // 
+            // m_Text1
+            // 
+            this.m_Text1.AutoSize = false;
+            this.m_Text1.BlinkDynamicsValue = false;
+            this.m_Text1.Bold = true;
+            this.m_Text1.EnabledDynamicsValue = true;
+            this.m_Text1.FontFamily = "Arial Unicode MS";
+            this.m_Text1.FontSizePixels = 22;
+            this.m_Text1.Height = 44;
+            this.m_Text1.Left = 171;
+            this.m_Text1.Name = "m_Text1";
+            this.m_Text1.ScreenOwnerName = "Pump_ID";
+            this.m_Text1.TextHorizontalAlignment = "Center";
+            this.m_Text1.Top = 212;
+            this.m_Text1.VisibleDynamicsValue = true;
+            this.m_Text1.Width = 496;
+            // 
+            // m_Picture1
+            // 
+            this.m_Picture1.BlinkDynamicsValue = false;
+            this.m_Picture1.EnabledDynamicsValue = true;
+            this.m_Picture1.Height = 65;
+            this.m_Picture1.Left = 390;
+            this.m_Picture1.Name = "m_Picture1";
+            this.m_Picture1.ScreenOwnerName = "Pump_ID";
+            this.m_Picture1.Stretch = true;
+            this.m_Picture1.SymbolName = "arrow2_blue2";
+            this.m_Picture1.Top = 482;
+            this.m_Picture1.VisibleDynamicsValue = true;
+            this.m_Picture1.Width = 65;
+            // 
+            // m_Text15
+            // 
+            this.m_Text15.AutoSize = false;
+            this.m_Text15.BlinkDynamicsValue = false;
+            this.m_Text15.Bold = true;
+            this.m_Text15.EnabledDynamicsValue = true;
+            this.m_Text15.FontFamily = "Arial Unicode MS";
+            this.m_Text15.FontSizePixels = 22;
+            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
+            this.m_Text15.Height = 36;
+            this.m_Text15.Left = 355;
+            this.m_Text15.Name = "m_Text15";
+            this.m_Text15.ScreenOwnerName = "Pump_ID";
+            this.m_Text15.TextHorizontalAlignment = "Center";
+            stringintervalmappercf1.DefaultValue = "Back";
+            this.m_Text15.TextIntervalMapper = stringintervalmappercf1;
+            this.m_Text15.Top = 550;
+            this.m_Text15.VisibleDynamicsValue = true;
+            this.m_Text15.Width = 136;
             this.DrawingPrimitives.Add(this.m_Rectangle7);
             this.DrawingPrimitives.Add(this.m_Text5);
+            this.DrawingPrimitives.Add(this.m_Text1);
+            this.DrawingPrimitives.Add(this.m_Picture1);
+            this.DrawingPrimitives.Add(this.m_Text15);
             ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();
             this.ResumeLayout(false);
         }
@@ -90,6 +158,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Pump_ID));
             this.m_Text5.Text = resources.GetText("Pump_ID.Text5.Text", "PUMP ID");
+            this.m_Text15.Text = resources.GetText("Pump_ID.Text15.Text", "Back");
             this.ApplyResourcesOnForm();
         }
 
@@ -98,6 +167,25 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             this.ApplyLanguageInternal();
             base.ApplyLanguage();
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void ConnectDataBindings()
+        {
+            base.ConnectDataBindings();
+            DynamicBinding binding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PumpID"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
+            this.m_Text1.DataBindings.Add(binding);
+            this.m_DynamicBindings.Add(binding);
+        }
+
+        private void m_Picture1_Action_MouseUp(object sender, System.EventArgs e)
+        {
+            Globals.More.Show();
+        }
+
+        private void m_Text15_Action_MouseUp(object sender, System.EventArgs e)
+        {
+            Globals.More.Show();
         }
     }
     #endregion

@@ -23,7 +23,24 @@ namespace Peldevio.Tests.Runtime
 
                 ServiceContainerCF.GetService<IScreenManager>().ActionBackScreen();
                 Assert.Same(mainScreen, Screen.ShownScreen);
+
+                TouchOpens(new Point(505, 38), "More");
+                TouchOpens(new Point(250, 300), "Pump_ID");
+                TouchOpens(new Point(423, 568), "More");
+                TouchOpens(new Point(585, 135), "Pump_Hardware_Setup");
+                TouchOpens(new Point(425, 195), "Pump_Sensors");
+                TouchOpens(new Point(425, 409), "Charge_Pressure");
+                TouchOpens(new Point(619, 559), "Pump_Sensors");
+                TouchOpens(new Point(737, 419), "Over_Pressure");
+                TouchOpens(new Point(422, 390), "Trip_Conditions");
+                TouchOpens(new Point(423, 568), "Over_Pressure");
             });
+        }
+
+        private static void TouchOpens(Point location, string screenName)
+        {
+            Touch(Screen.ShownScreen, location);
+            Assert.Equal(screenName, Screen.ShownScreen.Name);
         }
 
         private static void Touch(Screen screen, Point location)
