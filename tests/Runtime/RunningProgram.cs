@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Runtime;
@@ -14,17 +16,27 @@ namespace Peldevio.Tests.Runtime
     /// <summary>
     /// The panel program started by its own <c>Globals.Main</c> on a thread of its own, until
     /// <c>Main_Screen</c> is shown (at most 10 s); it records the full screens shown in turn.
-    /// COM2 is stood in while it runs. When it has ended, the service container goes back to empty,
+    /// COM2 is stood in while it runs, and <c>Languages/English.txt</c> beside the program holds
+    /// <see cref="EnglishTexts"/>. When it has ended, the service container goes back to empty,
     /// so that the tests after it create the application's components and services anew.
     /// </summary>
     public sealed class RunningProgram : IDisposable
     {
+        public static readonly string[] EnglishTexts =
+        {
+            "Main_Screen.Text5.Text\tPUMP CONTROL",
+            "TextLibrary.PressureGroup_MessageItem0.Message\t PSI",
+        };
+
+        private readonly string m_EnglishFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages", "English.txt");
         private readonly Thread m_Program;
         private readonly List<string> m_ShownScreens = new List<string>();
         private readonly Com2Pty m_Com2 = new Com2Pty();
 
         public RunningProgram()
         {
+            Directory.CreateDirectory(Path.GetDirectoryName(m_EnglishFile));
+            File.WriteAllLines(m_EnglishFile, EnglishTexts, Encoding.UTF8);
             Screen.ShownScreenChanged += (sender, e) => { lock (m_ShownScreens) m_ShownScreens.Add(((Screen)sender).Name); };
             m_Program = new Thread(() =>
             {
@@ -71,6 +83,7 @@ namespace Peldevio.Tests.Runtime
                 Invoke(Application.Exit);
             m_Program.Join(TimeSpan.FromSeconds(5));
             m_Com2.Dispose();
+            File.Delete(m_EnglishFile);
             typeof(ServiceContainerCF).GetField("m_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
     }

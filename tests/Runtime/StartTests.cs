@@ -1,4 +1,7 @@
+using System.Reflection;
 using Peldevio.ApplicationFramework.Common.Service;
+using Peldevio.ApplicationFramework.Controls.Controls;
+using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Xunit;
 using Screen = Peldevio.ApplicationFramework.Controls.Controls.Form;
@@ -20,10 +23,18 @@ namespace Peldevio.Tests.Runtime
         }
 
         [Fact]
-        public void MainShowsLogoScreenThenMainScreen()
+        public void MainShowsLogoScreenThenMainScreenInTheStartLanguage()
         {
             Assert.Null(m_Program.Failure);
             Assert.Equal(new[] { "Logo_Screen", "Main_Screen" }, m_Program.ShownScreens.GetRange(0, 2));
+
+            // English, the start language, shows the texts of Languages/English.txt (RunningProgram.EnglishTexts).
+            m_Program.Invoke(() =>
+            {
+                Main_Screen mainScreen = (Main_Screen)Globals.Main_Screen.AdaptedObject;
+                Assert.Equal("PUMP CONTROL", ObjectOf<TextBase>(mainScreen, "m_Text5").Text);
+                Assert.Equal(" PSI", ObjectOf<AnalogNumeric>(mainScreen, "m_AnalogNumeric5").Suffix);
+            });
         }
 
         [Fact]
@@ -58,6 +69,11 @@ namespace Peldevio.Tests.Runtime
                     Assert.True(second.Enabled);
                 }
             });
+        }
+
+        private static T ObjectOf<T>(object screen, string fieldName)
+        {
+            return (T)screen.GetType().GetField(fieldName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -31,17 +32,21 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         #region IValueConverterCF
 
         /// <summary>
-        /// Gives the brush of the interval the data item's value lies in, or the mapper's default brush.
+        /// Gives the brush of the interval the data item's value lies in, or the mapper's default brush;
+        /// to a colour property (a text's Foreground), the brush's colour.
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             object number = VariantValueConverterCF.ChangeType(value, typeof(double), culture);
-            BrushCF brush;
-            if (number == null)
+            BrushCF brush = m_BrushIntervalMapper.DefaultValue;
+            if (number != null)
             {
-                return m_BrushIntervalMapper.DefaultValue;
+                m_BrushIntervalMapper.GetValue((double)number, out brush);
             }
-            m_BrushIntervalMapper.GetValue((double)number, out brush);
+            if (targetType == typeof(Color) && brush != null)
+            {
+                return brush.StartColor;
+            }
             return brush;
         }
 

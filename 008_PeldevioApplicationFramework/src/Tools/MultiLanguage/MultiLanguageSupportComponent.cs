@@ -35,7 +35,7 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
         private readonly Collection<string> m_Languages = new Collection<string>();
         private Dictionary<string, string> m_Texts = new Dictionary<string, string>();
         private string m_LanguageFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages");
-        private int m_CurrentLanguageIndex;
+        private int m_CurrentLanguageIndex = -1;
         private GlobalDataItem m_LanguageIndexTag;
 
         #endregion
@@ -103,8 +103,8 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
         }
 
         /// <summary>
-        /// Gets or sets the index of the current language. Setting another index reads the texts of that
-        /// language and lets every screen and component of the application apply them.
+        /// Gets or sets the index of the current language (-1 until one is set). Setting another index reads
+        /// the texts of that language and lets every screen and component of the application apply them.
         /// </summary>
         public int CurrentLanguageIndex
         {
