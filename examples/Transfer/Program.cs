@@ -20,8 +20,8 @@ namespace Peldevio.Examples.Transfer
     /// Downloads a project folder to the target (a PC target runs the project's deployment commands before
     /// and after), uploads it back, backs up the target's database and verifies the project on the target;
     /// then discovers the target, checks the version comparer, starts and stops the communication server,
-    /// reboots the target, copies the project to the memory card where that feature is activated, and gives
-    /// the target new IP settings; printing each task's status. Settings in the .exe.config, each also as
+    /// reboots the target, copies the project to the memory card where that feature is activated and the
+    /// project is made for a CE target, and gives the target new IP settings; printing each task's status. Settings in the .exe.config, each also as
     /// Key=Value on the command line.
     /// </summary>
     internal static class Program
@@ -53,6 +53,7 @@ namespace Peldevio.Examples.Transfer
             ServiceContainerCF.Instance.AddService(typeof(IMessageBoxService), messageBoxService);
             ServiceContainerCF.Instance.AddService(typeof(IProjectManager), projectManager);
             ServiceContainerCF.Instance.AddService(typeof(IProjectCompareService), new ProjectCompareService(Path.Combine(projectFolder, "project.xml")));
+            ServiceContainerCF.Instance.AddService(typeof(IFeatureSecurityService), new FeatureSecurityService(Get("ActivatedFeatures")));
             ToolLoader.LoadRelevantTools();
 
             var transfer = new HostProjectTransfer(int.Parse(Get("UdpPort")), int.Parse(Get("TcpPort")));
@@ -68,6 +69,8 @@ namespace Peldevio.Examples.Transfer
                     { "OverwriteFilesOnTarget", "All" },
                     { "RelaxedDownloadCheck", Get("RelaxedDownloadCheck") }
                 };
+            // The version comparer the project's settings select, before the transfer window opens.
+            VersionComparerSelector.ReplaceAccordingToSettings(transfer.TransferSettings);
             // The project's deployment commands, as the transfer window hands them on.
             transfer.PreTransferCommands.AddRange(ReadCommands(Get("PreTransferCommands")));
             transfer.PostTransferCommands.AddRange(ReadCommands(Get("PostTransferCommands")));
@@ -100,7 +103,6 @@ namespace Peldevio.Examples.Transfer
             allDone &= Report("Discover", terminal == null ? null : string.Format("done: {0} {1} {2}, {3}", terminal.IpAddress, terminal.MacAddress,
                 terminal.TerminalType, terminal.IsTargetMatch ? "matches the project" : "does not match the project"));
 
-            VersionComparerSelector.ReplaceAccordingToSettings(transfer.TransferSettings);
             Report("Version check", "done: " + ServiceContainerCF.GetService<IVersionComparer>().GetType().Name);
 
             Console.WriteLine("Communication server");
@@ -110,8 +112,9 @@ namespace Peldevio.Examples.Transfer
             Console.WriteLine("Reboot {0}", targetAddress);
             allDone &= Report("Reboot", Done(targetJobs.Reboot(targetAddress, true, !isTargetWindowsCE)));
 
-            var features = ServiceContainerCF.GetServiceSafe<IFeatureSecurityService>();
-            if (features != null && features.IsActivated<CopyProjectToSDCardFeature>())
+            // Offered as the download view offers it: the feature activated and the project made for a CE target.
+            var isCopyActivated = ServiceContainerCF.GetService<IFeatureSecurityService>().IsActivated<CopyProjectToSDCardFeature>();
+            if (isCopyActivated && isTargetWindowsCE)
             {
                 Console.WriteLine("Copy to memory card");
                 ((IProjectTransfer)transfer).CopyToMemoryCard = true;
@@ -119,7 +122,7 @@ namespace Peldevio.Examples.Transfer
             }
             else
             {
-                Report("Copy to memory card", "not offered: the CopyProjectToSDCardFeature is not activated");
+                Report("Copy to memory card", isCopyActivated ? "not offered: the project's target is not Windows CE" : "not offered: the CopyProjectToSDCardFeature is not activated");
             }
 
             if (terminal != null)

@@ -2,27 +2,27 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using System.Windows.Threading;
 using CommunicationServer.Protocols.Interfaces;
 using CommunicationServer.Protocols.Interfaces.Events;
 using Peldevio.ApplicationFramework.Common.Service;
-using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
+using Peldevio.ApplicationFramework.Transfer.Transfer.ExtensionMethods;
 
 namespace Peldevio.Examples.Transfer
 {
     /// <summary>
     /// Runs the transfer jobs as the transfer window's views do: download the project, upload it from the
-    /// target (saved, named after the project inside and opened), back up the target's database, and verify
-    /// the project on the target. Each job waits until the transfer reports it finished.
+    /// target (saved and opened), back up the target's database, and verify the project on the target. Each
+    /// job waits until the transfer reports it finished.
     /// </summary>
     public class TransferJobs
     {
         private readonly IProjectTransfer m_Transfer;
         private readonly string m_OutputFolder;
+        private static readonly TimeSpan m_FrameEndTimeout = TimeSpan.FromSeconds(10);
         private readonly TimeSpan m_Timeout;
         private MessageEventArgs m_ReceivedFile;
 
@@ -50,7 +50,8 @@ namespace Peldevio.Examples.Transfer
         }
 
         /// <summary>
-        /// Uploads the compressed project from the target, names it after the project it holds and opens it.
+        /// Uploads the compressed project from the target and opens it. The archive keeps the name the target
+        /// sends: only the window's upload view (WPF) names it after the project it holds.
         /// </summary>
         /// <returns>The path of the uploaded archive, or <c>null</c> if the target sent none.</returns>
         public string Upload()
@@ -60,7 +61,6 @@ namespace Peldevio.Examples.Transfer
             if (file == null)
                 return null;
 
-            file = RenameCompressedFileAccordingToContainedProject(file);
             return ServiceContainerCF.GetService<IProjectManager>().OpenProject(file) ? file : null;
         }
 
@@ -90,22 +90,36 @@ namespace Peldevio.Examples.Transfer
 
         /// <summary>
         /// Starts a job and runs this thread's dispatcher, as the IDE's window thread does, until the transfer
-        /// reports it finished: the transfer runs its deployment commands through that dispatcher.
+        /// reports it finished: the transfer runs its deployment commands through that dispatcher. A guard thread,
+        /// outside the dispatcher, ends the dispatcher's frame when the transfer finishes or the time is up; if the
+        /// dispatcher does not leave the frame then (it hangs inside the transfer), the guard says so and ends the example.
         /// </summary>
+        /// <returns>Whether the transfer finished successfully; <c>false</c> if it did not finish in time (it is cancelled).</returns>
         private bool Run(Action begin)
         {
             var dispatcher = Dispatcher.CurrentDispatcher;
             var frame = new DispatcherFrame();
-            Action endFrame = () => dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => frame.Continue = false));
-            var finished = false;
+            var finished = new ManualResetEvent(false);
+            var frameEnded = new ManualResetEvent(false);
             var success = false;
             EventHandler<TransferFinishedEvent> onFinished = (sender, e) =>
                 {
                     success = e.TransferSuccessful;
-                    finished = true;
-                    endFrame();
+                    finished.Set();
                 };
             EventHandler<MessageEventArgs> onFileReceived = (sender, e) => m_ReceivedFile = e;
+            var guard = new Thread(() =>
+                {
+                    var inTime = finished.WaitOne(m_Timeout);
+                    dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => frame.Continue = false));
+                    if (!frameEnded.WaitOne(m_FrameEndTimeout))
+                    {
+                        Console.WriteLine("The transfer {0}, but this thread's dispatcher hangs in it (Mono's Dispatcher.Invoke, called on the " +
+                                          "dispatcher's own thread, never returns): the example ends here.",
+                                          inTime ? (success ? "finished" : "failed") : "did not finish in " + m_Timeout);
+                        Environment.Exit(1);
+                    }
+                }) { IsBackground = true, Name = "TransferJobGuard" };
 
             m_ReceivedFile = null;
             m_Transfer.TransferFinished += onFinished;
@@ -113,12 +127,14 @@ namespace Peldevio.Examples.Transfer
             try
             {
                 begin();
-                using (new Timer(state => endFrame(), null, m_Timeout, Timeout.InfiniteTimeSpan))
-                    Dispatcher.PushFrame(frame);
-                if (!finished)
+                guard.Start();
+                Dispatcher.PushFrame(frame);
+                frameEnded.Set();
+                if (!finished.WaitOne(0))
                 {
                     m_Transfer.Cancel("Timed out");
-                    throw new TimeoutException("The transfer did not finish in " + m_Timeout);
+                    Console.WriteLine("  The transfer did not finish in {0}: cancelled.", m_Timeout);
+                    return false;
                 }
                 return success;
             }
@@ -136,27 +152,8 @@ namespace Peldevio.Examples.Transfer
                 return null;
 
             var path = Path.Combine(m_OutputFolder, Path.GetFileName(file.Name));
-            using (var stream = new FileStream(path, FileMode.Create, FileAccess.Write))
-                file.FileInMemory.WriteTo(stream);
+            file.SaveToDisk(path);
             return path;
-        }
-
-        private static string RenameCompressedFileAccordingToContainedProject(string filePath)
-        {
-            using (var archive = new PeldevioZipFileFactory().GetZipFile(filePath))
-            {
-                var projectFileExtension = ServiceContainerCF.GetService<IBrandService>().ProjectFileExtension;
-                var projectFile = archive.GetFilePaths().FirstOrDefault(x => string.Equals(Path.GetExtension(x), projectFileExtension, StringComparison.CurrentCultureIgnoreCase));
-                if (string.IsNullOrEmpty(projectFile))
-                    return filePath;
-
-                var projectFilePath = Path.ChangeExtension(Path.Combine(Path.GetDirectoryName(filePath), Path.GetFileName(projectFile)), Path.GetExtension(filePath));
-                if (File.Exists(projectFilePath))
-                    File.Delete(projectFilePath);
-                archive.Dispose();
-                File.Move(filePath, projectFilePath);
-                return projectFilePath;
-            }
         }
 
         private void OnTransferPropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -73,17 +73,19 @@ namespace Peldevio.Tests.Transfer
         }
 
         [Fact]
-        public void ADeploymentCommandReachesTheTargetWithItsMacroExpanded()
+        public void DeploymentCommandsReachTheTargetMacroExpandedOrAsExecuteRequests()
         {
             var project = m_Fixture.CreateProject("deploy");
             var pcPanel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "pcpanel"), "IsPC=True");
-            var command = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), "$logall$", "");
+            var macro = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), "$logall$", "");
+            var program = new TransferDeploymentCommand(new TransferCommandType(TransferCommandTypeEnum.CommandExe), "notepad.exe /noshell", "");
 
-            var jobs = m_Fixture.CreateJobs(project, new Dictionary<string, string> { { "IsTargetWindowsCE", "False" } }, pcPanel, new List<TransferDeploymentCommand> { command });
+            var jobs = m_Fixture.CreateJobs(project, new Dictionary<string, string> { { "IsTargetWindowsCE", "False" } }, pcPanel, new List<TransferDeploymentCommand> { macro, program });
 
             Assert.True(jobs.Download());
             Assert.Contains("request=setreg;registrykey=HKEY_LOCAL_MACHINE", pcPanel.RequestLog);
             Assert.Contains(";valuename=LogAll;valuetype=String;value=True", pcPanel.RequestLog);
+            Assert.Contains("request=execute;process=notepad.exe;arguments=;shellExecute=False;", pcPanel.RequestLog);
         }
 
         [Fact]

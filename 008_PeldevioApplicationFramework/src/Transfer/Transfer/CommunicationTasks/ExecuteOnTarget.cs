@@ -302,7 +302,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         /// </summary>
         private void ExecuteCommand()
         {
-            string requestString = string.Format("request=execute;process={0};arguments={1};shellExecute{2};workingDirectory={3};waitForExit={4};expectedOutput={5}",
+            string requestString = string.Format("request=execute;process={0};arguments={1};shellExecute={2};workingDirectory={3};waitForExit={4};expectedOutput={5}",
                                     m_ProcessPath, m_Arguments, m_ShellExecute, m_WorkingDirectory, m_WaitForExit, m_ExpectedOutput);
             if (m_ProcessPath.StartsWith("$") && m_ProcessPath.EndsWith("$"))
             {
