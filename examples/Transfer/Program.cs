@@ -53,7 +53,6 @@ namespace Peldevio.Examples.Transfer
             ServiceContainerCF.Instance.AddService(typeof(IMessageBoxService), messageBoxService);
             ServiceContainerCF.Instance.AddService(typeof(IProjectManager), projectManager);
             ServiceContainerCF.Instance.AddService(typeof(IProjectCompareService), new ProjectCompareService(Path.Combine(projectFolder, "project.xml")));
-            ServiceContainerCF.Instance.AddService(typeof(IFeatureSecurityService), new FeatureSecurityService(Get("ActivatedFeatures")));
             ToolLoader.LoadRelevantTools();
 
             var transfer = new HostProjectTransfer(int.Parse(Get("UdpPort")), int.Parse(Get("TcpPort")));
@@ -113,7 +112,8 @@ namespace Peldevio.Examples.Transfer
             allDone &= Report("Reboot", Done(targetJobs.Reboot(targetAddress, true, !isTargetWindowsCE)));
 
             // Offered as the download view offers it: the feature activated and the project made for a CE target.
-            var isCopyActivated = ServiceContainerCF.GetService<IFeatureSecurityService>().IsActivated<CopyProjectToSDCardFeature>();
+            var features = ServiceContainerCF.GetServiceSafe<IFeatureSecurityService>();
+            var isCopyActivated = features != null && features.IsActivated<CopyProjectToSDCardFeature>();
             if (isCopyActivated && isTargetWindowsCE)
             {
                 Console.WriteLine("Copy to memory card");
@@ -122,7 +122,7 @@ namespace Peldevio.Examples.Transfer
             }
             else
             {
-                Report("Copy to memory card", isCopyActivated ? "not offered: the project's target is not Windows CE" : "not offered: the CopyProjectToSDCardFeature is not activated");
+                Report("Copy to memory card", !isTargetWindowsCE ? "not offered: the project's target is not Windows CE" : "not offered: the CopyProjectToSDCardFeature is not activated");
             }
 
             if (terminal != null)
