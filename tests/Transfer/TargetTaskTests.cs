@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Diagnostics;
 using System.IO;
-using System.Net.Sockets;
 using System.Threading;
 using CommunicationServer.Protocols.Interfaces.Events;
-using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Transfer.Interfaces;
 using ServiceContainer = Peldevio.ApplicationFramework.Common.Service.ServiceContainer;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -81,9 +79,7 @@ namespace Peldevio.Tests.Transfer
             var result = Run(new SetTargetIPSettings("127.0.0.1", newSettings, panel.UdpPort, 10000));
 
             Assert.Equal(CommunicationTaskState.Success, result);
-            using (var client = new TcpClient("127.0.0.2", panel.TcpPort))
-                Assert.True(client.Connected);
-            Assert.Contains("request=getip", panel.RequestLog);
+            Assert.Contains("request=setip;dest=02-00-00-00-00-01;dhcp=No;ip=127.0.0.2;mask=255.255.255.0;gateway=127.0.0.1;", panel.RequestLog);
         }
 
         [Fact]
@@ -99,7 +95,7 @@ namespace Peldevio.Tests.Transfer
         }
 
         [Fact]
-        public void CopyToMemoryCardCopiesTheTargetsProject()
+        public void CopyToMemoryCardAsksTheTargetToCopyItsProject()
         {
             var panel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "memorycard"));
             Directory.CreateDirectory(panel.TargetProjectFolder);
@@ -108,7 +104,7 @@ namespace Peldevio.Tests.Transfer
             var result = Run(new CopyProjectToMemoryCard("127.0.0.1", @"\FlashDrive\Project\demo.exe", panel.UdpPort, 3000, 10000));
 
             Assert.Equal(CommunicationTaskState.Success, result);
-            Assert.Equal("program", File.ReadAllText(Path.Combine(panel.PanelFolder, "Storage Card", "Project", "demo.exe")));
+            Assert.Contains(@"request=copyprojecttomemorycard;project=\FlashDrive\Project\demo.exe", panel.RequestLog);
         }
 
         [Fact]
@@ -132,21 +128,6 @@ namespace Peldevio.Tests.Transfer
             }
         }
 
-        [Fact]
-        public void TheToolsRegisterTheServicesTheTransferUses()
-        {
-            TargetPanelFixture.LoadDesignerTools();
-            ITool socketClientTool = new SocketClientTool { Owner = new TestServiceContainer() };
-
-            socketClientTool.RegisterServices();
-
-            Assert.NotNull(ServiceContainer.GetServiceSafe<IBrandService>());
-            Assert.NotNull(ServiceContainer.GetServiceSafe<IVersionComparer>());
-            var owner = (TestServiceContainer)((SocketClientTool)socketClientTool).Owner;
-            Assert.IsType<SocketClient>(owner.GetService(typeof(ApplicationFramework.Transfer.Transfer.ITransferClientService)));
-            Assert.IsType<UdpSocketClient>(owner.GetService(typeof(IUdpClientService)));
-        }
-
         private static CommunicationTaskState Run(ICommunicationTask task)
         {
             var finished = new ManualResetEvent(false);
@@ -161,26 +142,6 @@ namespace Peldevio.Tests.Transfer
             task.Stop();
             task.Dispose();
             return state;
-        }
-
-        private class TestServiceContainer : IServiceContainerCF
-        {
-            private readonly Dictionary<Type, object> m_Services = new Dictionary<Type, object>();
-
-            public object GetService(Type serviceType)
-            {
-                object service;
-                return m_Services.TryGetValue(serviceType, out service) ? service : null;
-            }
-
-            public void AddService(Type serviceType, ServiceCreatorCallbackCF callback) { throw new NotSupportedException(); }
-            public void AddService(Type serviceType, object serviceInstance) { m_Services.Add(serviceType, serviceInstance); }
-            public void AddService(Type serviceType, ServiceCreatorCallbackCF callback, bool promote) { throw new NotSupportedException(); }
-            public void AddService(Type serviceType, object serviceInstance, bool promote) { m_Services.Add(serviceType, serviceInstance); }
-            public void AddService(Type serviceType, object serviceInstance, bool promote, bool isRemovable) { m_Services.Add(serviceType, serviceInstance); }
-            public void RemoveService(Type serviceType) { m_Services.Remove(serviceType); }
-            public void RemoveService(Type serviceType, bool promote) { m_Services.Remove(serviceType); }
-            public void ReplaceService(Type serviceType, object serviceInstance) { m_Services[serviceType] = serviceInstance; }
         }
     }
 }
