@@ -1,7 +1,9 @@
 // Stands in for System.Data.SqlServerCe.SqlCeCommand (SQL Server Compact): a statement run on an
-// SqlCeConnection; the SQL text and its parameters are handed unchanged to an SQLite command.
+// SqlCeConnection; the SQL text and its parameters are handed to an SQLite command, the SQL Server
+// Compact forms that SQLite lacks (IDENTITY, TOP, INFORMATION_SCHEMA.COLUMNS) rewritten in its dialect.
 using System.ComponentModel;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
@@ -12,6 +14,18 @@ namespace System.Data.SqlServerCe
     /// </summary>
     public sealed class SqlCeCommand : DbCommand
     {
+        /// <summary>
+        /// The SQL Server Compact forms the callers send, each with its SQLite counterpart:
+        /// an identity primary key, <c>SELECT TOP (n) …</c> up to the end of the statement or of
+        /// its subquery, and the column names of a table.
+        /// </summary>
+        private static readonly Tuple<Regex, string>[] m_SqliteForms =
+        {
+            Tuple.Create(new Regex(@"\w+\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+PRIMARY\s+KEY", RegexOptions.IgnoreCase), "INTEGER PRIMARY KEY AUTOINCREMENT"),
+            Tuple.Create(new Regex(@"SELECT\s+TOP\s*\(\s*([^)]+?)\s*\)\s*([^()]*?)\s*(?=\)|$)", RegexOptions.IgnoreCase), "SELECT $2 LIMIT $1"),
+            Tuple.Create(new Regex(@"INFORMATION_SCHEMA\.COLUMNS\s+WHERE\s+TABLE_NAME\s*=\s*(@\w+)", RegexOptions.IgnoreCase), "(SELECT name AS COLUMN_NAME FROM pragma_table_info($1))"),
+        };
+
         private readonly SqliteCommand m_Command = new SqliteCommand();
         private readonly SqlCeParameterCollection m_Parameters = new SqlCeParameterCollection();
         private SqlCeConnection m_Connection;
@@ -120,10 +134,17 @@ namespace System.Data.SqlServerCe
         {
             m_Command.Connection = m_Connection?.Connection;
             m_Command.Transaction = (SqliteTransaction)m_Transaction;
-            m_Command.CommandText = m_CommandType == CommandType.TableDirect ? "SELECT * FROM [" + CommandText + "]" : CommandText;
+            m_Command.CommandText = m_CommandType == CommandType.TableDirect ? "SELECT * FROM [" + CommandText + "]" : ToSqlite(CommandText);
             m_Command.Parameters.Clear();
             foreach (SqlCeParameter parameter in m_Parameters)
                 m_Command.Parameters.AddWithValue(parameter.ParameterName, parameter.Value ?? DBNull.Value);
+        }
+
+        private static string ToSqlite(string sql)
+        {
+            foreach (Tuple<Regex, string> form in m_SqliteForms)
+                sql = form.Item1.Replace(sql, form.Item2);
+            return sql;
         }
 
         public override void Cancel()

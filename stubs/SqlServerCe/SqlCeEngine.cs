@@ -1,12 +1,12 @@
 // Stands in for System.Data.SqlServerCe.SqlCeEngine (SQL Server Compact): creates the database
-// file that a connection string names, as an empty SQLite database.
+// file that a connection string names, as an empty SQLite database, and shrinks it (SQLite's VACUUM).
 using System.IO;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
 {
     /// <summary>
-    /// Creates the database file of a connection string.
+    /// Creates and shrinks the database file of a connection string.
     /// </summary>
     public sealed class SqlCeEngine : IDisposable
     {
@@ -26,6 +26,19 @@ namespace System.Data.SqlServerCe
             if (File.Exists(dataSource))
                 throw new SqlCeException("The database file already exists. [ Data Source = " + dataSource + " ]", null);
             SqliteConnection.CreateFile(dataSource);
+        }
+
+        /// <summary>
+        /// Drops the unused space of the database file.
+        /// </summary>
+        public void Shrink()
+        {
+            using (SqlCeConnection connection = new SqlCeConnection(m_ConnectionString))
+            using (SqliteCommand command = new SqliteCommand("VACUUM", connection.Connection))
+            {
+                connection.Open();
+                SqlCeException.Run(() => command.ExecuteNonQuery());
+            }
         }
 
         public void Dispose()

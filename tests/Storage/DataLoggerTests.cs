@@ -64,7 +64,7 @@ namespace Peldevio.Tests.Storage
             string file = Path.Combine(m_Fixture.Folder, "missing", "folder", "Database.sdf");
 
             DatabaseManager databaseManager = new DatabaseManager(file);
-            databaseManager.EnsureTableExists("DataLogger1", new[] { "MotorRPM" });
+            databaseManager.EnsureTableExists("DataLogger1", new Dictionary<string, Type> { { "MotorRPM", typeof(double) } });
             databaseManager.Insert("DataLogger1", DateTime.Now, new Dictionary<string, object> { { "MotorRPM", 900.0 } });
 
             Assert.True(File.Exists(file));

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.Database;
@@ -309,7 +310,7 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
             lock (m_Lock)
             {
                 DatabaseManager databaseManager = GetDatabaseManager();
-                databaseManager.EnsureTableExists(AuditDatabaseItem.AuditTableName, m_ColumnNames);
+                databaseManager.EnsureTableExists(AuditDatabaseItem.AuditTableName, m_ColumnNames.ToDictionary(name => name, name => typeof(string)));
                 if (new FileInfo(DatabaseFilePathName).Length >= m_AuditTrail.MaxSize * 1024L * 1024L)
                 {
                     if (!m_AuditTrail.CyclicLogging)

@@ -146,15 +146,16 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
                 return;
 
             m_Tags.Clear();
-            List<string> columnNames = new List<string>();
+            Dictionary<string, Type> columns = new Dictionary<string, Type>();
             foreach (LogItem logItem in m_LogItems)
             {
-                m_Tags.Add(logItem, ApplicationTags.Find(logItem.Name));
-                columnNames.Add(logItem.DatabaseFieldName);
+                GlobalDataItem tag = ApplicationTags.Find(logItem.Name);
+                m_Tags.Add(logItem, tag);
+                columns[logItem.DatabaseFieldName] = tag.Value.Value.GetType();
             }
 
             m_DatabaseManager = ((DatabaseService)ServiceContainerCF.GetService<IDatabaseService>()).ProjectDatabase;
-            m_DatabaseManager.EnsureTableExists(DatabaseTableName, columnNames);
+            m_DatabaseManager.EnsureTableExists(DatabaseTableName, columns);
             m_LastValues = null;
             m_Timer = new Timer(OnLogTimer, null, m_LogInterval, m_LogInterval);
         }
