@@ -26,7 +26,7 @@ namespace Peldevio.Examples.Transfer
     /// </summary>
     internal static class Program
     {
-        private static Dictionary<string, string> s_Arguments = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private static Dictionary<string, string> m_Arguments = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         private static int Main(string[] args)
         {
@@ -34,7 +34,7 @@ namespace Peldevio.Examples.Transfer
             {
                 var separator = arg.IndexOf('=');
                 if (separator > 0)
-                    s_Arguments[arg.Substring(0, separator)] = arg.Substring(separator + 1);
+                    m_Arguments[arg.Substring(0, separator)] = arg.Substring(separator + 1);
             }
 
             var projectFolder = Path.GetFullPath(Get("ProjectFolder")).TrimEnd(Path.DirectorySeparatorChar);
@@ -166,7 +166,7 @@ namespace Peldevio.Examples.Transfer
         private static string Get(string key)
         {
             string value;
-            return s_Arguments.TryGetValue(key, out value) ? value : ConfigurationManager.AppSettings[key];
+            return m_Arguments.TryGetValue(key, out value) ? value : ConfigurationManager.AppSettings[key];
         }
     }
 }

@@ -19,8 +19,8 @@ namespace Peldevio.Tests.Transfer
     /// </summary>
     public class TargetPanelFixture
     {
-        private static readonly object s_ToolsLock = new object();
-        private static bool s_ToolsLoaded;
+        private static readonly object m_ToolsLock = new object();
+        private static bool m_ToolsLoaded;
 
         public TargetPanelFixture()
         {
@@ -39,11 +39,11 @@ namespace Peldevio.Tests.Transfer
         /// </summary>
         public static void LoadDesignerTools()
         {
-            lock (s_ToolsLock)
+            lock (m_ToolsLock)
             {
-                if (!s_ToolsLoaded)
+                if (!m_ToolsLoaded)
                     ToolLoader.LoadRelevantTools();
-                s_ToolsLoaded = true;
+                m_ToolsLoaded = true;
             }
         }
 

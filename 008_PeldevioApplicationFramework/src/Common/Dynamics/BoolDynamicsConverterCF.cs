@@ -12,8 +12,8 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     {
         #region Fields
 
-        private static readonly BoolDynamicsConverterCF s_TrueValueOne = new BoolDynamicsConverterCF(string.Empty, 1);
-        private static readonly BoolDynamicsConverterCF s_TrueValueZero = new BoolDynamicsConverterCF(string.Empty, 0);
+        private static readonly BoolDynamicsConverterCF m_TrueValueOne = new BoolDynamicsConverterCF(string.Empty, 1);
+        private static readonly BoolDynamicsConverterCF m_TrueValueZero = new BoolDynamicsConverterCF(string.Empty, 0);
 
         private readonly string m_TrueText;
         private readonly int m_TrueValue;
@@ -42,7 +42,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         /// </summary>
         public static BoolDynamicsConverterCF TrueValueOne
         {
-            get { return s_TrueValueOne; }
+            get { return m_TrueValueOne; }
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         /// </summary>
         public static BoolDynamicsConverterCF TrueValueZero
         {
-            get { return s_TrueValueZero; }
+            get { return m_TrueValueZero; }
         }
 
         #endregion

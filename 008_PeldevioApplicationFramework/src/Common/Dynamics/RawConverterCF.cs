@@ -9,14 +9,14 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     /// </summary>
     public class RawConverterCF : IValueConverterCF
     {
-        private static readonly RawConverterCF s_Default = new RawConverterCF();
+        private static readonly RawConverterCF m_Default = new RawConverterCF();
 
         /// <summary>
         /// Gets the converter that bindings share.
         /// </summary>
         public static RawConverterCF Default
         {
-            get { return s_Default; }
+            get { return m_Default; }
         }
 
         /// <summary>

@@ -9,14 +9,14 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     /// </summary>
     public class VariantValueConverterCF : IValueConverterCF
     {
-        private static readonly VariantValueConverterCF s_Default = new VariantValueConverterCF();
+        private static readonly VariantValueConverterCF m_Default = new VariantValueConverterCF();
 
         /// <summary>
         /// Gets the converter that bindings share.
         /// </summary>
         public static VariantValueConverterCF Default
         {
-            get { return s_Default; }
+            get { return m_Default; }
         }
 
         /// <summary>
