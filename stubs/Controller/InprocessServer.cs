@@ -127,9 +127,6 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
             object raw;
             switch (item.DataType)
             {
-                case BEDATATYPE.DT_BOOLEAN:
-                    raw = m_Controller.GetRegister(item.Address) != 0;
-                    break;
                 case BEDATATYPE.DT_INTEGER4:
                     raw = Scale(item, m_Controller.GetDoubleRegister(item.Address));
                     break;
@@ -156,9 +153,6 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
 
             switch (item.DataType)
             {
-                case BEDATATYPE.DT_BOOLEAN:
-                    m_Controller.SetRegister(item.Address, (ushort)(Convert.ToBoolean(newVal, CultureInfo.InvariantCulture) ? 1 : 0));
-                    break;
                 case BEDATATYPE.DT_INTEGER4:
                     m_Controller.SetDoubleRegister(item.Address, (int)Math.Round(Unscale(item, newVal)));
                     break;

@@ -2,7 +2,8 @@
 // hardware API): a device that this machine does not have. Every call does what a panel with nothing
 // attached would: no windows, libraries, keyboards or servers to find, and nothing to register. The
 // mutex is a lock file in the temporary folder (one running instance per name), and the panel clock is
-// this machine's clock plus the offset that SetSystemTime/SetLocalTime set.
+// this machine's clock plus the offset that SetSystemTime/SetLocalTime set. Its memory is this machine's
+// (/proc/meminfo), its storage the disk of the folder asked about (the program's folder for the store).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -330,16 +331,41 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
 
         public void GlobalMemoryStatusEx(ref MEMORYSTATUSEX lpBuffer)
         {
+            Dictionary<string, ulong> memInfo = new Dictionary<string, ulong>();
+            foreach (string line in File.ReadAllLines("/proc/meminfo"))
+            {
+                string[] fields = line.Split(new[] { ':', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                memInfo[fields[0]] = ulong.Parse(fields[1]) * 1024;
+            }
+            lpBuffer.ullTotalPhys = memInfo["MemTotal"];
+            lpBuffer.ullAvailPhys = memInfo["MemAvailable"];
+            lpBuffer.ullTotalPageFile = lpBuffer.ullTotalPhys + memInfo["SwapTotal"];
+            lpBuffer.ullAvailPageFile = lpBuffer.ullAvailPhys + memInfo["SwapFree"];
+            lpBuffer.dwMemoryLoad = (uint)Math.Round(100.0 * (lpBuffer.ullTotalPhys - lpBuffer.ullAvailPhys) / lpBuffer.ullTotalPhys);
         }
 
         public bool GetStoreInformation(ref STORE_INFORMATION lpsi)
         {
-            return default(bool);
+            FREEDISKSPACE space = new FREEDISKSPACE();
+            if (!GetDiskFreeSpaceEx(AppDomain.CurrentDomain.BaseDirectory, ref space) || space.TotalNumberOfBytes > uint.MaxValue)
+                return false;
+
+            lpsi.dwStoreSize = (uint)space.TotalNumberOfBytes;
+            lpsi.dwFreeSize = (uint)space.FreeBytesAvailableToCaller;
+            return true;
         }
 
         public bool GetDiskFreeSpaceEx(string lpDirectoryName, ref FREEDISKSPACE freeDiskSpace)
         {
-            return default(bool);
+            DriveInfo drive = new DriveInfo(Path.GetFullPath(lpDirectoryName));
+            if (!drive.IsReady)
+                return false;
+
+            // The disk's size for the caller: what is in use and what is free to it, without the blocks kept for the system (as df counts).
+            freeDiskSpace.TotalNumberOfBytes = (ulong)(drive.TotalSize - drive.TotalFreeSpace + drive.AvailableFreeSpace);
+            freeDiskSpace.TotalNumberOfFreeBytes = (ulong)drive.TotalFreeSpace;
+            freeDiskSpace.FreeBytesAvailableToCaller = (ulong)drive.AvailableFreeSpace;
+            return true;
         }
 
         public uint GetRawInputDeviceList(IntPtr pRawInputDeviceList, ref uint puiNumDevices, uint cbSize)

@@ -65,17 +65,19 @@ namespace Peldevio.Tests.OpcClient
         }
 
         [Fact]
-        public void RpmUpChangesTheRpmRequestRegister()
+        public void RpmUpMovesTheRpmRequestRegisterByTheStepAndTheThrottleFollows()
         {
             Send("set 41001 1");
             Send("set 40052 0");
-            Send("set 40160 1");
-            Send("set 41002 0");
-            WaitFor(() => m_Tags.VfdEnable.Value.Bool && m_Tags.Throt_MaxRpm.Value.Double == 1 && m_Tags.RpmRequest.Value.Double == 0);
+            Send("set 40160 1800");
+            Send("set 41002 600");
+            WaitFor(() => m_Tags.VfdEnable.Value.Bool && m_Tags.Throt_MaxRpm.Value.Double == 1800 && m_Tags.RpmRequest.Value.Double == 600);
 
             Globals.ControlModule.RpmUp();
 
-            Assert.Equal("1", Send("get 41002"));
+            int request = 600 + m_Tags.Eng_SmallThrottleStep.Value.Int;
+            Assert.Equal(request.ToString(), Send("get 41002"));
+            Assert.Equal(100.0 * request / 1800, m_Tags.PercentThrottle.Value.Double, 3);
         }
 
         [Fact]

@@ -150,6 +150,19 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             base.OnSelectedIndexChanged(e);
         }
 
+        /// <summary>
+        /// Writes the value of the item the operator chose to the combo box's bindings.
+        /// </summary>
+        protected override void OnSelectionChangeCommitted(System.EventArgs e)
+        {
+            foreach (System.Windows.Forms.Binding binding in DataBindings)
+            {
+                if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != System.Windows.Forms.DataSourceUpdateMode.Never)
+                    binding.WriteValue();
+            }
+            base.OnSelectionChangeCommitted(e);
+        }
+
         private void FillItems()
         {
             Items.Clear();

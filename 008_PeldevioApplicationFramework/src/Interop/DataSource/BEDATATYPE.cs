@@ -15,7 +15,8 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
         /// </summary>
         DT_INTEGER4 = 7,
         /// <summary>
-        /// BE_OPERAND_IEC_BOOL.
+        /// BE_OPERAND_IEC_BOOL. A Modbus holding register of this type is read and written whole, as a
+        /// 16-bit integer: the tags connected to it hold numbers as well as flags.
         /// </summary>
         DT_BOOLEAN = 9,
         /// <summary>

@@ -397,8 +397,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             }
             switch (m_DataType)
             {
-                case BEDATATYPE.DT_BOOLEAN:
-                    return Convert.ToBoolean(value, CultureInfo.InvariantCulture);
                 case BEDATATYPE.DT_STRING:
                     return Convert.ToString(value, CultureInfo.InvariantCulture);
                 case BEDATATYPE.DT_INTEGER4:

@@ -160,10 +160,11 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                     }
                     break;
                 case "Used Storage Percent":
-                    DriveInfo drive = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(GlobalsBase.ExecutablePath ?? AppDomain.CurrentDomain.BaseDirectory)));
-                    if (drive.IsReady && drive.TotalSize > 0)
+                    platformFactory = ServiceContainerCF.GetServiceSafe<IPlatformFactoryService>();
+                    FREEDISKSPACE space = new FREEDISKSPACE();
+                    if (platformFactory != null && platformFactory.Create<INativeAPI>().GetDiskFreeSpaceEx(Path.GetDirectoryName(Path.GetFullPath(GlobalsBase.ExecutablePath ?? AppDomain.CurrentDomain.BaseDirectory)), ref space) && space.TotalNumberOfBytes > 0)
                     {
-                        UpdateSystemValue(Math.Round(100.0 * (drive.TotalSize - drive.TotalFreeSpace) / drive.TotalSize));
+                        UpdateSystemValue(Math.Round(100.0 * (space.TotalNumberOfBytes - space.FreeBytesAvailableToCaller) / space.TotalNumberOfBytes));
                     }
                     break;
             }
