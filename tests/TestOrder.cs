@@ -27,7 +27,9 @@ namespace Peldevio.Tests
         private static bool IsStart(ITestCollection collection)
         {
             if (collection.CollectionDefinition != null)
+            {
                 return collection.CollectionDefinition.Name.StartsWith(StartNamespace + ".");
+            }
             return collection.DisplayName.Contains(StartNamespace + ".");
         }
     }

@@ -113,7 +113,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
                 decimal exactNumber;
                 if (!TryConvertToDecimal(value, out exactNumber))
+                {
                     return false;
+                }
                 return exactNumber >= Convert.ToDecimal(minValue) && exactNumber <= Convert.ToDecimal(MaxValue(type));
             }
             catch (FormatException) when (catchException)
@@ -137,14 +139,18 @@ namespace Peldevio.ApplicationFramework.Interfaces
         private static bool TryConvertToDecimal(object value, out decimal number)
         {
             if (value is string text && decimal.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number))
+            {
                 return true;
+            }
 
             if (value is string || value is float || value is double)
             {
                 var floatingNumber = Convert.ToDouble(value);
                 number = 0;
                 if (double.IsNaN(floatingNumber) || Math.Abs(floatingNumber) >= 7.9e28)
+                {
                     return false;
+                }
                 number = Convert.ToDecimal(floatingNumber);
                 return true;
             }

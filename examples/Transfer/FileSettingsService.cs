@@ -22,7 +22,9 @@ namespace Peldevio.Examples.Transfer
         {
             var path = GetPath(typeof(T).Name);
             if (!File.Exists(path))
+            {
                 return new T();
+            }
 
             var content = File.ReadAllText(path);
             using (var reader = new StringReader(content))

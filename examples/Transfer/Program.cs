@@ -34,7 +34,9 @@ namespace Peldevio.Examples.Transfer
             {
                 var separator = arg.IndexOf('=');
                 if (separator > 0)
+                {
                     m_Arguments[arg.Substring(0, separator)] = arg.Substring(separator + 1);
+                }
             }
 
             var projectFolder = Path.GetFullPath(Get("ProjectFolder")).TrimEnd(Path.DirectorySeparatorChar);

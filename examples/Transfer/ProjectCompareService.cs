@@ -20,7 +20,9 @@ namespace Peldevio.Examples.Transfer
         public bool CompareProjectVersionFile(string filePath)
         {
             if (!File.Exists(m_ProjectVersionFile) || !File.Exists(filePath))
+            {
                 return false;
+            }
 
             return XNode.DeepEquals(XDocument.Load(m_ProjectVersionFile), XDocument.Load(filePath));
         }

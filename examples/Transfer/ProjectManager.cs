@@ -49,7 +49,9 @@ namespace Peldevio.Examples.Transfer
                 foreach (var file in Directory.GetFiles(m_ProjectFolder, "*", SearchOption.AllDirectories))
                 {
                     if (string.Equals(Path.GetFullPath(file), Path.GetFullPath(filePath), StringComparison.OrdinalIgnoreCase))
+                    {
                         continue;
+                    }
                     archive.CreateEntryFromFile(file, file.Substring(m_ProjectFolder.Length).TrimStart(Path.DirectorySeparatorChar).Replace(Path.DirectorySeparatorChar, '/'));
                 }
             }
@@ -64,11 +66,15 @@ namespace Peldevio.Examples.Transfer
         {
             var folder = Path.Combine(Path.GetDirectoryName(filename), Path.GetFileNameWithoutExtension(filename));
             if (Directory.Exists(folder))
+            {
                 Directory.Delete(folder, true);
+            }
             ZipFile.ExtractToDirectory(filename, folder);
             OpenedProjectFolder = folder;
             if (PropertyChanged != null)
+            {
                 PropertyChanged(this, new PropertyChangedEventArgs("IsProjectOpen"));
+            }
             return true;
         }
 

@@ -46,7 +46,9 @@ namespace Peldevio.Examples.Transfer
                 {
                     terminal = parser.Parse((ObjectEventArgs)e) ?? terminal;
                     if (terminal != null)
+                    {
                         replied.Set();
+                    }
                 };
             client.Open();
             client.SendCommand("request=getip", address);

@@ -59,7 +59,9 @@ namespace Peldevio.Examples.Transfer
             Run(() => m_Transfer.BeginTransferFileFromPanel("project.zip", false));
             var file = SaveReceivedFile();
             if (file == null)
+            {
                 return null;
+            }
 
             return ServiceContainerCF.GetService<IProjectManager>().OpenProject(file) ? file : null;
         }
@@ -83,7 +85,9 @@ namespace Peldevio.Examples.Transfer
             Run(() => m_Transfer.BeginTransferFileFromPanel("Project.xml", false));
             var file = SaveReceivedFile();
             if (file == null)
+            {
                 return null;
+            }
 
             return ServiceContainerCF.GetService<IProjectCompareService>().CompareProjectVersionFile(file);
         }
@@ -149,7 +153,9 @@ namespace Peldevio.Examples.Transfer
         {
             var file = m_ReceivedFile == null ? null : m_ReceivedFile.transferObject as ITransferMemoryStreamFile;
             if (file == null)
+            {
                 return null;
+            }
 
             var path = Path.Combine(m_OutputFolder, Path.GetFileName(file.Name));
             file.SaveToDisk(path);
@@ -159,7 +165,9 @@ namespace Peldevio.Examples.Transfer
         private void OnTransferPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName == "Status" && StatusChanged != null && !string.IsNullOrEmpty(m_Transfer.Status))
+            {
                 StatusChanged(this, m_Transfer.Status);
+            }
         }
     }
 }

@@ -91,7 +91,9 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
                 while ((line = reader.ReadLine()) != null)
                 {
                     if (line.Trim().Length == 0)
+                    {
                         continue;
+                    }
                     string answer;
                     try
                     {
@@ -120,7 +122,9 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
                 case "set":
                     int value = int.Parse(words[2], invariant);
                     if (value < short.MinValue || value > ushort.MaxValue)
+                    {
                         throw new ArgumentOutOfRangeException("value", "a register holds 16 bits");
+                    }
                     m_Controller.SetRegister(int.Parse(words[1], invariant), (ushort)value);
                     return "ok";
                 case "getdint":

@@ -88,7 +88,9 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
         {
             string validItemID;
             if (!ValidateIO(pItemID, out validItemID))
+            {
                 throw new ArgumentException(string.Format("{0} is no holding register address", pItemID), "pItemID");
+            }
 
             lock (m_Lock)
             {
@@ -264,7 +266,9 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
             int address;
             pbstrValidIO = null;
             if (!int.TryParse((bstrIO ?? string.Empty).Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out address) || address < 40001 || address > 49999)
+            {
                 return false;
+            }
             pbstrValidIO = address.ToString(CultureInfo.InvariantCulture);
             return true;
         }
@@ -285,7 +289,9 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
             {
                 Item item;
                 if (!m_Items.TryGetValue(cookie, out item))
+                {
                     throw new ArgumentException("No data item has the cookie " + cookie, "cookie");
+                }
                 return item;
             }
         }
@@ -293,7 +299,9 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
         private static object Scale(Item item, int raw)
         {
             if (item.Gain == 1 && item.Offset == 0)
+            {
                 return raw;
+            }
             return raw * item.Gain + item.Offset;
         }
 

@@ -85,7 +85,9 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
                     ushort register = GetRegister(address + count / 2);
                     char character = (char)(count % 2 == 0 ? register >> 8 : register & 0xFF);
                     if (character == '\0')
+                    {
                         break;
+                    }
                     characters[count] = character;
                 }
                 return new string(characters, 0, count);

@@ -180,7 +180,9 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
             {
                 FileStream lockFile;
                 if (!m_Mutexes.TryGetValue(hObject.ToInt32(), out lockFile))
+                {
                     return false;
+                }
 
                 m_Mutexes.Remove(hObject.ToInt32());
                 lockFile.Dispose();
@@ -335,7 +337,9 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
         {
             FREEDISKSPACE space = new FREEDISKSPACE();
             if (!GetDiskFreeSpaceEx(AppDomain.CurrentDomain.BaseDirectory, ref space) || space.TotalNumberOfBytes > uint.MaxValue)
+            {
                 return false;
+            }
 
             lpsi.dwStoreSize = (uint)space.TotalNumberOfBytes;
             lpsi.dwFreeSize = (uint)space.FreeBytesAvailableToCaller;
@@ -346,7 +350,9 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
         {
             DriveInfo drive = new DriveInfo(Path.GetFullPath(lpDirectoryName));
             if (!drive.IsReady)
+            {
                 return false;
+            }
 
             // The disk's size for the caller: what is in use and what is free to it, without the blocks kept for the system (as df counts).
             freeDiskSpace.TotalNumberOfBytes = (ulong)(drive.TotalSize - drive.TotalFreeSpace + drive.AvailableFreeSpace);

@@ -107,7 +107,9 @@ namespace Peldevio.ApplicationFramework.Services
         {
             PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
+            {
                 handler(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -27,7 +27,9 @@ namespace Microsoft.Practices.Prism.Events
         public SubscriptionToken Subscribe(Action<TPayload> action)
         {
             if (action == null)
+            {
                 throw new ArgumentNullException("action");
+            }
 
             SubscriptionToken token = new SubscriptionToken();
             lock (m_Subscriptions)
@@ -44,7 +46,9 @@ namespace Microsoft.Practices.Prism.Events
             {
                 int index = m_Subscriptions.FindIndex(subscription => subscription.Value == subscriber);
                 if (index >= 0)
+                {
                     m_Subscriptions.RemoveAt(index);
+                }
             }
         }
 

@@ -66,7 +66,9 @@ namespace SntpServer
 
                 DateTime received = DateTime.UtcNow + Offset;
                 if (request.Length < 48 || (request[0] & 0x07) != 3)
+                {
                     continue;
+                }
 
                 byte[] reply = new byte[48];
                 reply[0] = (byte)((request[0] & 0x38) | 0x04); // no leap warning, client's version, server mode

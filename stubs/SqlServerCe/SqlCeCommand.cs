@@ -61,7 +61,9 @@ namespace System.Data.SqlServerCe
             set
             {
                 if (value == CommandType.StoredProcedure)
+                {
                     throw new ArgumentException("Stored procedures are not supported.");
+                }
                 m_CommandType = value;
             }
         }
@@ -137,13 +139,17 @@ namespace System.Data.SqlServerCe
             m_Command.CommandText = m_CommandType == CommandType.TableDirect ? "SELECT * FROM [" + CommandText + "]" : ToSqlite(CommandText);
             m_Command.Parameters.Clear();
             foreach (SqlCeParameter parameter in m_Parameters)
+            {
                 m_Command.Parameters.AddWithValue(parameter.ParameterName, parameter.Value ?? DBNull.Value);
+            }
         }
 
         private static string ToSqlite(string sql)
         {
             foreach (Tuple<Regex, string> form in m_SqliteForms)
+            {
                 sql = form.Item1.Replace(sql, form.Item2);
+            }
             return sql;
         }
 
@@ -165,7 +171,9 @@ namespace System.Data.SqlServerCe
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 m_Command.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

@@ -32,7 +32,9 @@ namespace System.Data.SqlServerCe
             set
             {
                 if (m_Connection != null && m_Connection.State != ConnectionState.Closed)
+                {
                     throw new InvalidOperationException("The connection string cannot be changed while the connection is open.");
+                }
                 m_ConnectionString = value ?? string.Empty;
                 m_Connection = new SqliteConnection("Data Source=" + DataSourceOf(m_ConnectionString) + ";Version=3");
             }
@@ -69,7 +71,9 @@ namespace System.Data.SqlServerCe
         public override void Open()
         {
             if (!File.Exists(DataSource))
+            {
                 throw new SqlCeException("The database file cannot be found. Check the path to the database. [ Data Source = " + DataSource + " ]", null);
+            }
             SqlCeException.Run(() => m_Connection.Open());
         }
 
@@ -101,7 +105,9 @@ namespace System.Data.SqlServerCe
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 m_Connection.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -110,7 +116,9 @@ namespace System.Data.SqlServerCe
             DbConnectionStringBuilder builder = new DbConnectionStringBuilder { ConnectionString = connectionString };
             object dataSource;
             if (builder.TryGetValue("Data Source", out dataSource) || builder.TryGetValue("DataSource", out dataSource))
+            {
                 return (string)dataSource;
+            }
             return string.Empty;
         }
     }

@@ -24,7 +24,9 @@ namespace System.Data.SqlServerCe
         {
             string dataSource = SqlCeConnection.DataSourceOf(m_ConnectionString);
             if (File.Exists(dataSource))
+            {
                 throw new SqlCeException("The database file already exists. [ Data Source = " + dataSource + " ]", null);
+            }
             SqliteConnection.CreateFile(dataSource);
         }
 

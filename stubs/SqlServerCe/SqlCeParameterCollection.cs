@@ -55,7 +55,9 @@ namespace System.Data.SqlServerCe
         public override void AddRange(Array values)
         {
             foreach (SqlCeParameter value in values)
+            {
                 Add(value);
+            }
         }
 
         public override void Clear()

@@ -19,7 +19,9 @@ namespace TargetPanel
             {
                 var separator = arg.IndexOf('=');
                 if (separator > 0)
+                {
                     m_Overrides[arg.Substring(0, separator)] = arg.Substring(separator + 1);
+                }
             }
 
             Folder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Get("Folder", "TargetPanelFiles")));
@@ -77,7 +79,9 @@ namespace TargetPanel
         {
             string value;
             if (m_Overrides.TryGetValue(key, out value))
+            {
                 return value;
+            }
 
             return ConfigurationManager.AppSettings[key] ?? defaultValue;
         }

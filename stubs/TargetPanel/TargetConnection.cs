@@ -108,7 +108,9 @@ namespace TargetPanel
         private static void AddFolderContent(CommandParser reply, XmlElement folderElement, string targetPath, string localPath)
         {
             if (!Directory.Exists(localPath))
+            {
                 return;
+            }
 
             foreach (var file in Directory.GetFiles(localPath))
             {
@@ -133,7 +135,9 @@ namespace TargetPanel
                 foreach (var file in Directory.GetFiles(localPath, "*", SearchOption.AllDirectories))
                 {
                     if (!filesToKeep.Contains(Path.GetFileName(file), StringComparer.OrdinalIgnoreCase))
+                    {
                         File.Delete(file);
+                    }
                 }
             }
         }
@@ -146,7 +150,9 @@ namespace TargetPanel
                 Directory.CreateDirectory(folder);
                 var filePath = Path.Combine(folder, transferFile.Name);
                 if (m_Settings.StorageSize > 0 && m_Folder.GetUsedStorage(filePath) + new FileInfo(transferFile.FilePath).Length > m_Settings.StorageSize)
+                {
                     throw new IOException("Not enough storage for " + transferFile.Name);
+                }
                 File.Copy(transferFile.FilePath, filePath, true);
                 File.SetLastWriteTimeUtc(filePath, File.GetLastWriteTimeUtc(transferFile.FilePath));
                 Reply(CommandTypes.Ready, transferFile.Name, null);
@@ -171,18 +177,26 @@ namespace TargetPanel
                 : null;
 
             if (file == null)
+            {
                 Reply(CommandTypes.FileBackup, null, "File not found: " + name.GetAttribute("Name"));
+            }
             else
+            {
                 SendMessage(new TransferMemoryStreamFile(Path.GetFileName(file), File.ReadAllBytes(file)));
+            }
         }
 
         private void Reply(CommandTypes type, string success, string error)
         {
             var reply = new CommandParser { CommandType = type };
             if (success != null)
+            {
                 reply.Success = success;
+            }
             if (error != null)
+            {
                 reply.Error = error;
+            }
             SendMessage(new Command(reply.GetCommandDocument()));
         }
     }

@@ -32,7 +32,9 @@ namespace TargetPanel
             var previous = m_Listener;
             m_Listener = listener;
             if (previous != null)
+            {
                 previous.Stop();
+            }
 
             new Thread(() => Accept(listener)) { Name = "TcpAccept", IsBackground = true }.Start();
         }

@@ -61,9 +61,13 @@ namespace TargetPanel
                 m_Folder.Log("udp " + sender, message);
 
                 if (m_RebootEndsAt > DateTime.UtcNow)
+                {
                     continue;
+                }
                 if (m_RebootEndsAt != DateTime.MinValue)
+                {
                     FinishReboot();
+                }
 
                 try
                 {
@@ -81,7 +85,9 @@ namespace TargetPanel
             var message = Encoding.UTF7.GetString(bytes, 0, bytes.Length);
             var position = message.IndexOf(UnicodeSeparator, StringComparison.Ordinal);
             if (position < 0)
+            {
                 return message;
+            }
 
             position += UnicodeSeparator.Length;
             return Encoding.ASCII.GetString(bytes, 0, position) + Encoding.Unicode.GetString(bytes, position, bytes.Length - position);
@@ -94,7 +100,9 @@ namespace TargetPanel
             {
                 var separator = part.IndexOf('=');
                 if (separator > 0)
+                {
                     request[part.Substring(0, separator)] = part.Substring(separator + 1);
+                }
             }
 
             return request;
@@ -104,7 +112,9 @@ namespace TargetPanel
         {
             string name;
             if (!request.TryGetValue("request", out name))
+            {
                 return;
+            }
 
             switch (name)
             {
@@ -136,7 +146,9 @@ namespace TargetPanel
                     break;
                 case "rebootterminal":
                     if (m_Settings.IsPC)
+                    {
                         Reply(name, "ack", sender);
+                    }
                     m_StartProjectAfterReboot = bool.Parse(request["startProjectAfterReboot"]);
                     m_IsRunning = false;
                     m_RebootEndsAt = DateTime.UtcNow.AddSeconds(m_Settings.RebootSeconds);
@@ -163,9 +175,13 @@ namespace TargetPanel
             reply.AppendFormat(";project={0};startTime={1};isRunning={2};terminal={3};protocolversion={4}",
                                m_Project, (long)(m_StartTime - UnixEpoch).TotalSeconds, m_IsRunning, m_Settings.Terminal, m_Settings.ProtocolVersion);
             if (m_Settings.ProtocolVersion >= new Version(2, 15))
+            {
                 reply.AppendFormat(";platform={0};rtversion={1}", m_Settings.IsPC ? PlatformID.Win32NT : PlatformID.WinCE, m_Settings.RTVersion);
+            }
             else if (m_Settings.IsPC)
+            {
                 reply.AppendFormat(";brand={0}", m_Settings.BrandName);
+            }
             reply.Append(";supportsstartcommunicationserver=True;supportsstopcommunicationserver=True");
             return reply.ToString();
         }
@@ -179,7 +195,9 @@ namespace TargetPanel
             m_Settings.Dns2 = request["dns2"];
             m_Settings.Description = request["desc"];
             if (request["ip"] == m_Settings.Address)
+            {
                 return;
+            }
 
             try
             {
@@ -197,7 +215,9 @@ namespace TargetPanel
             if (!string.IsNullOrEmpty(project))
             {
                 if (!File.Exists(m_Folder.GetLocalPath(project)))
+                {
                     return false;
+                }
 
                 m_Project = project;
             }
@@ -219,11 +239,15 @@ namespace TargetPanel
             var projectFolder = string.IsNullOrEmpty(project) ? "\\FlashDrive\\Project" : project.Substring(0, Math.Max(0, project.LastIndexOfAny(new[] { '\\', '/' })));
             var source = m_Folder.GetLocalPath(projectFolder);
             if (!Directory.Exists(source))
+            {
                 return false;
+            }
 
             var destination = m_Folder.GetLocalPath("\\Storage Card\\Project");
             if (Directory.Exists(destination))
+            {
                 Directory.Delete(destination, true);
+            }
             CopyFolder(source, destination);
             return true;
         }
@@ -239,7 +263,9 @@ namespace TargetPanel
             }
 
             foreach (var folder in Directory.GetDirectories(source))
+            {
                 CopyFolder(folder, Path.Combine(destination, Path.GetFileName(folder)));
+            }
         }
 
         private void Reply(string request, string status, IPEndPoint sender)

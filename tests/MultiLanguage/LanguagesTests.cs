@@ -25,7 +25,9 @@ namespace Peldevio.Tests.MultiLanguage
         {
             // The screens' constructors reach their objects through the adapter service.
             if (ServiceContainerCF.GetServiceSafe<IAdapterService>() == null)
+            {
                 ServiceContainerCF.Instance.ReplaceService(typeof(IAdapterService), new TestAdapterService());
+            }
 
             Directory.CreateDirectory(m_LanguageFolder);
             File.WriteAllLines(Path.Combine(m_LanguageFolder, "Russian.txt"), new[]

@@ -33,7 +33,9 @@ namespace Peldevio.Tests.Runtime
             m_Socat.OutputDataReceived += (sender, e) => { lock (m_Received) m_Received.AppendLine(e.Data); };
             m_Socat.BeginOutputReadLine();
             for (int i = 0; i < 50 && !File.Exists("COM2"); i++)
+            {
                 Thread.Sleep(100);
+            }
         }
 
         public string WaitForLine(Func<string, bool> match, TimeSpan timeout)
@@ -44,8 +46,12 @@ namespace Peldevio.Tests.Runtime
                 lock (m_Received)
                 {
                     foreach (string line in m_Received.ToString().Split('\n'))
+                    {
                         if (match(line))
+                        {
                             return line.TrimEnd('\r');
+                        }
+                    }
                 }
                 Thread.Sleep(20);
             }
@@ -65,7 +71,9 @@ namespace Peldevio.Tests.Runtime
         {
             DirectoryInfo folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!Directory.Exists(Path.Combine(folder.FullName, "stubs")))
+            {
                 folder = folder.Parent;
+            }
             return Path.Combine(folder.FullName, "stubs");
         }
     }

@@ -54,7 +54,9 @@ namespace Peldevio.Tests.Runtime
 
             Stopwatch watch = Stopwatch.StartNew();
             while (watch.Elapsed < TimeSpan.FromSeconds(10) && !ShownScreens.Contains("Main_Screen") && Failure == null)
+            {
                 Thread.Sleep(50);
+            }
         }
 
         public Exception Failure { get; private set; }
@@ -80,7 +82,9 @@ namespace Peldevio.Tests.Runtime
         public void Dispose()
         {
             if (PeldevioApplication.MainScreen != null && m_Program.IsAlive)
+            {
                 Invoke(Application.Exit);
+            }
             m_Program.Join(TimeSpan.FromSeconds(5));
             m_Com2.Dispose();
             File.Delete(m_EnglishFile);

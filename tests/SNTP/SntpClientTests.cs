@@ -39,9 +39,13 @@ namespace Peldevio.Tests.SNTP
             finally
             {
                 if (previous != null)
+                {
                     ServiceContainerCF.Instance.ReplaceService(typeof(IPlatformFactoryService), previous);
+                }
                 else
+                {
                     ServiceContainerCF.Instance.RemoveService(typeof(IPlatformFactoryService));
+                }
             }
         }
 
@@ -81,7 +85,9 @@ namespace Peldevio.Tests.SNTP
             {
                 IMethodCallMessage call = (IMethodCallMessage)msg;
                 if (call.MethodName != "SetSystemTime")
+                {
                     throw new NotSupportedException(call.MethodName);
+                }
                 SYSTEMTIME time = (SYSTEMTIME)call.Args[0];
                 lock (m_SetTimes)
                     m_SetTimes.Add(new DateTime(time.wYear, time.wMonth, time.wDay, time.wHour, time.wMinute, time.wSecond, time.wMilliseconds, DateTimeKind.Utc));
@@ -95,7 +101,9 @@ namespace Peldevio.Tests.SNTP
                 {
                     lock (m_SetTimes)
                         if (m_SetTimes.Count > 0)
+                        {
                             return m_SetTimes[0];
+                        }
                     Thread.Sleep(20);
                 }
                 throw new TimeoutException("The panel's clock was not set.");

@@ -22,7 +22,9 @@ namespace Peldevio.Tests.ScriptModule
 
             Stopwatch watch = Stopwatch.StartNew();
             while (!box.IsDisposed && watch.Elapsed < TimeSpan.FromSeconds(3))
+            {
                 Application.DoEvents();
+            }
 
             Assert.True(box.IsDisposed);
             Assert.InRange(watch.ElapsedMilliseconds, 200, 3000);

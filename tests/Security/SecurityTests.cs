@@ -44,7 +44,9 @@ namespace Peldevio.Tests.Security
         {
             Globals.Security.Logout();
             foreach (ISecurityUser user in Globals.Security.Users.ToList())
+            {
                 m_SecurityService.RemoveUser(user);
+            }
             File.Delete(m_SecurityFile);
         }
 
@@ -217,7 +219,9 @@ namespace Peldevio.Tests.Security
             {
                 LoginDialog dialog = Application.OpenForms.OfType<LoginDialog>().FirstOrDefault();
                 if (dialog == null)
+                {
                     return;
+                }
 
                 timer.Dispose();
                 if (userName == null)

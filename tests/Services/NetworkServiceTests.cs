@@ -29,7 +29,9 @@ namespace Peldevio.Tests.Services
             {
                 IpSettingsDialog dialog = Application.OpenForms.OfType<IpSettingsDialog>().FirstOrDefault();
                 if (dialog == null)
+                {
                     return;
+                }
                 operatorTimer.Stop();
                 dialog.Controls.OfType<CheckBox>().Single().Checked = false;
                 TextBox[] fields = dialog.Controls.OfType<TextBox>().ToArray();

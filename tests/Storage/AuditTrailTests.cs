@@ -89,7 +89,9 @@ namespace Peldevio.Tests.Storage
             string[,] columns = { { "Description", "Description" }, { "Value Before", "ValueBefore" }, { "Value After", "ValueAfter" }, { "Time", "TimeStamp" }, { "User Name", "UserName" }, { "Message", "Message" } };
             IColumnInfo[] columnInfos = new IColumnInfo[columns.GetLength(0)];
             for (int index = 0; index < columnInfos.Length; index++)
+            {
                 columnInfos[index] = new AlarmColumnInfo { HeaderName = columns[index, 0], MappingName = columns[index, 1], ColumnWidth = 100 };
+            }
             return columnInfos;
         }
     }

@@ -19,7 +19,9 @@ namespace Peldevio.Tests.Storage
             UsbFolder = Path.Combine(Folder, "usb");
             Environment.SetEnvironmentVariable("PELDEVIO_USB_FOLDER", UsbFolder);
             if (GlobalsBase.Instance == null)
+            {
                 GlobalsBase.Instance = new Globals();
+            }
             GlobalsBase.ExecutablePath = Path.Combine(Folder, "Peldevio.ApplicationFramework.Generated.exe");
             ApplicationComponents.Create("Database", "AuditTrail");
         }

@@ -42,7 +42,9 @@ namespace Peldevio.Tests.Transfer
             lock (m_ToolsLock)
             {
                 if (!m_ToolsLoaded)
+                {
                     ToolLoader.LoadRelevantTools();
+                }
                 m_ToolsLoaded = true;
             }
         }
@@ -88,7 +90,9 @@ namespace Peldevio.Tests.Transfer
                     { "OverwriteFilesOnTarget", "All" }
                 };
             foreach (var setting in settings ?? new Dictionary<string, string>())
+            {
                 transfer.TransferSettings[setting.Key] = setting.Value;
+            }
             transfer.PostTransferCommands = postTransferCommands;
             ((IProjectTransfer)transfer).Address = "127.0.0.1";
             return new TransferJobs(transfer, project + "-received", TimeSpan.FromMinutes(1));

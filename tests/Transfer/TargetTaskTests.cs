@@ -51,7 +51,9 @@ namespace Peldevio.Tests.Transfer
             for (var i = 0; i < 50 && replies.Count == 0; i++)
             {
                 if (i % 10 == 0)
+                {
                     client.SendCommand("request=getip", "127.0.0.1");
+                }
                 Thread.Sleep(100);
             }
             client.Close();

@@ -95,7 +95,9 @@ namespace Peldevio.ApplicationFramework.Common
             Init();
             m_IsInitialized = true;
             if (Initialized != null)
+            {
                 Initialized(this);
+            }
         }
 
         void ITool.Run()

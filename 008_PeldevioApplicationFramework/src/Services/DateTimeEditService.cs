@@ -84,7 +84,9 @@ namespace Peldevio.ApplicationFramework.Services
                 DateTime utc = new DateTime(systemTime.wYear, systemTime.wMonth, systemTime.wDay, systemTime.wHour,
                     systemTime.wMinute, systemTime.wSecond, systemTime.wMilliseconds, DateTimeKind.Utc);
                 if (m_AdjustForDaylightSaving)
+                {
                     return DateTime.SpecifyKind(TimeZoneInfo.ConvertTimeFromUtc(utc, m_TimeZone), DateTimeKind.Unspecified);
+                }
                 return DateTime.SpecifyKind(utc + m_TimeZone.BaseUtcOffset, DateTimeKind.Unspecified);
             }
         }
@@ -124,7 +126,9 @@ namespace Peldevio.ApplicationFramework.Services
                 dialog.Controls.Add(time);
 
                 if (dialog.ShowDialog() == DialogResult.OK)
+                {
                     SetSystemDateTime(date.Value.Date + time.Value.TimeOfDay);
+                }
             }
         }
 
@@ -154,7 +158,9 @@ namespace Peldevio.ApplicationFramework.Services
                 {
                     m_AdjustForDaylightSaving = daylightSaving.Checked;
                     if (zones.SelectedItem != null)
+                    {
                         SetSystemTimeZone((string)zones.SelectedItem);
+                    }
                 }
             }
         }
@@ -166,7 +172,9 @@ namespace Peldevio.ApplicationFramework.Services
         {
             SYSTEMTIME systemTime = ToSystemTime(dateTime);
             if (!NativeApi.SetLocalTime(ref systemTime))
+            {
                 throw new InvalidOperationException("The panel's clock could not be set.");
+            }
             OnSystemTimeChanged();
         }
 
@@ -190,7 +198,9 @@ namespace Peldevio.ApplicationFramework.Services
             }
 
             if (!NativeApi.SetTimeZoneInformation(ref information))
+            {
                 throw new InvalidOperationException("The panel's time zone could not be set.");
+            }
             m_TimeZone = zone;
             OnSystemTimeChanged();
         }
@@ -257,7 +267,9 @@ namespace Peldevio.ApplicationFramework.Services
         {
             EventHandler handler = SystemTimeChanged;
             if (handler != null)
+            {
                 handler(this, EventArgs.Empty);
+            }
         }
 
         private static Form CreateDialog(string caption)

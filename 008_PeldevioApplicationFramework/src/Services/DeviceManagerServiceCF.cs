@@ -60,9 +60,13 @@ namespace Peldevio.ApplicationFramework.Services
             {
                 int index = m_OutputDevices.FindIndex(device => device.Name == outputDevice.Name);
                 if (index < 0)
+                {
                     m_OutputDevices.Add(outputDevice);
+                }
                 else
+                {
                     m_OutputDevices[index] = outputDevice;
+                }
             }
         }
 
@@ -101,7 +105,9 @@ namespace Peldevio.ApplicationFramework.Services
             lock (m_OutputDevices)
                 device = m_OutputDevices.FirstOrDefault(candidate => candidate.Name == deviceName);
             if (device != null)
+            {
                 device.WriteText(text);
+            }
         }
 
         #endregion
@@ -176,16 +182,22 @@ namespace Peldevio.ApplicationFramework.Services
             public void Output(string text, List<string> outputDeviceNames, List<string> contacts)
             {
                 foreach (string deviceName in outputDeviceNames ?? m_OutputDevices)
+                {
                     m_DeviceManager.Write(deviceName, text);
+                }
                 if (ParentCompositeOutputDevices != null)
+                {
                     ParentCompositeOutputDevices.Output(text, outputDeviceNames, contacts);
+                }
             }
 
             private static void Fill(List<string> list, string value)
             {
                 list.Clear();
                 if (!string.IsNullOrEmpty(value))
+                {
                     list.AddRange(value.Split(new string[] { Separator }, System.StringSplitOptions.RemoveEmptyEntries));
+                }
             }
         }
 

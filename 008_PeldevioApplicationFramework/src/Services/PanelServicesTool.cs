@@ -56,7 +56,9 @@ namespace Peldevio.ApplicationFramework.Services
         private static void AddService(Type serviceType, object service)
         {
             if (ServiceContainerCF.Instance.GetService(serviceType) == null)
+            {
                 ServiceContainerCF.Instance.AddService(serviceType, service);
+            }
         }
 
         #endregion

@@ -16,7 +16,9 @@ namespace Peldevio.ApplicationFramework.Common.Assertion
         public static void IsNotNull(object value, string message)
         {
             if (value == null)
+            {
                 throw new ArgumentNullException(message);
+            }
         }
     }
 }

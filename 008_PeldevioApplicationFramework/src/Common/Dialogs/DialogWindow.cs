@@ -18,7 +18,9 @@ namespace Peldevio.ApplicationFramework.Common.Dialogs
         public void MakeMainWindowOwner()
         {
             if (Application.Current != null && Application.Current.MainWindow != this)
+            {
                 Owner = Application.Current.MainWindow;
+            }
         }
     }
 }

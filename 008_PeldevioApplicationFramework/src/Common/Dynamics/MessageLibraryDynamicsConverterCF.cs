@@ -53,15 +53,21 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             if (value == null || m_MessageLibraryGroupResolver == null)
+            {
                 return string.Empty;
+            }
 
             MessageGroup messageGroup = m_MessageLibraryGroupResolver.Resolve(m_MessageLibraryGroupName);
             if (messageGroup == null)
+            {
                 return string.Empty;
+            }
 
             MessageItem messageItem = messageGroup.GetMessageItem(System.Convert.ToDouble(value, culture));
             if (messageItem == null || messageItem.Message == null)
+            {
                 return string.Empty;
+            }
 
             return messageItem.Message;
         }

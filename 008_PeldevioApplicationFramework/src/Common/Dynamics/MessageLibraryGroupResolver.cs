@@ -17,7 +17,9 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         {
             MessageLibrary.MessageLibrary messageLibrary = ServiceContainerCF.GetServiceSafe<MessageLibrary.MessageLibrary>();
             if (messageLibrary == null)
+            {
                 return null;
+            }
 
             return messageLibrary.GetGroup(groupName);
         }

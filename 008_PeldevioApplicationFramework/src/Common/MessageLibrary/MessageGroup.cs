@@ -29,7 +29,9 @@ namespace Peldevio.ApplicationFramework.Common.MessageLibrary
             foreach (MessageItem messageItem in m_Messages)
             {
                 if (messageItem.Contains(value))
+                {
                     return messageItem;
+                }
             }
 
             return null;

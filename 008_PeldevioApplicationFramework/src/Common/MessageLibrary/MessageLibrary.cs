@@ -54,7 +54,9 @@ namespace Peldevio.ApplicationFramework.Common.MessageLibrary
             foreach (MessageGroup group in m_Groups)
             {
                 if (group.Name == groupName)
+                {
                     return group;
+                }
             }
 
             return null;

@@ -24,7 +24,9 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
                 {
                     ISupportApplyResource supportApplyResource = drawingPrimitive as ISupportApplyResource;
                     if (supportApplyResource != null)
+                    {
                         supportApplyResource.ApplyResources();
+                    }
                 }
             }
 
@@ -35,10 +37,14 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
         {
             ISupportApplyResource supportApplyResource = control as ISupportApplyResource;
             if (supportApplyResource != null)
+            {
                 supportApplyResource.ApplyResources();
+            }
 
             foreach (Control child in control.Controls)
+            {
                 ApplyResources(child);
+            }
         }
     }
 }

@@ -68,15 +68,21 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         {
             int index = IndexOfSwitch(commandLineArgument);
             if (index < 0)
+            {
                 return null;
+            }
 
             string argument = m_Arguments[index];
             int colon = argument.IndexOf(':');
             if (colon >= 0)
+            {
                 return argument.Substring(colon + 1);
+            }
 
             if (index + 1 < m_Arguments.Length && !IsSwitch(m_Arguments[index + 1]))
+            {
                 return m_Arguments[index + 1];
+            }
 
             return null;
         }
@@ -103,15 +109,21 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             {
                 string argument = m_Arguments[index];
                 if (!IsSwitch(argument))
+                {
                     continue;
+                }
 
                 string switchName = argument.Substring(1);
                 int colon = switchName.IndexOf(':');
                 if (colon >= 0)
+                {
                     switchName = switchName.Substring(0, colon);
+                }
 
                 if (string.Equals(switchName, name, StringComparison.OrdinalIgnoreCase))
+                {
                     return index;
+                }
             }
             return -1;
         }

@@ -184,7 +184,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         protected static void InitializeBeHwApiLog()
         {
             if (ConfigurationManager.GetSection("log4net") != null)
+            {
                 XmlConfigurator.Configure();
+            }
         }
 
         /// <summary>
@@ -196,7 +198,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         {
             Assembly application = Assembly.GetEntryAssembly();
             if (application == null)
+            {
                 return true;
+            }
 
             AssemblyName framework = typeof(GlobalsBase).Assembly.GetName();
             foreach (AssemblyName reference in application.GetReferencedAssemblies())
@@ -252,10 +256,14 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         protected void SetSerialPortMode()
         {
             if (m_SystemSettings.ComPortModes == null)
+            {
                 return;
+            }
 
             foreach (KeyValuePair<ComPort, PortMode> portMode in m_SystemSettings.ComPortModes)
+            {
                 SetPanelSetting(portMode.Key + "Mode", portMode.Value.ToString());
+            }
         }
 
         /// <summary>
@@ -275,7 +283,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             SetPanelSetting("FtpServerAllowAnonymous", m_SystemSettings.FtpServerAllowAnonymous ? 1 : 0);
             SetPanelSetting("FtpServerDefaultDir", m_SystemSettings.FtpServerDefaultDir ?? string.Empty);
             if (!string.IsNullOrEmpty(m_SystemSettings.NTLMUser))
+            {
                 m_NativeApi.NTLMSetUserInfo(m_SystemSettings.NTLMUser, m_SystemSettings.NTLMPassword);
+            }
         }
 
         /// <summary>
@@ -284,7 +294,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         protected void StartVncServerCe()
         {
             if (!m_SystemSettings.VncServerEnabled)
+            {
                 return;
+            }
 
             SetPanelSetting("VncTcpPort", m_SystemSettings.VncTcpPort);
             SetPanelSetting("VncHttpTcpPort", m_SystemSettings.VncHttpTcpPort);
@@ -308,7 +320,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         {
             string driverFolder = GetService<IPlatformFactoryService>().GetDriverFilePath(DriverFolderName);
             if (!Directory.Exists(driverFolder))
+            {
                 return;
+            }
 
             foreach (string driver in Directory.GetFiles(driverFolder, "*.dll"))
             {
@@ -323,10 +337,14 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         protected static void InitAndRun()
         {
             if (PreloadScreens == null)
+            {
                 return;
+            }
 
             foreach (Type screen in PreloadScreens)
+            {
                 GetObject(screen);
+            }
         }
 
         /// <summary>
@@ -335,7 +353,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         protected static void CloseRunningOnScreenKeyboard()
         {
             if (m_NativeApi.IsWindowsOnScreenKeyboardVisible())
+            {
                 m_NativeApi.ShowWindowsOnScreenKeyboard(ShowOnScreenKeyboardFlags.SIPF_OFF);
+            }
         }
 
         /// <summary>
@@ -345,7 +365,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         {
             IntPtr vncWindow = m_NativeApi.FindWindow(VncServerWindowClass, null);
             if (vncWindow != IntPtr.Zero)
+            {
                 m_NativeApi.PostMessage(vncWindow, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
+            }
         }
 
         /// <summary>
@@ -357,7 +379,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             lock (m_ObjectsLock)
             {
                 foreach (IDisposable disposable in m_Objects.Values.OfType<IDisposable>())
+                {
                     disposable.Dispose();
+                }
                 m_Objects.Clear();
             }
 
@@ -415,7 +439,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         {
             m_Log.Fatal(isTerminating ? "Unhandled exception; the application ends" : "Unhandled exception", exception);
             if (m_ShowUnhandledException)
+            {
                 MessageBox.Show(exception.Message, isTerminating ? "Application error: the application ends" : "Application error");
+            }
         }
 
         #endregion

@@ -57,7 +57,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             Form form = mainScreen as Form;
             ISettings settings = GlobalsBase.Instance;
             if (form == null || settings == null)
+            {
                 return;
+            }
 
             IProjectRunTimeSettings projectSettings = settings.ProjectSettings;
             form.Text = projectSettings.MainScreenTitle;
@@ -67,7 +69,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             form.Location = projectSettings.StartupLocation;
             form.ClientSize = projectSettings.MainScreenSize;
             if (projectSettings.MaximizeOnStartup)
+            {
                 form.WindowState = FormWindowState.Maximized;
+            }
         }
 
         /// <summary>

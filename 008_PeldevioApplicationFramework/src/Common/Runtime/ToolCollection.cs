@@ -22,7 +22,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         {
             base.InsertItem(index, item);
             if (ToolAdded != null)
+            {
                 ToolAdded(item);
+            }
         }
 
         protected override void SetItem(int index, ITool item)
@@ -30,9 +32,13 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             ITool removed = this[index];
             base.SetItem(index, item);
             if (ToolRemoved != null)
+            {
                 ToolRemoved(removed);
+            }
             if (ToolAdded != null)
+            {
                 ToolAdded(item);
+            }
         }
 
         protected override void RemoveItem(int index)
@@ -40,7 +46,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             ITool removed = this[index];
             base.RemoveItem(index);
             if (ToolRemoved != null)
+            {
                 ToolRemoved(removed);
+            }
         }
 
         protected override void ClearItems()
@@ -51,7 +59,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             if (ToolRemoved != null)
             {
                 foreach (ITool tool in removed)
+                {
                     ToolRemoved(tool);
+                }
             }
         }
     }

@@ -82,7 +82,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         public void Stop()
         {
             foreach (ITool tool in m_Tools)
+            {
                 tool.Stop();
+            }
         }
 
         /// <summary>
@@ -94,7 +96,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             {
                 IStoppable stoppable = tool as IStoppable;
                 if (stoppable != null)
+                {
                     stoppable.Stop();
+                }
             }
         }
 
@@ -149,7 +153,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         private IEnumerable<Type> GetToolTypes()
         {
             if (string.IsNullOrEmpty(FileName) || !File.Exists(FileName))
+            {
                 return m_RuntimeTools;
+            }
 
             return File.ReadAllLines(FileName)
                 .Where(line => line.Trim().Length > 0)
@@ -159,7 +165,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         private void OnToolsToolAdded(ITool tool)
         {
             if (OnToolAdded != null)
+            {
                 OnToolAdded(tool, EventArgs.Empty);
+            }
         }
     }
 }

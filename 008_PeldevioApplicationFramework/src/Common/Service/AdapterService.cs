@@ -41,7 +41,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
         {
             IObjectCFAdapter adapter;
             if (m_Adapters.TryGetValue(adaptedObject, out adapter) && adapter is T)
+            {
                 return (T)adapter;
+            }
 
             T newAdapter = new T();
             newAdapter.AdaptedObject = adaptedObject;
@@ -59,14 +61,20 @@ namespace Peldevio.ApplicationFramework.Common.Service
         {
             objectAdapter = null;
             if (adaptedObject == null)
+            {
                 return false;
+            }
 
             if (m_Adapters.TryGetValue(adaptedObject, out objectAdapter))
+            {
                 return true;
+            }
 
             Type adapterType = GetAdapterType(adaptedObject);
             if (adapterType == null)
+            {
                 return false;
+            }
 
             objectAdapter = (IObjectCFAdapter)Activator.CreateInstance(adapterType);
             objectAdapter.AdaptedObject = adaptedObject;
@@ -99,7 +107,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
             foreach (KeyValuePair<Type, Type> adapter in m_AdapterTypes)
             {
                 if (adapter.Key.IsInstanceOfType(adaptedObject))
+                {
                     return adapter.Value;
+                }
             }
             return null;
         }

@@ -40,7 +40,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
             Type implementation = GetLoadableTypes().FirstOrDefault(type =>
                 typeof(T).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null);
             if (implementation == null)
+            {
                 throw new InvalidOperationException(string.Format("The platform has no implementation of {0}.", typeof(T).FullName));
+            }
 
             return (T)Activator.CreateInstance(implementation);
         }
@@ -87,7 +89,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
             {
                 string path = GetFilePath(reference.Name + ".dll");
                 if (File.Exists(path))
+                {
                     paths.Add(path);
+                }
             }
             return paths.ToArray();
         }

@@ -30,7 +30,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
                 lock (m_InstanceLock)
                 {
                     if (m_Instance == null)
+                    {
                         m_Instance = new ServiceContainerCF();
+                    }
 
                     return m_Instance;
                 }
@@ -47,7 +49,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
         {
             T service = GetServiceSafe<T>();
             if (service == null)
+            {
                 throw new InvalidOperationException(string.Format("The service {0} is not registered.", typeof(T).FullName));
+            }
 
             return service;
         }
@@ -78,10 +82,14 @@ namespace Peldevio.ApplicationFramework.Common.Service
             {
                 object service;
                 if (m_Services.TryGetValue(serviceType, out service))
+                {
                     return service;
+                }
 
                 if (!m_Callbacks.TryGetValue(serviceType, out callback))
+                {
                     return null;
+                }
             }
 
             object created = callback(this, serviceType);
@@ -149,7 +157,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
                 CheckNotPresent(serviceType);
                 m_Services.Add(serviceType, serviceInstance);
                 if (!isRemovable)
+                {
                     m_NotRemovable.Add(serviceType);
+                }
             }
         }
 
@@ -170,7 +180,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
             lock (m_Lock)
             {
                 if (m_NotRemovable.Contains(serviceType))
+                {
                     return;
+                }
 
                 m_Services.Remove(serviceType);
                 m_Callbacks.Remove(serviceType);
@@ -194,7 +206,9 @@ namespace Peldevio.ApplicationFramework.Common.Service
         private void CheckNotPresent(Type serviceType)
         {
             if (m_Services.ContainsKey(serviceType) || m_Callbacks.ContainsKey(serviceType))
+            {
                 throw new ArgumentException(string.Format("The service {0} is already registered.", serviceType.FullName), "serviceType");
+            }
         }
     }
 }

@@ -25,7 +25,9 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
         public static void Send(string message)
         {
             if (Silent)
+            {
                 return;
+            }
 
             m_Log.InfoFormat("{0} ms: {1}", m_Stopwatch.ElapsedMilliseconds, message);
         }

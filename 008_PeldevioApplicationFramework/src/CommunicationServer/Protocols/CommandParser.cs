@@ -95,7 +95,9 @@ namespace CommunicationServer.Protocols
             get
             {
                 if (m_TerminalInfo == null)
+                {
                     m_TerminalInfo = new TerminalInfo(m_Document);
+                }
 
                 return m_TerminalInfo;
             }
@@ -133,7 +135,9 @@ namespace CommunicationServer.Protocols
             {
                 var existing = FindChild(parent, nodeName, attributeName, attributeValue);
                 if (existing != null)
+                {
                     return existing;
+                }
             }
 
             var element = m_Document.CreateElement(nodeName);
@@ -169,7 +173,9 @@ namespace CommunicationServer.Protocols
             foreach (XmlElement element in m_Document.GetElementsByTagName(nodeName))
             {
                 if (string.Equals(element.GetAttribute(attributeName), attributeValue, comparison))
+                {
                     return element;
+                }
             }
 
             return null;
@@ -204,7 +210,9 @@ namespace CommunicationServer.Protocols
             {
                 var element = node as XmlElement;
                 if (element != null && element.Name == nodeName && element.GetAttribute(attributeName) == attributeValue)
+                {
                     return element;
+                }
             }
 
             return null;

@@ -138,18 +138,24 @@ namespace CommunicationServer.Protocols
                 {
                     var transferObject = ReadTransferObject(reader);
                     if (MessageReceived != null)
+                    {
                         MessageReceived(this, new MessageEventArgs(transferObject));
+                    }
                 }
             }
             catch (EndOfStreamException)
             {
                 if (!Abort)
+                {
                     FireDisconnected(string.Empty);
+                }
             }
             catch (Exception ex)
             {
                 if (Abort)
+                {
                     return;
+                }
 
                 m_Log.Error(ex.Message, ex);
                 FireDisconnected(ex.Message);
@@ -162,7 +168,9 @@ namespace CommunicationServer.Protocols
         protected void FireConnected()
         {
             if (Connected != null)
+            {
                 Connected(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>
@@ -172,7 +180,9 @@ namespace CommunicationServer.Protocols
         protected void FireDisconnected(string reason)
         {
             if (Disconnected != null)
+            {
                 Disconnected(string.IsNullOrEmpty(reason) ? (object)this : reason, EventArgs.Empty);
+            }
         }
 
         /// <summary>
@@ -181,7 +191,9 @@ namespace CommunicationServer.Protocols
         protected void FireError(ErrorEventArgs e)
         {
             if (Error != null)
+            {
                 Error(this, e);
+            }
         }
 
         private static ITransferObject ReadTransferObject(BinaryReader reader)
@@ -221,7 +233,9 @@ namespace CommunicationServer.Protocols
                 {
                     var read = reader.Read(buffer, 0, (int)Math.Min(buffer.Length, length));
                     if (read == 0)
+                    {
                         throw new EndOfStreamException();
+                    }
 
                     fileStream.Write(buffer, 0, read);
                     length -= read;
@@ -236,7 +250,9 @@ namespace CommunicationServer.Protocols
         {
             var bytes = reader.ReadBytes(count);
             if (bytes.Length != count)
+            {
                 throw new EndOfStreamException();
+            }
 
             return bytes;
         }

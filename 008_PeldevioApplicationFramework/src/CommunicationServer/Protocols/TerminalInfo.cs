@@ -126,7 +126,9 @@ namespace CommunicationServer.Protocols
                     if (HasCabInfo)
                     {
                         foreach (XmlElement cab in m_Element["InstalledCabs"].GetElementsByTagName("Cab"))
+                        {
                             m_InstalledCabs.Add(cab.GetAttribute("Name"));
+                        }
                     }
                 }
 
@@ -152,7 +154,9 @@ namespace CommunicationServer.Protocols
             foreach (XmlElement database in m_Element.GetElementsByTagName("Database"))
             {
                 if (IsSamePath(database.GetAttribute("Path"), databaseFilePath))
+                {
                     return new DatabaseInfo(long.Parse(database.GetAttribute("SchemaVersion")), long.Parse(database.GetAttribute("DataVersion")));
+                }
             }
 
             return null;
@@ -169,13 +173,17 @@ namespace CommunicationServer.Protocols
             {
                 var folderPath = folder.GetAttribute("Name");
                 if (folderPath == ActiveProjectFolderName)
+                {
                     folderPath = Path.Combine(DefaultProjectPath, "Project");
+                }
 
                 foreach (XmlNode node in folder.ChildNodes)
                 {
                     var file = node as XmlElement;
                     if (file != null && file.Name == "File" && IsSamePath(folderPath + "\\" + file.GetAttribute("Name"), filePath))
+                    {
                         return file;
+                    }
                 }
             }
 

@@ -148,7 +148,9 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
                 {
                     ListViewItem row = new ListViewItem(CellText(item, m_VisibleColumns[0].MappingName));
                     for (int index = 1; index < m_VisibleColumns.Length; index++)
+                    {
                         row.SubItems.Add(CellText(item, m_VisibleColumns[index].MappingName));
+                    }
                     m_ListView.Items.Add(row);
                 }
             }
@@ -163,7 +165,9 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
             base.OnHandleCreated(e);
             m_AuditTrailService = ServiceContainerCF.GetServiceSafe<IAuditTrailService>();
             if (m_AuditTrailService != null)
+            {
                 m_AuditTrailService.PropertyChanged += OnAuditTrailChanged;
+            }
             RefreshRecords();
         }
 
@@ -173,14 +177,18 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
         protected override void OnHandleDestroyed(EventArgs e)
         {
             if (m_AuditTrailService != null)
+            {
                 m_AuditTrailService.PropertyChanged -= OnAuditTrailChanged;
+            }
             base.OnHandleDestroyed(e);
         }
 
         private void OnAuditTrailChanged(object sender, PropertyChangedEventArgs e)
         {
             if (IsHandleCreated)
+            {
                 BeginInvoke(new MethodInvoker(RefreshRecords));
+            }
         }
 
         private static string CellText(IAuditDatabaseItem item, string mappingName)
@@ -188,7 +196,9 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
             PropertyInfo property = typeof(IAuditDatabaseItem).GetProperty(mappingName);
             object value = property.GetValue(item, null);
             if (value is DateTime)
+            {
                 return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            }
 
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
@@ -213,12 +223,16 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
             m_ListView.Font = new Font(m_FontFamily ?? Font.FontFamily.Name, m_FontSizePixels > 0 ? m_FontSizePixels : Font.Size, m_Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
             m_ListView.ForeColor = m_Foreground;
             if (m_Background != null)
+            {
                 m_ListView.BackColor = m_Background.StartColor;
+            }
             m_ListView.Columns.Clear();
             if (m_VisibleColumns != null)
             {
                 foreach (IColumnInfo column in m_VisibleColumns)
+                {
                     m_ListView.Columns.Add(column.HeaderName, (int)column.ColumnWidth);
+                }
             }
         }
 

@@ -64,7 +64,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 m_Value = value;
                 Invalidate();
                 if (changed && ValueChanged != null)
+                {
                     ValueChanged(this, new ValueChangedEventArgs());
+                }
             }
         }
 
@@ -187,7 +189,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             double number;
             if (!TryGetNumber(value, out number))
+            {
                 return Convert.ToString(value, CultureInfo.CurrentCulture);
+            }
 
             switch (format)
             {
@@ -224,16 +228,22 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool EnterValue(double value)
         {
             if (m_ValidateValueOnInput && (value < m_MinValue || value > m_MaxValue))
+            {
                 return false;
+            }
 
             Value = value;
             foreach (Binding binding in DataBindings)
             {
                 if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                {
                     binding.WriteValue();
+                }
             }
             if (InputValueChanged != null)
+            {
                 InputValueChanged(this, new ValueChangedEventArgs());
+            }
             return true;
         }
 
@@ -244,14 +254,20 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             base.OnClick(e);
             if (m_ReadOnly || Surface == null)
+            {
                 return;
+            }
 
             if (GotFocus != null)
+            {
                 GotFocus(this, EventArgs.Empty);
+            }
             using (NumericEntryDialog dialog = new NumericEntryDialog(this))
                 dialog.ShowDialog(Surface);
             if (LostFocus != null)
+            {
                 LostFocus(this, EventArgs.Empty);
+            }
         }
 
         private static bool TryGetNumber(object value, out double number)
@@ -265,7 +281,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
             string text = value as string;
             if (text != null)
+            {
                 return double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+            }
 
             IConvertible convertible = value as IConvertible;
             if (convertible != null)
@@ -280,7 +298,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             StringBuilder text = new StringBuilder();
             for (; number > 0; number >>= 8)
+            {
                 text.Insert(0, (char)(number & 0xFF));
+            }
             return text.ToString();
         }
 

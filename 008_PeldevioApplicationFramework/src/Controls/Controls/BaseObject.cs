@@ -277,7 +277,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             Invalidate();
             OnMouseUp(e);
             if (isClick)
+            {
                 OnClick(e);
+            }
         }
 
         /// <summary>
@@ -301,7 +303,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected virtual void OnMouseDown(MouseEventArgs e)
         {
             if (MouseDown != null)
+            {
                 MouseDown(this, e);
+            }
         }
 
         /// <summary>
@@ -310,7 +314,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected virtual void OnMouseUp(MouseEventArgs e)
         {
             if (MouseUp != null)
+            {
                 MouseUp(this, e);
+            }
         }
 
         /// <summary>
@@ -319,7 +325,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected virtual void OnClick(EventArgs e)
         {
             if (Click != null)
+            {
                 Click(this, e);
+            }
         }
 
         #endregion
@@ -340,7 +348,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected void Invalidate()
         {
             if (m_Surface != null)
+            {
                 m_Surface.Invalidate(Bounds);
+            }
         }
 
         #endregion
@@ -355,7 +365,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get
             {
                 if (m_DataBindings == null)
+                {
                     m_DataBindings = new ControlBindingsCollection(this);
+                }
                 return m_DataBindings;
             }
         }
@@ -370,7 +382,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 m_BindingContext = value;
                 foreach (Binding binding in DataBindings)
+                {
                     System.Windows.Forms.BindingContext.UpdateBinding(value, binding);
+                }
             }
         }
 

@@ -16,18 +16,24 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public static void Fill(Graphics graphics, IBrushCF brush, Rectangle area, Color noBrushColor)
         {
             if (area.Width <= 0 || area.Height <= 0)
+            {
                 return;
+            }
 
             if (brush == null)
             {
                 if (!noBrushColor.IsEmpty)
+                {
                     using (SolidBrush solid = new SolidBrush(noBrushColor))
                         graphics.FillRectangle(solid, area);
+                }
                 return;
             }
 
             if (brush.StartColor.IsEmpty)
+            {
                 return;
+            }
 
             if (brush.EndColor.IsEmpty || brush.FillDirection == FillDirection.None || brush.FillDirection == FillDirection.Center)
             {
@@ -41,7 +47,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             using (LinearGradientBrush gradient = new LinearGradientBrush(area, brush.StartColor, brush.EndColor, angle))
             {
                 if (middleStop)
+                {
                     gradient.SetBlendTriangularShape(0.5f);
+                }
                 graphics.FillRectangle(gradient, area);
             }
         }

@@ -105,7 +105,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             BrushPainter.Fill(graphics, Background, bounds, Color.Empty);
             double sweep = m_Clockwise ? m_StartAngle - m_EndAngle : m_EndAngle - m_StartAngle;
             if (sweep < 0)
+            {
                 sweep += 360;
+            }
 
             Color indicator = IndicatorColor != null && !IndicatorColor.StartColor.IsEmpty ? IndicatorColor.StartColor : Color.Black;
             Rectangle dial = Rectangle.Inflate(bounds, -2, -2);

@@ -99,17 +99,23 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get
             {
                 if (m_IntervalMapper == null)
+                {
                     return new string[0];
+                }
 
                 return m_IntervalMapper.Intervals.Select(interval => interval.Value).ToArray();
             }
             set
             {
                 if (m_IntervalMapper == null)
+                {
                     return;
+                }
 
                 for (int index = 0; index < value.Length && index < m_IntervalMapper.Intervals.Count; index++)
+                {
                     ((IntervalCF<string>)m_IntervalMapper.Intervals[index]).Value = value[index];
+                }
                 FillItems();
             }
         }
@@ -146,7 +152,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected override void OnSelectedIndexChanged(System.EventArgs e)
         {
             if (m_IntervalMapper != null && SelectedIndex >= 0 && SelectedIndex < m_IntervalMapper.Intervals.Count)
+            {
                 m_Value = m_IntervalMapper.Intervals[SelectedIndex].Start;
+            }
             base.OnSelectedIndexChanged(e);
         }
 
@@ -158,7 +166,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             foreach (System.Windows.Forms.Binding binding in DataBindings)
             {
                 if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != System.Windows.Forms.DataSourceUpdateMode.Never)
+                {
                     binding.WriteValue();
+                }
             }
             base.OnSelectionChangeCommitted(e);
         }
@@ -167,22 +177,30 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             Items.Clear();
             if (m_IntervalMapper == null)
+            {
                 return;
+            }
 
             foreach (IInterval<string> interval in m_IntervalMapper.Intervals)
+            {
                 Items.Add(interval.Value);
+            }
             SelectItemOfValue();
         }
 
         private void SelectItemOfValue()
         {
             if (m_IntervalMapper == null)
+            {
                 return;
+            }
 
             IInterval<string> interval = m_IntervalMapper.GetInterval(m_Value);
             int index = interval == null ? -1 : m_IntervalMapper.Intervals.IndexOf(interval);
             if (SelectedIndex != index)
+            {
                 SelectedIndex = index;
+            }
         }
 
         #endregion

@@ -98,7 +98,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get
             {
                 if (m_Adapter == null)
+                {
                     m_Adapter = new ScreenCFAdapter { AdaptedObject = this };
+                }
                 return m_Adapter;
             }
         }
@@ -119,7 +121,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get
             {
                 if (m_SecurityExtender == null)
+                {
                     m_SecurityExtender = new SecurityExtenderCF();
+                }
                 return m_SecurityExtender;
             }
         }
@@ -292,7 +296,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         internal void ShowScreen(Point? position)
         {
             if (position.HasValue)
+            {
                 Location = position.Value;
+            }
 
             if (!m_DataBindingsConnected)
             {
@@ -300,10 +306,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 CreateInstanceData();
                 BindAliases();
                 foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
+                {
                     primitive.BindingContext = BindingContext;
+                }
                 ConnectDataBindings();
                 if (ServiceContainerCF.GetServiceSafe<ISecurityServiceCF>() != null)
+                {
                     ((IScreen)this).InitializeSecurity();
+                }
             }
 
             if (PopupScreen)
@@ -319,7 +329,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             else
             {
                 if (m_ShownScreen == this && Visible)
+                {
                     return;
+                }
 
                 Form previous = m_ShownScreen;
                 m_ShownScreen = this;
@@ -331,15 +343,21 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 Show();
                 BringToFront();
                 if (previous != null && previous != this)
+                {
                     previous.Hide();
+                }
                 if (ShownScreenChanged != null)
+                {
                     ShownScreenChanged(this, new ActiveScreenChangedEventArgs());
+                }
             }
 
             m_RefreshTimer.Enabled = true;
             Invalidate();
             if (m_Shown != null)
+            {
                 m_Shown(this, new ActiveScreenChangedEventArgs());
+            }
             ((ScreenCFAdapter)Adapter).OnOpened();
         }
 
@@ -351,12 +369,16 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             ScreenCFAdapter adapter = (ScreenCFAdapter)Adapter;
             if (!adapter.OnClosing())
+            {
                 return;
+            }
 
             Hide();
             m_RefreshTimer.Enabled = false;
             if (m_ShownScreen == this)
+            {
                 m_ShownScreen = null;
+            }
             if (m_ScreenBelow != null)
             {
                 m_ScreenBelow.Enabled = true;
@@ -392,10 +414,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public static void ShowBackScreen()
         {
             if (m_BackScreens.Count == 0)
+            {
                 return;
+            }
 
             if (m_ShownScreen != null)
+            {
                 m_ForwardScreens.Push(m_ShownScreen);
+            }
             Navigate(m_BackScreens.Pop());
         }
 
@@ -405,10 +431,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public static void ShowForwardScreen()
         {
             if (m_ForwardScreens.Count == 0)
+            {
                 return;
+            }
 
             if (m_ShownScreen != null)
+            {
                 m_BackScreens.Push(m_ShownScreen);
+            }
             Navigate(m_ForwardScreens.Pop());
         }
 
@@ -431,15 +461,21 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private void OnRefreshTimerTick(object sender, EventArgs e)
         {
             if (!Visible)
+            {
                 return;
+            }
 
             if (this == m_ShownScreen)
+            {
                 BaseObject.BlinkPhaseOff = !BaseObject.BlinkPhaseOff;
+            }
             foreach (IDrawingPrimitive primitive in m_DrawingPrimitives)
             {
                 BaseObject screenObject = primitive as BaseObject;
                 if (screenObject != null && (screenObject.BlinkDynamicsValue || screenObject is DigitalClockCF))
+                {
                     Invalidate(screenObject.Bounds);
+                }
             }
         }
 
@@ -460,7 +496,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 securityService.IsAccessGranted(deniedObject, this, true);
             }
             if (m_PressedObject != null)
+            {
                 m_PressedObject.PerformMouseDown(e);
+            }
         }
 
         /// <summary>
@@ -470,7 +508,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             base.OnMouseMove(e);
             if (m_PressedObject != null)
+            {
                 m_PressedObject.PerformMouseMove(e);
+            }
         }
 
         /// <summary>
@@ -482,7 +522,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             BaseObject pressed = m_PressedObject;
             m_PressedObject = null;
             if (pressed != null)
+            {
                 pressed.PerformMouseUp(e, pressed.Bounds.Contains(e.Location));
+            }
         }
 
         private BaseObject GetObjectAt(Point location)
@@ -491,7 +533,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 BaseObject screenObject = m_DrawingPrimitives[index] as BaseObject;
                 if (screenObject != null && screenObject.IsShown && screenObject.HasMouseHandlers && screenObject.Bounds.Contains(location))
+                {
                     return screenObject.IsUsable ? screenObject : null;
+                }
             }
             return null;
         }
@@ -504,7 +548,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (disposing)
             {
                 if (m_ShownScreen == this)
+                {
                     m_ShownScreen = null;
+                }
                 RemoveFromHistory(m_BackScreens);
                 RemoveFromHistory(m_ForwardScreens);
                 m_RefreshTimer.Dispose();
@@ -517,7 +563,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             Form[] screens = history.Where(screen => screen != this).Reverse().ToArray();
             history.Clear();
             foreach (Form screen in screens)
+            {
                 history.Push(screen);
+            }
         }
 
         /// <summary>
@@ -553,11 +601,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 BaseObject screenObject = primitive as BaseObject;
                 if (screenObject == null)
+                {
                     continue;
+                }
 
                 screenObject.Surface = this;
                 if (screenObject.IsShown)
+                {
                     screenObject.Paint(e.Graphics);
+                }
             }
         }
 
@@ -620,7 +672,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             Form startScreen = PeldevioApplication.MainScreen as Form;
             if (startScreen != null)
+            {
                 startScreen.ShowScreen(null);
+            }
         }
 
         void IScreen.InitializeSecurity()

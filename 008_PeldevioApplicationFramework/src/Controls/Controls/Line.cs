@@ -59,7 +59,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(Graphics graphics)
         {
             if (Stroke == null || Stroke.StartColor.IsEmpty)
+            {
                 return;
+            }
 
             using (Pen pen = new Pen(Stroke.StartColor, (float)System.Math.Max(StrokeThickness, 1)))
                 graphics.DrawLine(pen, m_X1, m_Y1, m_X2, m_Y2);

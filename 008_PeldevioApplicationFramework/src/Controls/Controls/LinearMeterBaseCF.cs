@@ -130,7 +130,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             BrushPainter.Fill(graphics, IndicatorColor, bar, Color.Empty);
 
             if (!m_ScaleVisible || MajorTickCount < 2 || m_ScaleColor == null)
+            {
                 return;
+            }
 
             using (Pen pen = new Pen(m_ScaleColor.StartColor))
             {

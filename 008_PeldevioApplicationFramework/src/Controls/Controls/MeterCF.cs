@@ -73,7 +73,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get
             {
                 if (m_Maximum <= m_Minimum)
+                {
                     return 0;
+                }
 
                 return System.Math.Max(0, System.Math.Min(1, (Value - m_Minimum) / (m_Maximum - m_Minimum)));
             }

@@ -49,17 +49,23 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get
             {
                 if (m_TextIntervalMapper == null)
+                {
                     return new string[0];
+                }
 
                 return m_TextIntervalMapper.Intervals.Select(interval => interval.Value).ToArray();
             }
             set
             {
                 if (m_TextIntervalMapper == null)
+                {
                     return;
+                }
 
                 for (int index = 0; index < value.Length && index < m_TextIntervalMapper.Intervals.Count; index++)
+                {
                     ((IntervalCF<string>)m_TextIntervalMapper.Intervals[index]).Value = value[index];
+                }
                 Invalidate();
             }
         }
@@ -74,7 +80,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get
             {
                 if (m_TextIntervalMapper == null || m_TextIntervalMapper.Intervals.Count == 0)
+                {
                     return ShowsValue && m_Value != null ? Convert.ToString(m_Value, CultureInfo.CurrentCulture) : Text;
+                }
 
                 string text;
                 m_TextIntervalMapper.GetValue(ToNumber(m_Value), out text);
@@ -95,7 +103,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             double number;
             IConvertible convertible = value as IConvertible;
             if (convertible == null || value is string)
+            {
                 return double.TryParse(Convert.ToString(value, CultureInfo.CurrentCulture), NumberStyles.Float, CultureInfo.CurrentCulture, out number) ? number : double.NaN;
+            }
 
             return convertible.ToDouble(CultureInfo.InvariantCulture);
         }

@@ -145,7 +145,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool RegisterScreen(IScreen screen)
         {
             if (m_RegisteredScreens.Contains(screen))
+            {
                 return false;
+            }
 
             m_RegisteredScreens.Add(screen);
             return true;
@@ -204,7 +206,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public void ActionCloseScreen()
         {
             if (Form.ShownScreen != null)
+            {
                 ((IScreen)Form.ShownScreen).Close();
+            }
         }
 
         /// <summary>
@@ -299,9 +303,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private void OnShownScreenChanged(object sender, ActiveScreenChangedEventArgs e)
         {
             if (ActiveScreenChanged != null)
+            {
                 ActiveScreenChanged(sender, e);
+            }
             if (sender == PeldevioApplication.MainScreen && MainScreenShown != null)
+            {
                 MainScreenShown(sender, EventArgs.Empty);
+            }
         }
     }
 }

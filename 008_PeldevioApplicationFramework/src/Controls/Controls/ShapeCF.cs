@@ -84,7 +84,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 }
             }
             if (m_BitmapEffect != null)
+            {
                 m_BitmapEffect.Paint(graphics, bounds);
+            }
         }
 
         #endregion

@@ -58,7 +58,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             foreach (Binding binding in DataBindings)
             {
                 if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                {
                     binding.WriteValue();
+                }
             }
             base.OnMouseUp(e);
         }

@@ -137,7 +137,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             Rectangle bounds = Bounds;
             if (!m_Transparent)
+            {
                 BrushPainter.Fill(graphics, m_Background, bounds, Color.Empty);
+            }
 
             int border = m_BorderThickness != null ? (int)m_BorderThickness.Left : 0;
             if (border > 0 && m_BorderBrush != null && !m_BorderBrush.StartColor.IsEmpty)
@@ -149,11 +151,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 }
             }
             if (m_BitmapEffect != null)
+            {
                 m_BitmapEffect.Paint(graphics, bounds);
+            }
 
             string text = DisplayText;
             if (string.IsNullOrEmpty(text))
+            {
                 return;
+            }
 
             using (Font font = CreateFont())
             using (SolidBrush textBrush = new SolidBrush(m_Foreground.IsEmpty ? Color.Black : m_Foreground))
@@ -173,7 +179,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             format.Alignment = ToStringAlignment(TextHorizontalAlignment, StringAlignment.Near);
             format.LineAlignment = ToStringAlignment(TextVerticalAlignment, StringAlignment.Center);
             if (!m_WordWrap)
+            {
                 format.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
+            }
             return format;
         }
 

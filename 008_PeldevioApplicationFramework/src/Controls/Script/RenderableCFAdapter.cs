@@ -19,14 +19,18 @@ namespace Peldevio.ApplicationFramework.Controls.Script
             add
             {
                 if (m_MouseUp == null)
+                {
                     BaseObject.MouseUp += OnMouseUp;
+                }
                 m_MouseUp += value;
             }
             remove
             {
                 m_MouseUp -= value;
                 if (m_MouseUp == null)
+                {
                     BaseObject.MouseUp -= OnMouseUp;
+                }
             }
         }
 
@@ -47,7 +51,9 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         {
             MouseEventHandler handler = m_MouseUp;
             if (handler != null)
+            {
                 handler(sender, (MouseEventArgs)e);
+            }
         }
     }
 }

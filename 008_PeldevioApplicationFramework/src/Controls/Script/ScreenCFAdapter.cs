@@ -61,7 +61,9 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         internal void OnOpened()
         {
             if (Opened != null)
+            {
                 Opened(AdaptedObject, EventArgs.Empty);
+            }
         }
 
         /// <summary>
@@ -72,7 +74,9 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         {
             CancelEventArgs e = new CancelEventArgs();
             if (Closing != null)
+            {
                 Closing(AdaptedObject, e);
+            }
             return !e.Cancel;
         }
 
@@ -82,7 +86,9 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         internal void OnClosed()
         {
             if (Closed != null)
+            {
                 Closed(AdaptedObject, EventArgs.Empty);
+            }
         }
 
         /// <summary>

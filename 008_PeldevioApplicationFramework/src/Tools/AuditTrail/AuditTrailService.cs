@@ -112,7 +112,9 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         public void LogAction(string objectName, string eventName, string action, string actionObjectName, string actionInstanceName, string description)
         {
             if (m_AuditTrail.SuppressedLogActionNameList.Contains(action))
+            {
                 return;
+            }
 
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["Message"] = action;
@@ -196,14 +198,18 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         {
             List<IAuditDatabaseItem> items = new List<IAuditDatabaseItem>();
             if (!File.Exists(DatabaseFilePathName))
+            {
                 return items;
+            }
 
             DataTable table = GetDatabaseManager().GetTable(AuditDatabaseItem.AuditTableName);
             AuditDatabaseItem factory = new AuditDatabaseItem();
             using (DbDataReader reader = table.CreateDataReader())
             {
                 while (reader.Read())
+                {
                     items.Add((IAuditDatabaseItem)factory.CreateFromDataReader(reader, m_ColumnNames));
+                }
             }
             return items;
         }
@@ -268,7 +274,9 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
             foreach (GlobalDataItem globalDataItem in globalDataItems)
             {
                 if (!globalDataItem.LogToAuditTrail)
+                {
                     continue;
+                }
 
                 m_AuditedValues[globalDataItem] = globalDataItem.Value;
                 globalDataItem.ValueChange += OnAuditedValueChange;
@@ -292,7 +300,9 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
             lock (m_Lock)
             {
                 if (m_DatabaseManager == null || m_DatabaseManager.DatabaseFilePathName != DatabaseFilePathName)
+                {
                     m_DatabaseManager = new DatabaseManager(DatabaseFilePathName);
+                }
                 return m_DatabaseManager;
             }
         }
@@ -304,7 +314,9 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         private void Record(Dictionary<string, object> values, string userName)
         {
             if (!m_LoggingEnabled)
+            {
                 return;
+            }
 
             values["UserName"] = userName;
             lock (m_Lock)
@@ -327,7 +339,9 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
 
             PropertyChangedEventHandler propertyChanged = PropertyChanged;
             if (propertyChanged != null)
+            {
                 propertyChanged(this, new PropertyChangedEventArgs("LogItems"));
+            }
         }
 
         private static string CurrentUser()

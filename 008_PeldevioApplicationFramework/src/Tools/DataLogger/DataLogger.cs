@@ -143,7 +143,9 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         public void Start()
         {
             if (m_Timer != null)
+            {
                 return;
+            }
 
             m_Tags.Clear();
             Dictionary<string, Type> columns = new Dictionary<string, Type>();
@@ -171,7 +173,9 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
                 m_Timer = null;
             }
             if (timer != null)
+            {
                 timer.Dispose();
+            }
         }
 
         /// <summary>
@@ -192,7 +196,9 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
                 {
                     DateTime timeStamp = (DateTime)row[DatabaseManager.TimeStampColumnName];
                     if (timeStamp <= endTime && row[logItem.DatabaseFieldName] != DBNull.Value)
+                    {
                         values.Add(new LogData(timeStamp, new VariantValue(row[logItem.DatabaseFieldName])));
+                    }
                 }
                 loggedData.Add(logItem, values);
             }
@@ -205,7 +211,9 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 Stop();
+            }
             base.Dispose(disposing);
         }
 
@@ -230,7 +238,9 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
             lock (m_LogLock)
             {
                 if (m_Timer == null)
+                {
                     return;
+                }
 
                 Dictionary<string, object> values = new Dictionary<string, object>();
                 foreach (KeyValuePair<LogItem, GlobalDataItem> tag in m_Tags)
@@ -240,18 +250,24 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
                 }
 
                 if (m_LogChangesOnly && m_LastValues != null && SameValues(values, m_LastValues))
+                {
                     return;
+                }
 
                 m_Time = DateTime.Now;
                 m_DatabaseManager.Insert(DatabaseTableName, m_Time, values);
                 m_LastValues = values;
                 if (m_MinimumItemsToSave > 0 && m_DatabaseManager.GetNumberOfRows(DatabaseTableName) > m_MinimumItemsToSave)
+                {
                     m_DatabaseManager.Delete(DatabaseTableName, (int)m_MinimumItemsToSave);
+                }
             }
 
             EventHandler logValuesUpdated = LogValuesUpdated;
             if (logValuesUpdated != null)
+            {
                 logValuesUpdated(this, EventArgs.Empty);
+            }
         }
 
         private static bool SameValues(Dictionary<string, object> values, Dictionary<string, object> lastValues)
@@ -259,7 +275,9 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
             foreach (KeyValuePair<string, object> value in values)
             {
                 if (!Equals(value.Value, lastValues[value.Key]))
+                {
                     return false;
+                }
             }
             return true;
         }

@@ -20,10 +20,14 @@ namespace Peldevio.ApplicationFramework.Tools.Database
             foreach (PropertyInfo property in GlobalsBase.Instance.GetType().GetProperties(BindingFlags.Public | BindingFlags.Static))
             {
                 if (!typeof(GlobalController).IsAssignableFrom(property.PropertyType))
+                {
                     continue;
+                }
 
                 foreach (GlobalDataItem globalDataItem in ((GlobalController)property.GetValue(null, null)).GlobalDataItems)
+                {
                     yield return globalDataItem;
+                }
             }
         }
 
@@ -38,7 +42,9 @@ namespace Peldevio.ApplicationFramework.Tools.Database
             foreach (GlobalDataItem globalDataItem in GetGlobalDataItems())
             {
                 if (globalDataItem.Name == name)
+                {
                     return globalDataItem;
+                }
             }
             throw new KeyNotFoundException(string.Format("The application has no tag named {0}.", name));
         }

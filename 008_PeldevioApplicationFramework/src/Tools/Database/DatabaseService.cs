@@ -62,7 +62,9 @@ namespace Peldevio.ApplicationFramework.Tools.Database
             get
             {
                 if (string.IsNullOrEmpty(GlobalsBase.ExecutablePath))
+                {
                     return AppDomain.CurrentDomain.BaseDirectory;
+                }
 
                 return Path.GetDirectoryName(GlobalsBase.ExecutablePath);
             }
@@ -134,7 +136,9 @@ namespace Peldevio.ApplicationFramework.Tools.Database
             Directory.CreateDirectory(folder);
             string filePath = Path.Combine(folder, fileName + ".csv");
             if (!overwrite && File.Exists(filePath))
+            {
                 filePath = Path.Combine(folder, fileName + DateTime.Now.ToString("_yyyyMMdd_HHmmss", CultureInfo.InvariantCulture) + ".csv");
+            }
 
             string delimiter = delimitedWithComma ? "," : ";";
             string timeFormat = showMilliseconds ? "yyyy-MM-dd HH:mm:ss.fff" : "yyyy-MM-dd HH:mm:ss";
@@ -142,7 +146,9 @@ namespace Peldevio.ApplicationFramework.Tools.Database
             {
                 List<string> fields = new List<string>();
                 foreach (DataColumn column in table.Columns)
+                {
                     fields.Add(CsvField(column.ColumnName, delimiter));
+                }
                 writer.WriteLine(string.Join(delimiter, fields.ToArray()));
 
                 for (int index = table.Rows.Count - 1; index >= 0; index--)
@@ -179,7 +185,9 @@ namespace Peldevio.ApplicationFramework.Tools.Database
             char delimiter = databaseData.DelimitedWithComma ? ',' : ';';
             IList<IList<string>> lines = new List<IList<string>>();
             foreach (string line in File.ReadAllLines(Path.Combine(databaseData.Path, databaseData.FileName + ".csv")))
+            {
                 lines.Add(line.Split(delimiter));
+            }
             return lines;
         }
 
@@ -206,7 +214,9 @@ namespace Peldevio.ApplicationFramework.Tools.Database
         private static string CsvField(string text, string delimiter)
         {
             if (text.Contains(delimiter) || text.Contains("\"") || text.Contains("\n"))
+            {
                 return "\"" + text.Replace("\"", "\"\"") + "\"";
+            }
 
             return text;
         }

@@ -46,7 +46,9 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
         {
             IMultiLanguageServiceCF multiLanguageService = ServiceContainerCF.GetServiceSafe<IMultiLanguageServiceCF>();
             if (multiLanguageService == null)
+            {
                 return defaultText;
+            }
 
             string text = multiLanguageService.GetText(key);
             return text ?? defaultText;
@@ -103,7 +105,9 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
                 {
                     intervalMapper = (StringIntervalMapperCF)property.GetValue(component, null);
                     if (intervalMapper != null)
+                    {
                         break;
+                    }
                 }
             }
 

@@ -91,11 +91,15 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
             set
             {
                 if (m_LanguageIndexTag != null)
+                {
                     m_LanguageIndexTag.ValueChange -= OnLanguageIndexTagValueChange;
+                }
 
                 m_LanguageIndexTag = value;
                 if (m_LanguageIndexTag == null)
+                {
                     return;
+                }
 
                 m_LanguageIndexTag.ValueChange += OnLanguageIndexTagValueChange;
                 CurrentLanguageIndex = m_LanguageIndexTag.Value.Int;
@@ -112,7 +116,9 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
             set
             {
                 if (value == m_CurrentLanguageIndex)
+                {
                     return;
+                }
 
                 m_CurrentLanguageIndex = value;
                 LoadTexts();
@@ -120,7 +126,9 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
 
                 EventHandler languageChanged = LanguageChanged;
                 if (languageChanged != null)
+                {
                     languageChanged(this, EventArgs.Empty);
+                }
             }
         }
 
@@ -166,7 +174,9 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
                     {
                         int tab = line.IndexOf('\t');
                         if (tab > 0)
+                        {
                             texts[line.Substring(0, tab)] = line.Substring(tab + 1);
+                        }
                     }
                 }
                 else
@@ -192,9 +202,13 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
             {
                 Control control = applicationObject as Control;
                 if (control != null && control.InvokeRequired)
+                {
                     control.Invoke(new Action<object>(ApplyLanguage), applicationObject);
+                }
                 else
+                {
                     ApplyLanguage(applicationObject);
+                }
             }
         }
 
@@ -209,7 +223,9 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
 
             Form form = applicationObject as Form;
             if (form == null)
+            {
                 return;
+            }
 
             // A screen applies its texts in its protected ApplyLanguage, as the generated screens override it.
             MethodInfo applyLanguage = typeof(Form).GetMethod("ApplyLanguage", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
@@ -219,10 +235,14 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
             {
                 IBindableComponent bindableComponent = drawingPrimitive as IBindableComponent;
                 if (bindableComponent == null)
+                {
                     continue;
+                }
 
                 foreach (Binding binding in bindableComponent.DataBindings)
+                {
                     binding.ReadValue();
+                }
             }
         }
 

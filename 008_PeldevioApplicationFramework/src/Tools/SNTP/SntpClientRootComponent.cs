@@ -50,13 +50,19 @@ namespace Peldevio.ApplicationFramework.Tools.SNTP
         {
             string serverName = ConfigurationManager.AppSettings["SntpClient.ServerName"];
             if (serverName != null)
+            {
                 m_ServerName = serverName;
+            }
             string updateInterval = ConfigurationManager.AppSettings["SntpClient.UpdateInterval"];
             if (updateInterval != null)
+            {
                 m_UpdateInterval = int.Parse(updateInterval, CultureInfo.InvariantCulture);
+            }
             string isEnabled = ConfigurationManager.AppSettings["SntpClient.IsEnabled"];
             if (isEnabled != null)
+            {
                 IsEnabled = bool.Parse(isEnabled);
+            }
         }
 
         #endregion
@@ -123,7 +129,9 @@ namespace Peldevio.ApplicationFramework.Tools.SNTP
             SYSTEMTIME systemTime = DateTimeEditService.ToSystemTime(DateTime.UtcNow + offset);
             INativeAPI nativeApi = ServiceContainerCF.GetService<IPlatformFactoryService>().Create<INativeAPI>();
             if (!nativeApi.SetSystemTime(ref systemTime))
+            {
                 throw new InvalidOperationException("The panel's clock could not be set.");
+            }
             m_Log.InfoFormat("Clock set from {0}, offset {1}", m_ServerName, offset);
         }
 
@@ -200,10 +208,14 @@ namespace Peldevio.ApplicationFramework.Tools.SNTP
 
                 byte[] reply = new byte[48];
                 if (socket.Receive(reply) < 48)
+                {
                     throw new InvalidOperationException("The time server's reply is too short.");
+                }
                 DateTime destination = DateTime.UtcNow;
                 if ((reply[0] & 0x07) != 4 || reply[1] == 0)
+                {
                     throw new InvalidOperationException("The time server gave no time (mode or stratum).");
+                }
 
                 DateTime receive = ReadTimestamp(reply, 32);
                 DateTime transmit = ReadTimestamp(reply, 40);
@@ -224,7 +236,9 @@ namespace Peldevio.ApplicationFramework.Tools.SNTP
 
             IPAddress address;
             if (!IPAddress.TryParse(host, out address))
+            {
                 address = Dns.GetHostAddresses(host)[0];
+            }
             return new IPEndPoint(address, port);
         }
 

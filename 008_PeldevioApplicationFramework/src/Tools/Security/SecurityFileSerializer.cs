@@ -55,7 +55,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             XElement root = XDocument.Load(xmlFilePath).Root;
             XElement usersElement = root.Element(UsersElement);
             if (usersElement == null)
+            {
                 return users;
+            }
 
             foreach (XElement userElement in usersElement.Elements(UserElement))
             {

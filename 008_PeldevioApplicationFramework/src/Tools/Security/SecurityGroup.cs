@@ -83,26 +83,36 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             {
                 List<ISecurityUser> users = new List<ISecurityUser>();
                 if (m_SecurityManager == null)
+                {
                     return users;
+                }
 
                 foreach (ISecurityUser user in m_SecurityManager.Users)
                 {
                     if (user.BelongsToGroup(m_Group))
+                    {
                         users.Add(user);
+                    }
                 }
                 return users;
             }
             set
             {
                 if (m_SecurityManager == null)
+                {
                     return;
+                }
 
                 foreach (ISecurityUser user in m_SecurityManager.Users)
                 {
                     if (value.Contains(user))
+                    {
                         user.AddToGroup(m_Group);
+                    }
                     else
+                    {
                         user.RemoveFromGroup(m_Group);
+                    }
                 }
                 OnPropertyChanged("Users");
             }
@@ -140,7 +150,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         public int CompareTo(ISecurityGroup other)
         {
             if (other == null)
+            {
                 return 1;
+            }
 
             return string.Compare(m_GroupName, other.GroupName, StringComparison.Ordinal);
         }
@@ -157,7 +169,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             PropertyChangedEventHandler propertyChanged = PropertyChanged;
             if (propertyChanged != null)
+            {
                 propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion

@@ -161,11 +161,15 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         bool ISecurityManager.AddGroup(ISecurityGroup securityGroup)
         {
             if (m_Groups.Contains(securityGroup))
+            {
                 return false;
+            }
 
             SecurityGroup group = securityGroup as SecurityGroup;
             if (group != null)
+            {
                 group.SecurityManager = this;
+            }
             m_Groups.Add(securityGroup);
             return true;
         }
@@ -174,7 +178,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             SecurityUser user = newUser as SecurityUser;
             if (user != null)
+            {
                 user.AvailableGroups = m_Groups;
+            }
             m_Users.Add(newUser);
         }
 
@@ -218,7 +224,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
                 foreach (ISecurityUser user in m_Users)
                 {
                     if (!user.BelongsToAnInvisibleGroup)
+                    {
                         users.Add(user);
+                    }
                 }
                 return users;
             }

@@ -128,7 +128,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             CheckUsername(name, null);
             if (respectPasswordRules)
+            {
                 CheckPassword(password);
+            }
 
             SecurityUser user = new SecurityUser();
             user.Username = name;
@@ -143,10 +145,14 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         public bool RemoveUser(ISecurityUser securityUser)
         {
             if (!m_SecurityManager.RemoveUser(securityUser))
+            {
                 return false;
+            }
 
             if (securityUser == m_CurrentUser)
+            {
                 SetCurrentUser(null);
+            }
             return true;
         }
 
@@ -159,9 +165,13 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             SecurityUser user = FindUser(username);
             if (user == null || !user.IsPassword(oldPassword))
+            {
                 throw new ArgumentException(Texts.InvalidUsernameOrPassword);
+            }
             if (newPassword != confirmNewPassword)
+            {
                 throw new ArgumentException(Texts.ChangePasswordDialog_RetypeNewPassword);
+            }
 
             CheckPassword(newPassword);
             user.Password = newPassword;
@@ -175,7 +185,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             SecurityUser user = FindUser(username);
             if (user == null)
+            {
                 throw new ArgumentException(Texts.InvalidUsernameOrPassword);
+            }
 
             user.Password = newPassword;
         }
@@ -186,11 +198,15 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         internal void CheckUsername(string name, ISecurityUser user)
         {
             if (string.IsNullOrEmpty(name))
+            {
                 throw new ArgumentException("Enter a user name.");
+            }
 
             ISecurityUser other = FindUser(name);
             if (other != null && other != user)
+            {
                 throw new ArgumentException(string.Format("There is already a user named {0}.", name));
+            }
         }
 
         /// <summary>
@@ -199,7 +215,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         internal void CheckPassword(string password)
         {
             if ((password ?? string.Empty).Length < m_SecurityManager.MinimumPasswordLength)
+            {
                 throw new ArgumentException(Texts.PasswordComplexityNotMet);
+            }
         }
 
         private SecurityUser FindUser(string username)
@@ -207,7 +225,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             foreach (ISecurityUser user in m_SecurityManager.Users)
             {
                 if (user.Username == username)
+                {
                     return user as SecurityUser;
+                }
             }
             return null;
         }
@@ -240,7 +260,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             }
 
             if (m_CurrentUser != null)
+            {
                 SetCurrentUser(FindUser(m_CurrentUser.Username));
+            }
             return true;
         }
 
@@ -323,7 +345,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             m_LogoutTimer.Stop();
             if (m_CurrentUser == null || !m_SecurityManager.AutomaticLogoutEnabled || m_SecurityManager.AutomaticLogoutMinutes <= 0)
+            {
                 return;
+            }
 
             m_LogoutTimer.Interval = m_SecurityManager.AutomaticLogoutMinutes * 60000;
             m_LogoutTimer.Start();
@@ -338,7 +362,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         private void SetCurrentUser(ISecurityUser user)
         {
             if (user == m_CurrentUser)
+            {
                 return;
+            }
 
             m_CurrentUser = user;
             m_Log.InfoFormat("Current user: '{0}'", CurrentUser);
@@ -356,7 +382,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
 
             EventHandler<CurrentUserChangedEventArgs> currentUserChanged = CurrentUserChanged;
             if (currentUserChanged != null)
+            {
                 currentUserChanged(this, new CurrentUserChangedEventArgs());
+            }
 
             foreach (Component rootObject in new List<Component>(m_SecurityExtenders.Keys))
             {
@@ -372,7 +400,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         public static void ConnectSystemTag(ISystemDataItem systemDataItem)
         {
             if (systemDataItem.SystemTagInfoName != CurrentUserSystemTagName)
+            {
                 return;
+            }
 
             lock (m_CurrentUserSystemTags)
             {
@@ -380,7 +410,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             }
             ISecurityServiceCF securityService = ServiceContainerCF.GetServiceSafe<ISecurityServiceCF>();
             if (securityService != null)
+            {
                 systemDataItem.UpdateSystemValue(new VariantValue(securityService.CurrentUser));
+            }
         }
 
         #endregion
@@ -421,11 +453,15 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             SecurityGroups required = GetSecurityGroupsRequired(secureObject, rootObject);
             if (IsAccessGranted(required))
+            {
                 return true;
+            }
 
             m_Log.InfoFormat("Access to {0} denied to '{1}'", secureObject, CurrentUser);
             if (!performSecurityAction)
+            {
                 return false;
+            }
 
             string message = string.Format("{0} ({1})", Texts.NotSufficientPrivilegeMessage, GetSecurityGroupsRequired(required));
             switch (m_SecurityManager.ActionOnAccessDenied)
@@ -439,11 +475,15 @@ namespace Peldevio.ApplicationFramework.Tools.Security
 
                 case AccessDeniedActions.ShowDialogAndReturnToPreviousWindow:
                     if (ShowLoginDialog(string.Empty, message) && IsAccessGranted(required))
+                    {
                         return true;
+                    }
 
                     IScreenManager screenManager = ServiceContainerCF.GetServiceSafe<IScreenManager>();
                     if (screenManager != null)
+                    {
                         screenManager.ActionBackScreen();
+                    }
                     return false;
 
                 default:
@@ -454,7 +494,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         private bool IsAccessGranted(SecurityGroups required)
         {
             if (required == Interfaces.SecurityGroups.None || m_SecurityManager.Users.Count == 0)
+            {
                 return true;
+            }
 
             return m_CurrentUser != null && m_CurrentUser.BelongsToGroup(required);
         }
@@ -463,17 +505,23 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             IScreen screen = secureObject as IScreen;
             if (screen != null)
+            {
                 return screen.SecurityGroups;
+            }
 
             IComponent component = secureObject as IComponent;
             if (component == null)
+            {
                 return Interfaces.SecurityGroups.None;
+            }
 
             foreach (ISecurityExtenderCF securityExtender in GetSecurityExtenders(rootObject))
             {
                 SecurityGroups required = securityExtender.GetSecurityGroups(component);
                 if (required != Interfaces.SecurityGroups.None)
+                {
                     return required;
+                }
             }
             return Interfaces.SecurityGroups.None;
         }
@@ -483,7 +531,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             ISecurityExtenderCF securityExtender;
             Component rootComponent = rootObject as Component;
             if (rootComponent != null && m_SecurityExtenders.TryGetValue(rootComponent, out securityExtender))
+            {
                 return new ISecurityExtenderCF[] { securityExtender };
+            }
 
             return new List<ISecurityExtenderCF>(m_SecurityExtenders.Values);
         }
@@ -521,7 +571,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
                 {
                     VisibilityModes visibilityMode = securityExtender.GetVisibilityMode(component);
                     if (visibilityMode != VisibilityModes.Default)
+                    {
                         return visibilityMode;
+                    }
                 }
             }
             return m_SecurityManager.VisibilityOnAccessDenied;
@@ -537,25 +589,35 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             ISecurityExtenderCF securityExtender;
             Component rootComponent = rootObject as Component;
             if (rootComponent == null || !m_SecurityExtenders.TryGetValue(rootComponent, out securityExtender))
+            {
                 return;
+            }
 
             SecurityExtenderCF extender = securityExtender as SecurityExtenderCF;
             if (extender == null)
+            {
                 return;
+            }
 
             foreach (IComponent component in extender.SecuredComponents)
             {
                 if (GetVisibilityMode(component) != VisibilityModes.Hidden)
+                {
                     continue;
+                }
 
                 bool visible = IsAccessGranted(component, rootObject, false);
                 BaseObject baseObject = component as BaseObject;
                 if (baseObject != null)
+                {
                     baseObject.Visible = visible;
+                }
 
                 Control control = component as Control;
                 if (control != null)
+                {
                     control.Visible = visible;
+                }
             }
         }
 
@@ -588,7 +650,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             foreach (ISecurityGroup group in m_SecurityManager.Groups)
             {
                 if ((group.Group & securityGroupEnum) != Interfaces.SecurityGroups.None)
+                {
                     groups.Add(group);
+                }
             }
             return groups;
         }
@@ -604,7 +668,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
                 foreach (ISecurityGroup group in m_SecurityManager.Groups)
                 {
                     if (group.GroupName == name.Trim())
+                    {
                         groups |= group.Group;
+                    }
                 }
             }
             return groups;

@@ -112,7 +112,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
                 foreach (ISecurityGroup group in m_AvailableGroups)
                 {
                     if (BelongsToGroup(group.Group))
+                    {
                         groups.Add(group);
+                    }
                 }
                 return groups;
             }
@@ -137,7 +139,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
                 foreach (ISecurityGroup group in SecurityGroups)
                 {
                     if (group.UsersInvisibleInRuntime)
+                    {
                         return true;
+                    }
                 }
                 return false;
             }
@@ -201,12 +205,16 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             byte[] hash = HashPassword(password);
             if (m_PasswordHash == null || m_PasswordHash.Length != hash.Length)
+            {
                 return false;
+            }
 
             for (int i = 0; i < hash.Length; i++)
             {
                 if (hash[i] != m_PasswordHash[i])
+                {
                     return false;
+                }
             }
             return true;
         }
@@ -235,7 +243,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             PropertyChangedEventHandler propertyChanged = PropertyChanged;
             if (propertyChanged != null)
+            {
                 propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion

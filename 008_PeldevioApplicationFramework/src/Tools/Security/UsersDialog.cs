@@ -106,7 +106,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             button.Text = text;
             button.SetBounds(left, 286, 128, 34);
             if (click != null)
+            {
                 button.Click += click;
+            }
             Controls.Add(button);
         }
 
@@ -119,7 +121,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
             }
             m_UsersListBox.SelectedItem = selectedUser;
             if (selectedUser == null)
+            {
                 ShowUser(null);
+            }
         }
 
         private void ShowUser(ISecurityUser user)
@@ -168,7 +172,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             ISecurityUser user = m_UsersListBox.SelectedItem as ISecurityUser;
             if (user == null)
+            {
                 return;
+            }
 
             try
             {
@@ -185,7 +191,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         {
             ISecurityUser user = m_UsersListBox.SelectedItem as ISecurityUser;
             if (user == null)
+            {
                 return;
+            }
 
             try
             {

@@ -109,7 +109,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         public void RemoveUser(ISecurityUser user)
         {
             if (!user.IsErasable)
+            {
                 throw new ArgumentException(string.Format("The user {0} cannot be removed.", user.Username));
+            }
 
             m_SecurityService.RemoveUser(user);
             m_SecurityService.Save(m_FilePath);
@@ -118,7 +120,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         private static void CheckConfirmPassword(string password, string confirmPassword)
         {
             if (password != confirmPassword)
+            {
                 throw new ArgumentException("The passwords differ.");
+            }
         }
 
         #endregion

@@ -101,7 +101,9 @@ namespace Peldevio.ApplicationFramework.Transfer.TargetDescription
         {
             var other = obj as TerminalInfo;
             if (other == null)
+            {
                 return false;
+            }
 
             return other.IpAddress == IpAddress
                    && other.MacAddress == MacAddress

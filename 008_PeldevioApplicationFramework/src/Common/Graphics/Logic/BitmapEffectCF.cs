@@ -82,16 +82,30 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
                 {
                     double facing = Math.Cos(sides[side] - angle);
                     if (Math.Abs(facing) < 0.01)
+                    {
                         continue;
+                    }
                     Color color = facing > 0 ? Color.FromArgb(160 - fade, Color.White) : Color.FromArgb(160 - fade, Color.Black);
                     using (Pen pen = new Pen(color))
                     {
                         int left = bounds.Left + line, top = bounds.Top + line;
                         int right = bounds.Right - 1 - line, bottom = bounds.Bottom - 1 - line;
-                        if (side == 0) graphics.DrawLine(pen, right, top, right, bottom);
-                        else if (side == 1) graphics.DrawLine(pen, left, bottom, right, bottom);
-                        else if (side == 2) graphics.DrawLine(pen, left, top, left, bottom);
-                        else graphics.DrawLine(pen, left, top, right, top);
+                        if (side == 0)
+                        {
+                            graphics.DrawLine(pen, right, top, right, bottom);
+                        }
+                        else if (side == 1)
+                        {
+                            graphics.DrawLine(pen, left, bottom, right, bottom);
+                        }
+                        else if (side == 2)
+                        {
+                            graphics.DrawLine(pen, left, top, left, bottom);
+                        }
+                        else
+                        {
+                            graphics.DrawLine(pen, left, top, right, top);
+                        }
                     }
                 }
             }

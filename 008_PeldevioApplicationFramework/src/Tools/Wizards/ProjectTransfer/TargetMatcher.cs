@@ -22,11 +22,15 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer
         {
             var isTerminalWindowsCE = terminalInfo.TargetPlatform == PlatformID.WinCE;
             if (isTerminalWindowsCE != isTargetWindowsCE)
+            {
                 return false;
+            }
 
             Version runtimeVersion;
             if (!Version.TryParse(terminalInfo.RTVersion, out runtimeVersion))
+            {
                 return true;
+            }
 
             var versionComparer = ServiceContainer.GetServiceSafe<IVersionComparer>();
             return versionComparer == null || versionComparer.IsMatch(version, runtimeVersion);

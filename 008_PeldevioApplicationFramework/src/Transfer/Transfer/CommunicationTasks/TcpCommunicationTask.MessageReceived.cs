@@ -23,9 +23,13 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
             var commandParser = new CommandParser(command.Document);
             if (commandParser.ResponseType == CommandTypes.FileBackup)
+            {
                 HandleFileBackupResponse(command.Document, commandParser);
+            }
             else
+            {
                 HandleResponse(command.Document, commandParser);
+            }
         }
     }
 }

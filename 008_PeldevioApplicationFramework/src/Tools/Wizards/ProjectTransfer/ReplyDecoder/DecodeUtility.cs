@@ -17,7 +17,9 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecod
             {
                 var separator = command.IndexOf('=');
                 if (separator > 0 && command.Substring(0, separator) == key)
+                {
                     return command.Substring(separator + 1);
+                }
             }
 
             return string.Empty;
