@@ -95,7 +95,7 @@ namespace Peldevio.Tests.OpcClient
             Assert.Equal(0, changes);
 
             Send("setdint 40012 300");
-            WaitFor(() => Math.Abs(m_Tags.HydraulicHorsepower.Value.Double - 300 * 10 * 0.0245041) < 0.001);
+            WaitFor(() => changes > 0 && Math.Abs(m_Tags.HydraulicHorsepower.Value.Double - 300 * 10 * 0.0245041) < 0.001);
             Assert.Equal(1, changes);
         }
 
