@@ -3,7 +3,7 @@
 // attached would: no windows, libraries, keyboards or servers to find, and nothing to register. The
 // mutex is a lock file in the temporary folder (one running instance per name), and the panel clock is
 // this machine's clock plus the offset that SetSystemTime/SetLocalTime set. Its memory is this machine's
-// (/proc/meminfo), its storage the disk of the folder asked about (the program's folder for the store).
+// (/proc/meminfo), its storage the disk of the folder asked about.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -335,15 +335,7 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
 
         public bool GetStoreInformation(ref STORE_INFORMATION lpsi)
         {
-            FREEDISKSPACE space = new FREEDISKSPACE();
-            if (!GetDiskFreeSpaceEx(AppDomain.CurrentDomain.BaseDirectory, ref space) || space.TotalNumberOfBytes > uint.MaxValue)
-            {
-                return false;
-            }
-
-            lpsi.dwStoreSize = (uint)space.TotalNumberOfBytes;
-            lpsi.dwFreeSize = (uint)space.FreeBytesAvailableToCaller;
-            return true;
+            return default(bool);
         }
 
         public bool GetDiskFreeSpaceEx(string lpDirectoryName, ref FREEDISKSPACE freeDiskSpace)

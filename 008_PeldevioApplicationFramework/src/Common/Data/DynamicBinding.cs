@@ -19,6 +19,22 @@ namespace Peldevio.ApplicationFramework.Common.Data
         private readonly IValueConverterCF m_Converter;
 
         /// <summary>
+        /// Writes the bound <c>Value</c> of a screen object to the data items of those of its bindings that
+        /// update their data source: the operator's entry.
+        /// </summary>
+        /// <param name="dataBindings">The bindings of the screen object.</param>
+        public static void WriteValue(ControlBindingsCollection dataBindings)
+        {
+            foreach (Binding binding in dataBindings)
+            {
+                if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                {
+                    binding.WriteValue();
+                }
+            }
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="DynamicBinding"/> class.
         /// </summary>
         /// <param name="propertyName">The bound property of the screen object.</param>

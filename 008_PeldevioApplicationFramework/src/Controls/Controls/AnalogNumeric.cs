@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 
@@ -233,13 +234,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
 
             Value = value;
-            foreach (Binding binding in DataBindings)
-            {
-                if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
-                {
-                    binding.WriteValue();
-                }
-            }
+            DynamicBinding.WriteValue(DataBindings);
             if (InputValueChanged != null)
             {
                 InputValueChanged(this, new ValueChangedEventArgs());

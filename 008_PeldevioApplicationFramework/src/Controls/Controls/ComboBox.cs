@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
+using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 
@@ -163,13 +164,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// </summary>
         protected override void OnSelectionChangeCommitted(System.EventArgs e)
         {
-            foreach (System.Windows.Forms.Binding binding in DataBindings)
-            {
-                if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != System.Windows.Forms.DataSourceUpdateMode.Never)
-                {
-                    binding.WriteValue();
-                }
-            }
+            DynamicBinding.WriteValue(DataBindings);
             base.OnSelectionChangeCommitted(e);
         }
 

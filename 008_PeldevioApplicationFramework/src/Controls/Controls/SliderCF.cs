@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Common.Data;
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
@@ -55,13 +56,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected override void OnMouseUp(MouseEventArgs e)
         {
             Value = ValueAt(e.Location);
-            foreach (Binding binding in DataBindings)
-            {
-                if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
-                {
-                    binding.WriteValue();
-                }
-            }
+            DynamicBinding.WriteValue(DataBindings);
             base.OnMouseUp(e);
         }
 
