@@ -369,14 +369,15 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         /// <summary>
         /// Sets an element to a value converted to the tag's data type; a value that differs from the
-        /// present one goes to the connected data items and raises <see cref="ValueChange"/>.
+        /// present one, or any value of a tag that can't read its controller back, goes to the connected
+        /// data items and raises <see cref="ValueChange"/>.
         /// </summary>
         /// <param name="index">The index of the element.</param>
         /// <param name="value">The new value.</param>
         private void SetElement(int index, VariantValue value)
         {
             VariantValue newValue = new VariantValue(ToDataType(value == null ? null : value.Value), m_Values[index].Quality);
-            if (newValue.Equals(m_Values[index]))
+            if (newValue.Equals(m_Values[index]) && (m_AccessRight & AccessRights.Read) != 0)
             {
                 return;
             }
