@@ -66,6 +66,7 @@ namespace Peldevio.Examples.Transfer
                     { "IsTargetWindowsCE", Get("IsTargetWindowsCE") },
                     { "PanelBrandID", Get("PanelBrandID") },
                     { "PanelHardwareID", Get("PanelHardwareID") },
+                    { "BrandTypeName", Get("BrandTypeName") },
                     // Files on the target that the project also holds are overwritten without asking.
                     { "OverwriteFilesOnTarget", "All" },
                     { "RelaxedDownloadCheck", Get("RelaxedDownloadCheck") }

@@ -109,7 +109,8 @@ namespace Peldevio.Examples.Transfer
                     finished.Set();
                 };
             task.Start();
-            finished.WaitOne(m_Timeout);
+            // Longer than the task's own timeout, so that the task ends itself and reports.
+            finished.WaitOne(m_Timeout + TimeSpan.FromSeconds(5));
             task.Stop();
             task.Dispose();
             return state;
