@@ -21,8 +21,8 @@ namespace Peldevio.Examples.Transfer
     /// and after), uploads it back, backs up the target's database and verifies the project on the target;
     /// then discovers the target, checks the version comparer, starts and stops the communication server,
     /// reboots the target, copies the project to the memory card where that feature is activated and the
-    /// project is made for a CE target, and gives the target new IP settings; printing each task's status. Settings in the .exe.config, each also as
-    /// Key=Value on the command line.
+    /// project is made for a CE target, and gives the target new IP settings; printing each task's status.
+    /// Settings in the .exe.config, each also as Key=Value on the command line.
     /// </summary>
     internal static class Program
     {

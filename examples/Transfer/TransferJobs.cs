@@ -20,9 +20,9 @@ namespace Peldevio.Examples.Transfer
     /// </summary>
     public class TransferJobs
     {
+        private static readonly TimeSpan m_FrameEndTimeout = TimeSpan.FromSeconds(10);
         private readonly IProjectTransfer m_Transfer;
         private readonly string m_OutputFolder;
-        private static readonly TimeSpan m_FrameEndTimeout = TimeSpan.FromSeconds(10);
         private readonly TimeSpan m_Timeout;
         private MessageEventArgs m_ReceivedFile;
 

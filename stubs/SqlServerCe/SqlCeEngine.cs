@@ -36,10 +36,10 @@ namespace System.Data.SqlServerCe
         public void Shrink()
         {
             using (SqlCeConnection connection = new SqlCeConnection(m_ConnectionString))
-            using (SqliteCommand command = new SqliteCommand("VACUUM", connection.Connection))
+            using (SqlCeCommand command = new SqlCeCommand("VACUUM", connection))
             {
                 connection.Open();
-                SqlCeException.Run(() => command.ExecuteNonQuery());
+                command.ExecuteNonQuery();
             }
         }
 

@@ -8,6 +8,7 @@ using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
+using Peldevio.Tests.Runtime;
 using Xunit;
 
 namespace Peldevio.Tests.MultiLanguage
@@ -82,7 +83,7 @@ namespace Peldevio.Tests.MultiLanguage
 
             Assert.Equal("UNIDADES", TextOf(displayUnits, "m_Text3"));
             Assert.Equal("Select English or Metric display units", TextOf(displayUnits, "m_Text1"));
-            ComboBox comboBox = ObjectOf<ComboBox>(displayUnits, "m_ComboBox1");
+            ComboBox comboBox = StartTests.ObjectOf<ComboBox>(displayUnits, "m_ComboBox1");
             string text;
             comboBox.IntervalMapper.GetValue(1, out text);
             Assert.Equal("Métrico", text);
@@ -155,12 +156,7 @@ namespace Peldevio.Tests.MultiLanguage
 
         private static string TextOf(object screen, string fieldName)
         {
-            return ObjectOf<TextBase>(screen, fieldName).Text;
-        }
-
-        private static T ObjectOf<T>(object screen, string fieldName)
-        {
-            return (T)screen.GetType().GetField(fieldName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            return StartTests.ObjectOf<TextBase>(screen, fieldName).Text;
         }
 
         private class TestAdapterService : IAdapterService

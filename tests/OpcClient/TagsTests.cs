@@ -25,7 +25,7 @@ namespace Peldevio.Tests.OpcClient
         /// <summary>
         /// Gets the application's tags; a test of the program's start that stops it makes new ones.
         /// </summary>
-        private static Tags m_Tags
+        private static Tags Tags
         {
             get { return Globals.Tags; }
         }
@@ -40,10 +40,10 @@ namespace Peldevio.Tests.OpcClient
                 motorRpm.DataBindings.Add(new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.MotorRPM"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default));
                 motorRpm.BindingContext = new BindingContext();
 
-                int rpm = m_Tags.MotorRPM.Value.Int + 1450;
+                int rpm = Tags.MotorRPM.Value.Int + 1450;
                 Assert.Equal("ok", Send("setdint 40010 " + rpm));
 
-                WaitFor(() => m_Tags.MotorRPM.Value.Double == rpm);
+                WaitFor(() => Tags.MotorRPM.Value.Double == rpm);
                 WaitFor(() => Convert.ToDouble(motorRpm.Value) == rpm);
             }
         }
@@ -59,7 +59,7 @@ namespace Peldevio.Tests.OpcClient
 
                 textBox.Text = "8";
 
-                Assert.Equal(8, m_Tags.PumpChar_PlungerStroke.Value.Double);
+                Assert.Equal(8, Tags.PumpChar_PlungerStroke.Value.Double);
                 Assert.Equal("8", Send("getdint 40252"));
             }
         }
@@ -71,13 +71,13 @@ namespace Peldevio.Tests.OpcClient
             Send("set 40052 0");
             Send("set 40160 1800");
             Send("set 41002 600");
-            WaitFor(() => m_Tags.VfdEnable.Value.Bool && m_Tags.Throt_MaxRpm.Value.Double == 1800 && m_Tags.RpmRequest.Value.Double == 600);
+            WaitFor(() => Tags.VfdEnable.Value.Bool && Tags.Throt_MaxRpm.Value.Double == 1800 && Tags.RpmRequest.Value.Double == 600);
 
             Globals.ControlModule.RpmUp();
 
-            int request = 600 + m_Tags.Eng_SmallThrottleStep.Value.Int;
+            int request = 600 + Tags.Eng_SmallThrottleStep.Value.Int;
             Assert.Equal(request.ToString(), Send("get 41002"));
-            Assert.Equal(100.0 * request / 1800, m_Tags.PercentThrottle.Value.Double, 3);
+            Assert.Equal(100.0 * request / 1800, Tags.PercentThrottle.Value.Double, 3);
         }
 
         [Fact]
@@ -85,17 +85,17 @@ namespace Peldevio.Tests.OpcClient
         {
             Send("setdint 40012 200");
             Send("setdint 40014 10");
-            WaitFor(() => Math.Abs(m_Tags.HydraulicHorsepower.Value.Double - 200 * 10 * 0.0245041) < 0.001);
+            WaitFor(() => Math.Abs(Tags.HydraulicHorsepower.Value.Double - 200 * 10 * 0.0245041) < 0.001);
 
             int changes = 0;
-            m_Tags.DischargePressure.ValueChange += (sender, e) => changes++;
-            m_Tags.DischargePressure.Value = 200;
+            Tags.DischargePressure.ValueChange += (sender, e) => changes++;
+            Tags.DischargePressure.Value = 200;
             Send("setdint 40012 200");
             System.Threading.Thread.Sleep(1000);
             Assert.Equal(0, changes);
 
             Send("setdint 40012 300");
-            WaitFor(() => changes > 0 && Math.Abs(m_Tags.HydraulicHorsepower.Value.Double - 300 * 10 * 0.0245041) < 0.001);
+            WaitFor(() => changes > 0 && Math.Abs(Tags.HydraulicHorsepower.Value.Double - 300 * 10 * 0.0245041) < 0.001);
             Assert.Equal(1, changes);
         }
 
@@ -107,15 +107,15 @@ namespace Peldevio.Tests.OpcClient
         public void GainAndOffsetScaleBothWays()
         {
             Send("setdint 40012 12345");
-            WaitFor(() => Math.Abs(m_Tags.DischargePressureGauge.Value.Double - 12.345) < 0.0001);
+            WaitFor(() => Math.Abs(Tags.DischargePressureGauge.Value.Double - 12.345) < 0.0001);
 
-            DataSourceContainer controller1 = m_Tags.Controllers.Single(controller => controller.Name == "Controller1");
+            DataSourceContainer controller1 = Tags.Controllers.Single(controller => controller.Name == "Controller1");
             DataItem scaledItem = new DataItem("ScaledSetpointItem", "40800", BEDATATYPE.DT_INTEGER4, 1, 10, 0.5, 0, false);
             ((IControllerBase)controller1).AddDataItem(scaledItem);
             GlobalDataItem scaled = new GlobalDataItem("ScaledSetpoint", (BEDATATYPE)5, 1, 10, 0.5, 0, false, "Value Change", AccessRights.ReadWrite, "PollGroup1", false, false, BEDATATYPE.DT_DEFAULT, "", 1);
             scaled.GlobalDataSubItems.Add(new GlobalDataSubItem(null, 0, new[] { "Controller1" }, new[] { "ScaledSetpointItem" }, true));
-            m_Tags.GlobalDataItems.Add(scaled);
-            m_Tags.ConnectDataBindings();
+            Tags.GlobalDataItems.Add(scaled);
+            Tags.ConnectDataBindings();
 
             scaled.Value = 60;
             Assert.Equal("100", Send("getdint 40800"));
@@ -130,27 +130,27 @@ namespace Peldevio.Tests.OpcClient
             Send("setdint 40010 70000");
             Assert.Equal("1", Send("get 40010"));
             Assert.Equal("4464", Send("get 40011"));
-            WaitFor(() => m_Tags.MotorRPM.Value.Double == 70000);
+            WaitFor(() => Tags.MotorRPM.Value.Double == 70000);
 
             Send("setstring 40500 16 FW-2.31");
             Assert.Equal(((int)'F' << 8 | 'W').ToString(), Send("get 40500"));
-            WaitFor(() => m_Tags.Diags_ControllerFirmwareVersion.Value.String == "FW-2.31");
+            WaitFor(() => Tags.Diags_ControllerFirmwareVersion.Value.String == "FW-2.31");
         }
 
         [Fact]
         public void FailedPollSetsTheCommunicationErrorTag()
         {
-            WaitFor(() => m_Tags.SystemTagCommunicationErrors.Value.Int == 0);
+            WaitFor(() => Tags.SystemTagCommunicationErrors.Value.Int == 0);
             try
             {
                 Send("offline");
-                WaitFor(() => m_Tags.SystemTagCommunicationErrors.Value.Int == 1 && m_Tags.MotorRPM.IsBadQuality);
+                WaitFor(() => Tags.SystemTagCommunicationErrors.Value.Int == 1 && Tags.MotorRPM.IsBadQuality);
             }
             finally
             {
                 Send("online");
             }
-            WaitFor(() => m_Tags.SystemTagCommunicationErrors.Value.Int == 0);
+            WaitFor(() => Tags.SystemTagCommunicationErrors.Value.Int == 0);
         }
 
         #endregion

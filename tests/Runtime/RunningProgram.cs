@@ -17,12 +17,12 @@ namespace Peldevio.Tests.Runtime
     /// The panel program started by its own <c>Globals.Main</c> on a thread of its own, until
     /// <c>Main_Screen</c> is shown (at most 10 s); it records the full screens shown in turn.
     /// COM2 is stood in while it runs, and <c>Languages/English.txt</c> beside the program holds
-    /// <see cref="EnglishTexts"/>. When it has ended, the service container goes back to empty,
+    /// <see cref="m_EnglishTexts"/>. When it has ended, the service container goes back to empty,
     /// so that the tests after it create the application's components and services anew.
     /// </summary>
     public sealed class RunningProgram : IDisposable
     {
-        public static readonly string[] EnglishTexts =
+        private static readonly string[] m_EnglishTexts =
         {
             "Main_Screen.Text5.Text\tPUMP CONTROL",
             "TextLibrary.PressureGroup_MessageItem0.Message\t PSI",
@@ -36,7 +36,7 @@ namespace Peldevio.Tests.Runtime
         public RunningProgram()
         {
             Directory.CreateDirectory(Path.GetDirectoryName(m_EnglishFile));
-            File.WriteAllLines(m_EnglishFile, EnglishTexts, Encoding.UTF8);
+            File.WriteAllLines(m_EnglishFile, m_EnglishTexts, Encoding.UTF8);
             Screen.ShownScreenChanged += (sender, e) => { lock (m_ShownScreens) m_ShownScreens.Add(((Screen)sender).Name); };
             m_Program = new Thread(() =>
             {

@@ -26,7 +26,7 @@ namespace Peldevio.Tests.Runtime
             Assert.Null(m_Program.Failure);
             Assert.Equal(new[] { "Logo_Screen", "Main_Screen" }, m_Program.ShownScreens.GetRange(0, 2));
 
-            // English, the start language, shows the texts of Languages/English.txt (RunningProgram.EnglishTexts).
+            // English, the start language, shows the texts of Languages/English.txt, written by RunningProgram.
             m_Program.Invoke(() =>
             {
                 Main_Screen mainScreen = (Main_Screen)Globals.Main_Screen.AdaptedObject;
@@ -61,7 +61,7 @@ namespace Peldevio.Tests.Runtime
             });
         }
 
-        private static T ObjectOf<T>(object screen, string fieldName)
+        internal static T ObjectOf<T>(object screen, string fieldName)
         {
             return (T)screen.GetType().GetField(fieldName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
         }

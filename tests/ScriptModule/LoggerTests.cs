@@ -32,4 +32,22 @@ namespace Peldevio.Tests.ScriptModule
             Assert.Contains("INFO: after roll-over", current);
         }
     }
+
+    /// <summary>
+    /// Reads the application's log file where the Logger writes it (paths as the code has them).
+    /// </summary>
+    internal static class LogFile
+    {
+        public const string Current = "\\FlashDrive\\CurrentLogFile";
+        public const string Older = "\\FlashDrive\\OlderLogFile";
+
+        public static string ReadCurrent()
+        {
+            using (FileStream stream = new FileStream(Current, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (StreamReader reader = new StreamReader(stream))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+    }
 }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Generated;
@@ -21,24 +20,6 @@ namespace Peldevio.Tests.ScriptModule
 
             Assert.Equal(14, Globals.Tags.PumpDataFontSize.Value.Int);
             Assert.Empty(Application.OpenForms.OfType<MessageBoxCF>());
-        }
-    }
-
-    /// <summary>
-    /// Reads the application's log file where the Logger writes it (paths as the code has them).
-    /// </summary>
-    internal static class LogFile
-    {
-        public const string Current = "\\FlashDrive\\CurrentLogFile";
-        public const string Older = "\\FlashDrive\\OlderLogFile";
-
-        public static string ReadCurrent()
-        {
-            using (FileStream stream = new FileStream(Current, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (StreamReader reader = new StreamReader(stream))
-            {
-                return reader.ReadToEnd();
-            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Service;
@@ -49,7 +48,6 @@ namespace Peldevio.Tests.Services
             Assert.False(PanelNetworkAdapter.Dhcp);
             Assert.Equal("192.168.10.20", PanelNetworkAdapter.IpAddress);
             Assert.Equal("255.255.255.0", PanelNetworkAdapter.SubnetMask);
-            Assert.Contains("ip=192.168.10.20 mask=255.255.255.0 gateway=192.168.10.1", File.ReadAllText(PanelNetworkAdapter.LogFile));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.IO;
@@ -55,6 +56,18 @@ namespace Peldevio.Tests.Storage
             long newest = (long)rows.Rows[0]["Id"];
             Assert.True(newest > 3);
             Assert.Equal(new[] { newest, newest - 1, newest - 2 }, rows.Rows.Cast<DataRow>().Select(row => (long)row["Id"]));
+        }
+
+        [Fact]
+        public void ColumnMissingFromAnExistingTableIsAdded()
+        {
+            DatabaseManager database = new DatabaseManager(Path.Combine(m_Fixture.Folder, "Database.sdf"));
+            database.EnsureTableExists("AddColumnTest", new Dictionary<string, Type> { { "MotorRPM", typeof(float) } });
+            database.EnsureTableExists("AddColumnTest", new Dictionary<string, Type> { { "MotorRPM", typeof(float) }, { "PumpOilPressure", typeof(float) } });
+
+            database.Insert("AddColumnTest", DateTime.Now, new Dictionary<string, object> { { "MotorRPM", 1500f }, { "PumpOilPressure", 12.5f } });
+
+            Assert.Equal(12.5, (double)database.GetTable("AddColumnTest").Rows[0]["PumpOilPressure"]);
         }
     }
 }

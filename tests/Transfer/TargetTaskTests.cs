@@ -66,7 +66,7 @@ namespace Peldevio.Tests.Transfer
         }
 
         [Fact]
-        public void SetIpMakesTheTargetAnswerAtTheNewSettings()
+        public void SetIpSendsTheNewSettingsToTheTarget()
         {
             var panel = new TargetPanelStandIn(Path.Combine(m_Fixture.Folder, "setip"));
             var newSettings = new TerminalInfo

@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
         /// update their data source: the operator's entry.
         /// </summary>
         /// <param name="dataBindings">The bindings of the screen object.</param>
-        public static void WriteValue(ControlBindingsCollection dataBindings)
+        public static void WriteValues(ControlBindingsCollection dataBindings)
         {
             foreach (Binding binding in dataBindings)
             {

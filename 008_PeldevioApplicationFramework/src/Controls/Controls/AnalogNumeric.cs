@@ -234,7 +234,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
 
             Value = value;
-            DynamicBinding.WriteValue(DataBindings);
+            DynamicBinding.WriteValues(DataBindings);
             if (InputValueChanged != null)
             {
                 InputValueChanged(this, new ValueChangedEventArgs());

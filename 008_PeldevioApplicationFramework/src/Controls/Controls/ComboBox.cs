@@ -164,7 +164,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// </summary>
         protected override void OnSelectionChangeCommitted(System.EventArgs e)
         {
-            DynamicBinding.WriteValue(DataBindings);
+            DynamicBinding.WriteValues(DataBindings);
             base.OnSelectionChangeCommitted(e);
         }
 

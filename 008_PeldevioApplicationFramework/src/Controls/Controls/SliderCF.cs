@@ -56,7 +56,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected override void OnMouseUp(MouseEventArgs e)
         {
             Value = ValueAt(e.Location);
-            DynamicBinding.WriteValue(DataBindings);
+            DynamicBinding.WriteValues(DataBindings);
             base.OnMouseUp(e);
         }
 
