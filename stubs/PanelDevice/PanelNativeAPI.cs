@@ -328,8 +328,6 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
             }
             lpBuffer.ullTotalPhys = memInfo["MemTotal"];
             lpBuffer.ullAvailPhys = memInfo["MemAvailable"];
-            lpBuffer.ullTotalPageFile = lpBuffer.ullTotalPhys + memInfo["SwapTotal"];
-            lpBuffer.ullAvailPageFile = lpBuffer.ullAvailPhys + memInfo["SwapFree"];
             lpBuffer.dwMemoryLoad = (uint)Math.Round(100.0 * (lpBuffer.ullTotalPhys - lpBuffer.ullAvailPhys) / lpBuffer.ullTotalPhys);
         }
 
@@ -348,7 +346,6 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
 
             // The disk's size for the caller: what is in use and what is free to it, without the blocks kept for the system (as df counts).
             freeDiskSpace.TotalNumberOfBytes = (ulong)(drive.TotalSize - drive.TotalFreeSpace + drive.AvailableFreeSpace);
-            freeDiskSpace.TotalNumberOfFreeBytes = (ulong)drive.TotalFreeSpace;
             freeDiskSpace.FreeBytesAvailableToCaller = (ulong)drive.AvailableFreeSpace;
             return true;
         }
