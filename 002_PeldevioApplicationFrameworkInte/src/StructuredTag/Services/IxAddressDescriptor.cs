@@ -32,7 +32,7 @@ namespace Peldevio.ApplicationFramework.Interfaces.StructuredTag.Services
         public override bool Equals(object obj)
         {
             var that = obj as IxAddressDescriptor;
-            if (that == null) { return false; }
+            if (that == null || that.GetType() != GetType()) { return false; }
             return ControllerName == that.ControllerName && AddressDescriptor.GetiXControlAddress(':') == that.AddressDescriptor.GetiXControlAddress(':');
         }
     }
