@@ -63,7 +63,12 @@ namespace Peldevio.ApplicationFramework.Interfaces
     }
 
     /// <exclude/>
-    public override int GetHashCode() => m_Value.GetHashCode();
+    public override int GetHashCode()
+    {
+      if (m_Value is short || m_Value is ushort || m_Value is int || m_Value is uint || m_Value is float || m_Value is double || m_Value is long || m_Value is ulong)
+        return Convert.ToDouble(m_Value).GetHashCode();
+      return m_Value.GetHashCode();
+    }
 
     /// <summary>
     /// Compares this instance with another instance. Return true if they are the same.
@@ -109,7 +114,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
       if (m_Value is DateTime)
         return ((DateTime)m_Value).Equals(Convert.ToDateTime(compareValue));
 
-      throw new InvalidOperationException("Conversion of this type not yet implemented");
+      return m_Value.Equals(compareValue);
     }
 
     /// <summary>
