@@ -487,7 +487,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (short)secondInt), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)((int)first | secondInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -522,7 +522,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (short)secondLong), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)((long)first | secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -625,7 +625,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondUInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (short)secondUInt), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)((long)first | secondUInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondUInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -786,7 +786,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (int)secondLong), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)((long)first | secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -1693,7 +1693,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (ushort)secondInt), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | secondInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -1725,7 +1725,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (ushort)secondLong), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -1820,7 +1820,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondUInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (ushort)secondUInt), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | secondUInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondUInt), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -1851,7 +1851,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondULong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (ushort)secondULong), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)((float)(first | secondULong)), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)((float)(first & secondULong)), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -1990,7 +1990,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (uint)secondLong), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)(first & secondLong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
@@ -2112,7 +2112,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                     case BinaryOperations.GreaterThan:
                         return ApplyQuality((VariantValue)(first > secondULong), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (uint)secondULong), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)((float)(first | secondULong)), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
                         return ApplyQuality((VariantValue)((float)(first & secondULong)), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
