@@ -206,7 +206,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public struct KEYBDINPUT
     {
         public byte wVk;
+        private byte wVkHigh;   // high byte of the native 16-bit wVk
         public byte wScan;
+        private byte wScanHigh; // high byte of the native 16-bit wScan
         public uint dwFlags;
         public uint time;
         public UIntPtr dwExtraInfo;
