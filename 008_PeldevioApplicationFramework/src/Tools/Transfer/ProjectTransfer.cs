@@ -946,7 +946,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
             if (!DatabasesDiffer(terminalInfo))
             {
-                m_ForcedFilesToKeepOnTerminalOnTransfer.Add("Database.sdf".ToLower(CultureInfo.InvariantCulture));
+                m_ForcedFilesToKeepOnTerminalOnTransfer.Add(Path.GetFileName(DatabaseFilePath).ToLower(CultureInfo.InvariantCulture));
                 return false;
             }
             var warning = GetDatabasesDifferWarningMessage();
@@ -1058,7 +1058,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             }
             else
             {
-                AddFilesToTransfer(fileTransferList, filesWithFullPath, "\\FlashDrive\\Project\\");
+                AddFilesToTransfer(fileTransferList, filesWithFullPath, TargetPath);
                 this.AddDefaultIME(fileTransferList);
                 AddFontLinkData(fileTransferList, null);
             }
@@ -1511,7 +1511,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 var foundIndex = -1;
                 for (var i = 0; i < removeList.Count; i++)
                 {
-                    if (removeList[i].Contains(comparingItem)) 
+                    if (Path.Combine(this.GetRelativeFolderPathToPCFile(removeList[i]), Path.GetFileName(removeList[i])).ToLower(CultureInfo.InvariantCulture) == comparingItem)
                     {
                         foundIndex = i;
                         break;
@@ -1795,7 +1795,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     var reply = ping.Send(ip);
                     if (reply.Status != IPStatus.Success)
                     {
-                        var procInfoArg = "/renew " + m_InterfaceName;
+                        var procInfoArg = "/renew \"" + m_InterfaceName + "\"";
                         var procInfo = new ProcessStartInfo("ipconfig", procInfoArg);
                         procInfo.UseShellExecute = false;
                         procInfo.CreateNoWindow = true;
@@ -1956,6 +1956,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                         }
                         catch (Exception)
                         {
+                            if (m_WaitFinished != null)
+                            {
+                                m_WaitFinished(this, EventArgs.Empty);
+                            }
                         }
                         break;
                     case TransferCommandTypeEnum.CommandExe:
