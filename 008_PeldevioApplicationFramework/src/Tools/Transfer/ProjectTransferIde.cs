@@ -449,7 +449,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             string[] linkArr;
             string[] fontArr;
             var startValue = new StringBuilder();
-            var panelLocation = String.Format(basePath, m_ProjectManager.Project.IsUsingMemoryCard ? "Storage Card" : "FlashDrive");
+            var panelLocation = String.Format(basePath, ProjectManager.Project.IsUsingMemoryCard ? "Storage Card" : "FlashDrive");
 
             foreach (var link in keyboardLayoutInfo.FontLinks)
             {
@@ -522,7 +522,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             }
 
             var hardwareId = 0;
-            if (int.TryParse(terminalHwID, out hardwareId))
+            if (Terminal != null && int.TryParse(terminalHwID, out hardwareId))
             {
                 foreach (var id in Terminal.PanelHardwareIDs)
                 {
