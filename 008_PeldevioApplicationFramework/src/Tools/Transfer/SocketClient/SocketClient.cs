@@ -77,7 +77,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
         /// <doc-id crf="SocketClient.Connect"/>
         protected void Connect()
         {
-            if (m_IsConnected)
+            if (m_IsConnected || (m_Thread != null && m_Thread.IsAlive && m_Thread != Thread.CurrentThread))
                 return;
 
             Abort = false;
@@ -104,8 +104,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
 
                 if (m_Client != null)
                 {
-                    TryCloseClientsClient();
                     TryCloseClientStream();
+                    TryCloseClientsClient();
 
                     m_Client.Close();
                     m_Client = null;
