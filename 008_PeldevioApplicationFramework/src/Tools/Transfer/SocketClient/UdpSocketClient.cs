@@ -21,7 +21,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
 
         private UdpClient m_UdpListener;
         private Thread m_Thread;
-        private List<string> m_BroadCastAddresses;
+        private List<string> m_BroadCastAddresses = new List<string>();
         private bool m_UseBroadcast;
 
         /// <summary>
@@ -43,8 +43,6 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
             if (IsVista && m_UseBroadcast)
             {
                 RefreshBroadcastAddresses();
-                NetworkChange.NetworkAddressChanged += OnNetworkAddressChanged;
-                NetworkChange.NetworkAvailabilityChanged += OnNetworkAvailabilityChanged;
             }
         }
 
@@ -162,12 +160,13 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
             {
                 try
                 {
-                    m_BroadCastAddresses = new List<string>();
+                    var broadCastAddresses = new List<string>();
                     IPAddress[] subNetBroadCastAddresses = SubnetBroadcastAddresses;
                     foreach (var cast in subNetBroadCastAddresses)
                     {
-                        m_BroadCastAddresses.Add(cast.ToString());
+                        broadCastAddresses.Add(cast.ToString());
                     }
+                    m_BroadCastAddresses = broadCastAddresses;
                 }
                 catch (Exception)
                 {
@@ -188,17 +187,17 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
                 throw new InvalidOperationException(TextsIde.OpenPortBeforeBroadcastingAMessage);
 
             string[] broadCastAddresses = BroadCastAddresses;
-            try
+            foreach (string broadCastAddress in broadCastAddresses)
             {
-                foreach (string broadCastAddress in broadCastAddresses)
+                try
                 {
                     var remoteEp = new IPEndPoint(IPAddress.Parse(broadCastAddress), SendPort);
                     m_UdpListener.Send(bytes, bytes.Length, remoteEp);
                 }
-            }
-            catch (Exception ex)
-            {
-                m_Log.Warn("Handled exception in BroadcastMessage", ex);
+                catch (Exception ex)
+                {
+                    m_Log.Warn("Handled exception in BroadcastMessage", ex);
+                }
             }
         }
 
@@ -376,6 +375,14 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
             IsOpen = true;
             m_UdpListener.EnableBroadcast = true;
             StopThread = false;
+            if (IsVista && m_UseBroadcast)
+            {
+                RefreshBroadcastAddresses();
+                NetworkChange.NetworkAddressChanged -= OnNetworkAddressChanged;
+                NetworkChange.NetworkAvailabilityChanged -= OnNetworkAvailabilityChanged;
+                NetworkChange.NetworkAddressChanged += OnNetworkAddressChanged;
+                NetworkChange.NetworkAvailabilityChanged += OnNetworkAvailabilityChanged;
+            }
             var threadStart = new ThreadStart(Execute);
             m_Thread = new Thread(threadStart);
             m_Thread.Name = "UdpRecieveThread";
