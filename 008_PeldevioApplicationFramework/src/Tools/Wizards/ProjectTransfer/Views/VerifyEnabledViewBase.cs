@@ -124,7 +124,7 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.Views
             using (var fileStream = File.Open(outputPath, FileMode.Create))
             {
                 var outputBuffer = transferMemoryStreamFile.FileInMemory.GetBuffer();
-                fileStream.Write(outputBuffer, 0, outputBuffer.Length);
+                fileStream.Write(outputBuffer, 0, (int)transferMemoryStreamFile.FileInMemory.Length);
             }
         }
 
