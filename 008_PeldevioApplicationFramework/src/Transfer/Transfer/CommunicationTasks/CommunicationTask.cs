@@ -131,12 +131,12 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
         protected void StopTimeOutTimer()
         {
-            if (m_TimeoutTimer == null)
+            Timer timer = Interlocked.Exchange(ref m_TimeoutTimer, null);
+            if (timer == null)
                 return;
 
-            m_TimeoutTimer.Change(Timeout.Infinite, Timeout.Infinite);
-            m_TimeoutTimer.Dispose();
-            m_TimeoutTimer = null;
+            timer.Change(Timeout.Infinite, Timeout.Infinite);
+            timer.Dispose();
         }
 
         protected virtual void OnTimeOut(object state)
