@@ -133,6 +133,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                 }
                 else
                 {
+                    StopTimeOutTimer();
                     Status = TextsIde.StatusClosingProjectFailed;
                     RaiseCommunicationTaskFinnished(this, CommunicationTaskState.Failed, TextsIde.UnicodeNotSupportedInPanel);
                 }
