@@ -72,6 +72,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             catch (Exception)
             {
                 m_IsStarted = false;
+                UnhookEvents();
             }
         }
 
