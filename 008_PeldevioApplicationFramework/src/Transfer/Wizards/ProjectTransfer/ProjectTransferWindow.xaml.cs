@@ -88,6 +88,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
     [SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Objects are not null, if they are not null anymore after this check the code will break")]
     public ProjectTransferWindow(IProjectTransfer projectTransfer = null)
     {
+      TerminalInfos = new ObservableCollection<TerminalInfoViewModel>();
       InitializeComponent();
       var isCe = new Lazy<bool>(() => IsTargetWindowsCE);
       var replyDecoderFactory = new Lazy<IReplyDecoderFactory>(() => new ReplyDecoderFactory());
