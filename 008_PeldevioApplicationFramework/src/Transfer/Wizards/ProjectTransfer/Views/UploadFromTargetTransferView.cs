@@ -229,8 +229,9 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
                         m_ProjectTransferWindow.Close();
                     }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                m_ProjectTransferWindow.ShowInformationMessage(ex.Message, TextsIde.UploadTitle);
                 m_ProjectTransferWindow.OperationOutCome = false;
             }
             finally
