@@ -24,7 +24,8 @@ namespace Peldevio.ApplicationFramework.Attributes
         {
             // we mustn't compare the object itself because we need PeldevioMappingAttributes to be compare-able
             // no matter which instance is equal in name
-            return obj != null && GetHashCode() == obj.GetHashCode();
+            var other = obj as PeldevioMappingAttribute;
+            return other != null && string.Equals(Name, other.Name);
         }
 
         public override int GetHashCode()
