@@ -82,6 +82,7 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 Logger.WriteError("AlarmTimerEvent", exception.Message);
                 UserMessage.ShowExclamation("Error in function AlarmTimerEvent", exception.Message);
+                this.image_Timer.Enabled = true;
             }
         }
     }
