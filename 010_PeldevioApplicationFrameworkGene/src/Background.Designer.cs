@@ -55,7 +55,10 @@ namespace Peldevio.ApplicationFramework.Generated
             base.Dispose(disposing);
 
             // clean up any components being used
-            ((System.IDisposable)(this.components)).Dispose();
+            if (disposing)
+            {
+                ((System.IDisposable)(this.components)).Dispose();
+            }
         }
         #endregion
         

@@ -302,7 +302,10 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            this.components.Dispose();
+            if (disposing)
+            {
+                this.components.Dispose();
+            }
         }
         #endregion
 

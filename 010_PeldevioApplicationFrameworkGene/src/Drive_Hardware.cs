@@ -462,7 +462,10 @@ namespace Peldevio.ApplicationFramework.Generated
 		protected override void Dispose(bool disposing)
 		{
 			base.Dispose(disposing);
-			components.Dispose();
+			if (disposing)
+			{
+				components.Dispose();
+			}
 		}
 		
 		private void m_Text15_Action_MouseUp(object sender, System.EventArgs e)

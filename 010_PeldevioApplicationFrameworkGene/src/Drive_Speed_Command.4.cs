@@ -67,7 +67,10 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			base.Dispose(disposing);
 
-			components.Dispose();
+			if (disposing)
+			{
+				components.Dispose();
+			}
 		}
 		#endregion
 

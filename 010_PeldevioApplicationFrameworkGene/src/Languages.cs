@@ -769,10 +769,13 @@ namespace Peldevio.ApplicationFramework.Generated
       /// <generated />
       protected override void Dispose( bool disposing )
       {
-         // The base class is disposed first, and only then the components container created in
-         // InitializeComponent.
+         // The base class is disposed first, and only then, on explicit disposal, the components
+         // container created in InitializeComponent.
          base.Dispose( disposing );
-         this.components.Dispose();
+         if (disposing)
+         {
+            this.components.Dispose();
+         }
       }
    
       /// <summary>

@@ -1220,7 +1220,10 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override void Dispose( bool disposing )
         {
             base.Dispose(disposing);
-            this.components.Dispose();
+            if (disposing)
+            {
+                this.components.Dispose();
+            }
         }
 
 

@@ -420,7 +420,10 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			base.Dispose(disposing);
 
-			components.Dispose();
+			if (disposing)
+			{
+				components.Dispose();
+			}
 		}
 		
 		void m_Picture3_Action_MouseUp(object sender, EventArgs e)

@@ -125,7 +125,10 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            this.components.Dispose();
+            if (disposing)
+            {
+                this.components.Dispose();
+            }
         }
 
         private void InitializeComponent()

@@ -1163,7 +1163,10 @@ namespace Peldevio.ApplicationFramework.Generated
       protected override void Dispose(bool disposing)
       {
          base.Dispose(disposing);
-         this.components.Dispose();
+         if (disposing)
+         {
+            this.components.Dispose();
+         }
       }
 
       private void m_Button1_Action_Click(object sender, EventArgs e)

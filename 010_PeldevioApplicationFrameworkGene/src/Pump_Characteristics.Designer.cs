@@ -665,7 +665,10 @@ namespace Peldevio.ApplicationFramework.Generated
             base.Dispose(disposing);
 
             // Dispose all components.
-            this.components.Dispose();
+            if (disposing)
+            {
+                this.components.Dispose();
+            }
         }
 
         private void m_Picture1_Action_MouseUp(object sender, System.EventArgs e)

@@ -877,7 +877,10 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            this.components.Dispose();
+            if (disposing)
+            {
+                this.components.Dispose();
+            }
         }
         
         private void m_Picture1_Action_MouseUp(object sender, System.EventArgs e)

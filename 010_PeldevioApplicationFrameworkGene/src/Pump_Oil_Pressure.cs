@@ -926,7 +926,10 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            components.Dispose();
+            if (disposing)
+            {
+                components.Dispose();
+            }
         }
         
         private void m_Picture1_Action_MouseUp(object sender, System.EventArgs e)

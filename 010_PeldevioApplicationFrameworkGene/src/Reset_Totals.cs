@@ -225,7 +225,10 @@ namespace Peldevio.ApplicationFramework.Generated
 		protected override void Dispose(bool disposing)
 		{
             base.Dispose(disposing);
-            components.Dispose();
+            if (disposing)
+            {
+                components.Dispose();
+            }
 		}
 
         #endregion

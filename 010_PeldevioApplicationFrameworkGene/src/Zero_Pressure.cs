@@ -259,7 +259,10 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            components.Dispose();
+            if (disposing)
+            {
+                components.Dispose();
+            }
         }
         
         private void m_btnZero_Action_PreviewMouseUp(object sender, System.EventArgs e)
