@@ -340,6 +340,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			catch (Exception ex)
 			{
 				UserMessage.ShowExclamation("ExportFile", ex.Message);
+				InitalizeLogFile();
 			}
 
 		}
@@ -375,6 +376,8 @@ namespace Peldevio.ApplicationFramework.Generated
 				catch (Exception ex)
 				{
 					UserMessage.ShowExclamation("CheckLogFileSize", ex.Message);
+					myStreamWriter.Close();
+					InitalizeLogFile();
 				}
 			}
 		}
