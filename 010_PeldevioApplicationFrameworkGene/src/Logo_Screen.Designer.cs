@@ -393,7 +393,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 if (System.Environment.OSVersion.Platform == System.PlatformID.WinCE) {
                     string State = "systemidle";
                     {
-                        result = CESetSystemPowerState(State.ToCharArray(), 0, 0);
+                        result = CESetSystemPowerState((State + "\0").ToCharArray(), 0, 0);
                     }
                 }
             } catch (System.Exception exc) {
@@ -410,7 +410,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 if (System.Environment.OSVersion.Platform == System.PlatformID.WinCE) {
                     string State = "on";
                     {
-                        result = CESetSystemPowerState(State.ToCharArray(), 0, 0);
+                        result = CESetSystemPowerState((State + "\0").ToCharArray(), 0, 0);
                     }
                 }
             } catch (System.Exception exc) {
