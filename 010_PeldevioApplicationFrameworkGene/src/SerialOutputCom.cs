@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 
@@ -98,19 +99,20 @@ namespace Peldevio.ApplicationFramework.Generated
             //04/10/2017,12:49:21,000,000.00,0000000.0,01600.0,+000.0,000+000.0,000+000.0,0+000.0,00+00.0,0,0.009,011,0+000.0,00000000.0,0000,0,0+000.0,0+0,00+0,000,0+0.00,0+000
             try
             {
-                string outData = DateTime.Now.ToString("MM/dd/yyyy") + ",";
-                outData = outData + DateTime.Now.ToString("HH:mm:ss") + ",";
-                outData = outData + Globals.Tags.MotorRPM.Value.Double.ToString("F0") + ",";
-                outData = outData + Globals.Tags.DischargeRate.Value.Double.ToString("F2") + ",";
-                outData = outData + Globals.Tags.PumpTotal.Value.Double.ToString("F2") + ",";
-                outData = outData + Globals.Tags.DischargePressure.Value.Double.ToString("F1") + ",";
+                myComTimer.Enabled = false;
+                string outData = DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + ",";
+                outData = outData + DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture) + ",";
+                outData = outData + Globals.Tags.MotorRPM.Value.Double.ToString("F0", CultureInfo.InvariantCulture) + ",";
+                outData = outData + Globals.Tags.DischargeRate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ",";
+                outData = outData + Globals.Tags.PumpTotal.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ",";
+                outData = outData + Globals.Tags.DischargePressure.Value.Double.ToString("F1", CultureInfo.InvariantCulture) + ",";
                 outData = outData + "0.0" + ",";
-                outData = outData + Globals.Tags.PumpOilTemperature.Value.Double.ToString("F1") + ",";
-                outData = outData + Globals.Tags.PumpOilPressure.Value.Double.ToString("F1") + ",";
+                outData = outData + Globals.Tags.PumpOilTemperature.Value.Double.ToString("F1", CultureInfo.InvariantCulture) + ",";
+                outData = outData + Globals.Tags.PumpOilPressure.Value.Double.ToString("F1", CultureInfo.InvariantCulture) + ",";
                 outData = outData + "0" + ",";
-                outData = outData + Globals.Tags.PumpChargePressure.Value.Double.ToString("F1") + ",";
+                outData = outData + Globals.Tags.PumpChargePressure.Value.Double.ToString("F1", CultureInfo.InvariantCulture) + ",";
                 outData = outData + "0.00" + ",";
-                outData = outData + Globals.Tags.RpmRequest.Value.Double.ToString("F0") + ",";
+                outData = outData + Globals.Tags.RpmRequest.Value.Double.ToString("F0", CultureInfo.InvariantCulture) + ",";
                 outData = outData + "0" + ",";
                 outData = outData + "0.00" + ",";
                 outData = outData + "0" + ",";
@@ -128,6 +130,10 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 Logger.WriteError("SerialOutputCom.ComTimerEventProcessor", e.Message);
                 UserMessage.ShowExclamation("Error in function ComTimerEventProcessor", e.Message);
+            }
+            finally
+            {
+                myComTimer.Enabled = true;
             }
         }
     }
