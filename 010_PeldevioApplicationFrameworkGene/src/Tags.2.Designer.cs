@@ -68,6 +68,7 @@ namespace Peldevio.ApplicationFramework.Generated
                     else
                     {
                         // only normal user is logged in!
+                        Globals.Tags.Global_SupervisorLoggedIn.Value = false;
                         Globals.Tags.Global_UserLoggedIn.Value = true;
                         WavePlayer.Play(@"Ding.wav");
                     }
@@ -98,7 +99,10 @@ namespace Peldevio.ApplicationFramework.Generated
                     groups += ($"{group.GroupName}, ");
                 }
 
-                groups = groups.Remove(groups.Length - 2, 2); // remove the last 2 characters of string GROUPS (which is the last comma and space)
+                if (groups.Length >= 2)
+                {
+                    groups = groups.Remove(groups.Length - 2, 2); // remove the last 2 characters of string GROUPS (which is the last comma and space)
+                }
 
             }
             catch (Exception ex)
