@@ -1,4 +1,7 @@
 using System;
+using System.Globalization;
+using System.Reflection;
+using System.Threading;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.Tests.Runtime;
 using Xunit;
@@ -32,6 +35,25 @@ namespace Peldevio.Tests.ScriptModule
             string[] fields = line.Split(',');
             Assert.Equal(DateTime.Now.ToString("MM/dd/yyyy"), fields[0]);
             Assert.Equal("1234", fields[2]);
+        }
+
+        [Fact]
+        public void LineKeepsItsPointsAndSlashesUnderACommaCulture()
+        {
+            m_Program.Invoke(() =>
+            {
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Globals.Tags.DischargeRate.Value = 12;
+                typeof(SerialOutputCom).GetMethod("ComTimerEventProcessor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(SerialOutputScript.serialOutputCom, new object[] { null, EventArgs.Empty });
+                Globals.Tags.DischargeRate.Value = 0;
+                Thread.CurrentThread.CurrentCulture = culture;
+            });
+
+            string line = m_Program.Com2.WaitForLine(l => l.Contains(",12.00,"), TimeSpan.FromSeconds(2));
+
+            Assert.NotNull(line);
+            Assert.Equal(DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), line.Split(',')[0]);
         }
     }
 }

@@ -71,6 +71,17 @@ namespace Peldevio.Tests.Security
         }
 
         [Fact]
+        public void AnOperatorLoggingInAfterASupervisorLosesTheSupervisorFlag()
+        {
+            Globals.Security.Login("supervisor", "sup-pass");
+
+            Assert.True(Globals.Security.Login("operator", "op-pass"));
+
+            Assert.True(Globals.Tags.Global_UserLoggedIn.Value.Bool);
+            Assert.False(Globals.Tags.Global_SupervisorLoggedIn.Value.Bool);
+        }
+
+        [Fact]
         public void LoginWithAWrongPasswordLeavesTheCurrentUserTag()
         {
             Assert.False(Globals.Security.Login("supervisor", "op-pass"));
