@@ -47,8 +47,8 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             try
             {
-                System.Windows.Forms.Timer objectInfo = (System.Windows.Forms.Timer) sender;
-                objectInfo.Enabled = false;
+                System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer) sender;
+                timer.Enabled = false;
                 if (Globals.AlarmServer.IsAnyActive)
                 {
                     Globals.Tags.Alarm_ActiveAndUnacknowledged.Value = true;
@@ -76,7 +76,7 @@ namespace Peldevio.ApplicationFramework.Generated
                         Globals.Tags.Alarm_ImageToggle.Value = 0;
                     }
                 }
-                objectInfo.Enabled = true;
+                timer.Enabled = true;
             }
             catch (Exception exception)
             {

@@ -569,12 +569,12 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       try
       {
-        float AvgCnts = (float)Globals.Tags.PumpRpm_CurrentValue.Value;
-        float rpm = (float)Globals.Tags.PumpRpm_CurrentHertz_Hidden.Value;
+        float currentRpm = (float)Globals.Tags.PumpRpm_CurrentValue.Value;
+        float currentHertz = (float)Globals.Tags.PumpRpm_CurrentHertz_Hidden.Value;
 
-        if( AvgCnts != 0 )
+        if( currentRpm != 0 )
         {
-          float KFactor = ( ( rpm * 60 ) / AvgCnts );
+          float KFactor = ( ( currentHertz * 60 ) / currentRpm );
           Globals.Tags.PumpRpm_KFactor.SetAnalog( KFactor );
         }
       }

@@ -115,7 +115,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Gets path of the executing folder
         /// </summary>
         /// <returns>Returns the path of executing assembly</returns>
-        private static string ExcecutingPath
+        private static string ExecutingPath
         {
             get
             {
@@ -131,10 +131,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             try
             {
-                string sufix1 = "\\";
-                string subDir = "Project Files\\";
-                string sufix2 = wavFileName;
-                string fullSoundFilePath = ExcecutingPath + sufix1 + subDir + sufix2;
+                string fullSoundFilePath = ExecutingPath + "\\Project Files\\" + wavFileName;
                 if (Environment.OSVersion.Platform == PlatformID.WinCE)
                 {
                     // Update the registry so the registry value overrides the system value.

@@ -627,8 +627,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             if (e.State == CommunicationTaskState.Success)
             {
                 Status = string.Empty;
-                var messge = task.Result as MessageEventArgs;
-                FireFileReceived(messge);
+                FireFileReceived(task.Result as MessageEventArgs);
                 SendStartProject();
             }
             else
@@ -649,8 +648,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             if (e.State == CommunicationTaskState.Success)
             {
                 Status = string.Empty;
-                var messge = task.Result as MessageEventArgs;
-                FireFileReceived(messge);
+                FireFileReceived(task.Result as MessageEventArgs);
             }
             else if (e.State == CommunicationTaskState.Failed)
             {
@@ -950,8 +948,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 return false;
             }
             var warning = GetDatabasesDifferWarningMessage();
-            var isDowngrade = !ShouldContinueOnUserQuery(warning);
-            return isDowngrade;
+            return !ShouldContinueOnUserQuery(warning);
         }
 
         protected bool ShouldContinueOnUserQuery(string warningMessage)
@@ -2091,8 +2088,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             }
             var relativePath = new char[relativePathLength];
             path.CopyTo(rootPath.Length + 1, relativePath, 0, relativePathLength);
-            var relativeString = new string(relativePath);
-            return relativeString;
+            return new string(relativePath);
         }
 
         protected string GetRelativeFolderPathToPCFile(string filePath)

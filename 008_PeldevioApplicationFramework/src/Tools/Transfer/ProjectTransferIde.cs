@@ -356,8 +356,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             var splitFilename = ProjectManager.Project.Filename.Split('.');
             var executable = string.Format("{0}.exe", splitFilename[0]);
-            var executableNameAndPath = Path.Combine(TargetPath, executable);
-            return executableNameAndPath;
+            return Path.Combine(TargetPath, executable);
         }
 
         protected override bool IsImeForDefaultLanguageActiveOnPanel()
@@ -429,8 +428,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             get
             {
                 IDatabaseManagerService databaseManagerService = ServiceContainer.GetService<IDatabaseManagerService>();
-                IDatabaseManager databaseManager = databaseManagerService.DatabaseManager;
-                return databaseManager;
+                return databaseManagerService.DatabaseManager;
             }
         }
 

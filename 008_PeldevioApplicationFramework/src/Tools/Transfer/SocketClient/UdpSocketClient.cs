@@ -162,9 +162,9 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
                 {
                     var broadCastAddresses = new List<string>();
                     IPAddress[] subNetBroadCastAddresses = SubnetBroadcastAddresses;
-                    foreach (var cast in subNetBroadCastAddresses)
+                    foreach (var address in subNetBroadCastAddresses)
                     {
-                        broadCastAddresses.Add(cast.ToString());
+                        broadCastAddresses.Add(address.ToString());
                     }
                     m_BroadCastAddresses = broadCastAddresses;
                 }

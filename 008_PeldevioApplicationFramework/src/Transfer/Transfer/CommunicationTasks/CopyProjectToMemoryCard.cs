@@ -69,17 +69,17 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         {
             if (commands.Length > 1)
             {
-                var values2 = commands[1].Split(new char[] { '=' });
+                var keyValue = commands[1].Split(new char[] { '=' });
 
-                if (values2.Length == 2 && values2[0] == "status")
+                if (keyValue.Length == 2 && keyValue[0] == "status")
                 {
-                    if (values2[1] == "ack")
+                    if (keyValue[1] == "ack")
                     {
                         StartTimeOutTimer(CopyProjectToMemoryCardTimeout);
                         return;
                     }
 
-                    if (values2[1] == "succeeded")
+                    if (keyValue[1] == "succeeded")
                     {
                         StopTimeOutTimer();
                         Status = TextsIde.StatusProjectCopiedToMemoryCard;
