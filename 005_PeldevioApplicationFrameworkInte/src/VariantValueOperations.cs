@@ -423,46 +423,46 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(short first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
+            short secondShort;
             // Arithmetic on two shorts is done in int, so 30000 + 30000 gives the int 60000 with
             // no wrap. The result's runtime type is therefore int even though both inputs were
             // short.
-            if (TryGetTypedValue(second, out seconcdShort))
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Subtraction:
-                        return ApplyQuality((VariantValue)(first - seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first - secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Multiplication:
-                        return ApplyQuality((VariantValue)(first * seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first * secondShort), firstQuality, second.Quality);
                     // Integer division truncates toward zero: -7 / 2 gives -3. Because the work is
                     // in int, -32768 / -1 gives 32768 without overflow. A zero divisor throws
                     // DivideByZeroException, which nothing here catches.
                     case BinaryOperations.Division:
-                        return ApplyQuality((VariantValue)(first / seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first / secondShort), firstQuality, second.Quality);
                     // Comparisons yield bool, so the result VariantValue holds true or false
                     // rather than a number, with the merged quality of both operands.
                     case BinaryOperations.LesserThan:
-                        return ApplyQuality((VariantValue)(first < seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first < secondShort), firstQuality, second.Quality);
                     case BinaryOperations.GreaterThan:
-                        return ApplyQuality((VariantValue)(first > seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first > secondShort), firstQuality, second.Quality);
                     // Both shorts are sign-extended to int before the OR, so the result is an int.
                     // A short of -1 ORed with 0 gives -1, not 65535.
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
-                        return ApplyQuality((VariantValue)(first & seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first & secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
-                        return ApplyQuality((VariantValue)(first ^ seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first ^ secondShort), firstQuality, second.Quality);
                     // Shift counts are converted to int, and for an int left operand only their
                     // low five bits are used, so 1 << 33 gives 2. The short operand is widened to
                     // int first, so 1 << 20 gives 1048576 instead of being cut to 16 bits.
                     case BinaryOperations.ShiftLeft:
-                        return ApplyQuality((VariantValue)(first << seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first << secondShort), firstQuality, second.Quality);
                     case BinaryOperations.ShiftRight:
-                        return ApplyQuality((VariantValue)(first >> seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first >> secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -699,36 +699,36 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(int first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
-            if (TryGetTypedValue(second, out seconcdShort))
+            short secondShort;
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Subtraction:
-                        return ApplyQuality((VariantValue)(first - seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first - secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Multiplication:
-                        return ApplyQuality((VariantValue)(first * seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first * secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Division:
-                        return ApplyQuality((VariantValue)(first / seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first / secondShort), firstQuality, second.Quality);
                     case BinaryOperations.LesserThan:
-                        return ApplyQuality((VariantValue)(first < seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first < secondShort), firstQuality, second.Quality);
                     case BinaryOperations.GreaterThan:
-                        return ApplyQuality((VariantValue)(first > seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first > secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
                         // The (ushort) cast zero-extends the short before the OR, so a negative
                         // short contributes only its low 16 bits. 0 ORed with a short of -1 gives
                         // 65535 here.
-                        return ApplyQuality((VariantValue)(first | (ushort)seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | (ushort)secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
-                        return ApplyQuality((VariantValue)(first & seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first & secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
-                        return ApplyQuality((VariantValue)(first ^ seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first ^ secondShort), firstQuality, second.Quality);
                     case BinaryOperations.ShiftLeft:
-                        return ApplyQuality((VariantValue)(first << seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first << secondShort), firstQuality, second.Quality);
                     case BinaryOperations.ShiftRight:
-                        return ApplyQuality((VariantValue)(first >> seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first >> secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -953,35 +953,35 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(long first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
-            if (TryGetTypedValue(second, out seconcdShort))
+            short secondShort;
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Subtraction:
-                        return ApplyQuality((VariantValue)(first - seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first - secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Multiplication:
-                        return ApplyQuality((VariantValue)(first * seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first * secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Division:
-                        return ApplyQuality((VariantValue)(first / seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first / secondShort), firstQuality, second.Quality);
                     case BinaryOperations.LesserThan:
-                        return ApplyQuality((VariantValue)(first < seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first < secondShort), firstQuality, second.Quality);
                     case BinaryOperations.GreaterThan:
-                        return ApplyQuality((VariantValue)(first > seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first > secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (ushort)seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | (ushort)secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
-                        return ApplyQuality((VariantValue)(first & seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first & secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
-                        return ApplyQuality((VariantValue)(first ^ seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first ^ secondShort), firstQuality, second.Quality);
                     // A long left operand shifts by the low six bits of the count. 1L << 40 is
                     // 1099511627776, and 1L << 64 is 1.
                     case BinaryOperations.ShiftLeft:
-                        return ApplyQuality((VariantValue)(first << seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first << secondShort), firstQuality, second.Quality);
                     case BinaryOperations.ShiftRight:
-                        return ApplyQuality((VariantValue)(first >> seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first >> secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -1201,28 +1201,28 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(float first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
+            short secondShort;
             // Float arithmetic never throws: 1.5f divided by a short 0 gives PositiveInfinity. NaN
             // compares false both ways, so LesserThan and GreaterThan are both false for a NaN
             // operand.
-            if (TryGetTypedValue(second, out seconcdShort))
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Subtraction:
-                        return ApplyQuality((VariantValue)(first - seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first - secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Multiplication:
-                        return ApplyQuality((VariantValue)(first * seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first * secondShort), firstQuality, second.Quality);
                     // Dividing by a short converts the short to float first, so 7f / 2 gives 3.5f,
                     // not 3.
                     case BinaryOperations.Division:
-                        return ApplyQuality((VariantValue)(first / seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first / secondShort), firstQuality, second.Quality);
                     case BinaryOperations.LesserThan:
-                        return ApplyQuality((VariantValue)(first < seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first < secondShort), firstQuality, second.Quality);
                     case BinaryOperations.GreaterThan:
-                        return ApplyQuality((VariantValue)(first > seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first > secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -1425,27 +1425,27 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(double first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
+            short secondShort;
             // Integral second operands widen exactly into double, so 0.5 + 3 is 3.5 and 7.0 / 2 is
             // 3.5.
-            if (TryGetTypedValue(second, out seconcdShort))
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Subtraction:
-                        return ApplyQuality((VariantValue)(first - seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first - secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Multiplication:
-                        return ApplyQuality((VariantValue)(first * seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first * secondShort), firstQuality, second.Quality);
                     // Dividing a double by a short zero gives Infinity, -Infinity or NaN. Nothing
                     // throws.
                     case BinaryOperations.Division:
-                        return ApplyQuality((VariantValue)(first / seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first / secondShort), firstQuality, second.Quality);
                     case BinaryOperations.LesserThan:
-                        return ApplyQuality((VariantValue)(first < seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first < secondShort), firstQuality, second.Quality);
                     case BinaryOperations.GreaterThan:
-                        return ApplyQuality((VariantValue)(first > seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first > secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -1640,36 +1640,36 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(ushort first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
-            if (TryGetTypedValue(second, out seconcdShort))
+            short secondShort;
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Subtraction:
-                        return ApplyQuality((VariantValue)(first - seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first - secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Multiplication:
-                        return ApplyQuality((VariantValue)(first * seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first * secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Division:
-                        return ApplyQuality((VariantValue)(first / seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first / secondShort), firstQuality, second.Quality);
                     case BinaryOperations.LesserThan:
-                        return ApplyQuality((VariantValue)(first < seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first < secondShort), firstQuality, second.Quality);
                     case BinaryOperations.GreaterThan:
-                        return ApplyQuality((VariantValue)(first > seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first > secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (ushort)seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | (ushort)secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
-                        return ApplyQuality((VariantValue)(first & seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first & secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
-                        return ApplyQuality((VariantValue)(first ^ seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first ^ secondShort), firstQuality, second.Quality);
                     // The ushort is widened to int before shifting, so 65535 << 4 gives 1048560
                     // rather than losing the high bits. Right shift brings in zeros, because the
                     // widened value is never negative.
                     case BinaryOperations.ShiftLeft:
-                        return ApplyQuality((VariantValue)(first << seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first << secondShort), firstQuality, second.Quality);
                     case BinaryOperations.ShiftRight:
-                        return ApplyQuality((VariantValue)(first >> seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first >> secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -1905,37 +1905,37 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(uint first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
+            short secondShort;
             // With a short, arithmetic is done in long. 1u - 2 gives -1L, and 1u < -1 is false,
             // because the comparison is exact.
-            if (TryGetTypedValue(second, out seconcdShort))
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Subtraction:
-                        return ApplyQuality((VariantValue)(first - seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first - secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Multiplication:
-                        return ApplyQuality((VariantValue)(first * seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first * secondShort), firstQuality, second.Quality);
                     case BinaryOperations.Division:
-                        return ApplyQuality((VariantValue)(first / seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first / secondShort), firstQuality, second.Quality);
                     case BinaryOperations.LesserThan:
-                        return ApplyQuality((VariantValue)(first < seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first < secondShort), firstQuality, second.Quality);
                     case BinaryOperations.GreaterThan:
-                        return ApplyQuality((VariantValue)(first > seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first > secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseOr:
-                        return ApplyQuality((VariantValue)(first | (ushort)seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first | (ushort)secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseAnd:
-                        return ApplyQuality((VariantValue)(first & seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first & secondShort), firstQuality, second.Quality);
                     case BinaryOperations.BitwiseXOr:
-                        return ApplyQuality((VariantValue)(first ^ seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first ^ secondShort), firstQuality, second.Quality);
                     // A uint left operand shifts within 32 bits using the count's low five bits,
                     // and right shift is logical, so 2147483648u >> 31 is 1.
                     case BinaryOperations.ShiftLeft:
-                        return ApplyQuality((VariantValue)(first << seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first << secondShort), firstQuality, second.Quality);
                     case BinaryOperations.ShiftRight:
-                        return ApplyQuality((VariantValue)(first >> seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first >> secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -2168,8 +2168,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         {
             // Even Addition of a ulong and a short returns zero here, and the operands' quality is
             // dropped.
-            short seconcdShort;
-            if (TryGetTypedValue(second, out seconcdShort))
+            short secondShort;
+            if (TryGetTypedValue(second, out secondShort))
             {
                 return new VariantValue(0);
             }
@@ -2362,15 +2362,15 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(string first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
+            short secondShort;
             // "Level " with the short 3 gives "Level 3". The short's own quality is merged through
             // ApplyQuality like any other result.
-            if (TryGetTypedValue(second, out seconcdShort))
+            if (TryGetTypedValue(second, out secondShort))
             {
                 switch (binaryOperation)
                 {
                     case BinaryOperations.Addition:
-                        return ApplyQuality((VariantValue)(first + seconcdShort), firstQuality, second.Quality);
+                        return ApplyQuality((VariantValue)(first + secondShort), firstQuality, second.Quality);
                 }
             }
 
@@ -2495,12 +2495,12 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// </summary>
         private static VariantValue ApplyBinaryOperation(bool first, DataItemQuality firstQuality, VariantValue second, BinaryOperations binaryOperation)
         {
-            short seconcdShort;
-            if (TryGetTypedValue(second, out seconcdShort))
+            short secondShort;
+            if (TryGetTypedValue(second, out secondShort))
             {
                 // The short is boxed into a VariantValue and read back as bool. Which shorts count
                 // as true is decided by VariantValue, not here.
-                bool secondBool = (bool)(VariantValue)seconcdShort;
+                bool secondBool = (bool)(VariantValue)secondShort;
                 switch (binaryOperation)
                 {
                     // Both sides are already evaluated, so these are non-short-circuit logical
@@ -2708,8 +2708,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         {
             // Each numeric type is tested only so the method can return zero early. The value
             // itself is never read.
-            short seconcdShort;
-            if (TryGetTypedValue(second, out seconcdShort))
+            short secondShort;
+            if (TryGetTypedValue(second, out secondShort))
             {
                 return new VariantValue(0);
             }

@@ -1067,7 +1067,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             commandParser.AddNode(commandParser.RootNode, CommandEnum.SetDefaultIme.ToString(), "DefaultIME", this.KeyboardLayoutHkl, true);
         }
 
-        protected virtual void AddFontLinkData(CommandParser commandParser, IKeyboardLayoutInfo keyboardLayourInfo)
+        protected virtual void AddFontLinkData(CommandParser commandParser, IKeyboardLayoutInfo keyboardLayoutInfo)
         {
         }
 

@@ -409,10 +409,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             get
             {
-                var targetervice = ServiceContainerCF.GetServiceSafe<ITargetService>();
-                if (targetervice != null)
+                var targetService = ServiceContainerCF.GetServiceSafe<ITargetService>();
+                if (targetService != null)
                 {
-                    ITargetInfo targetInfo = targetervice.CurrentTargetInfo;
+                    ITargetInfo targetInfo = targetService.CurrentTargetInfo;
                     if (targetInfo != null)
                     {
                         return targetInfo.Terminal;

@@ -358,10 +358,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
             var asciiData = Encoding.ASCII.GetBytes(command);
             var unicodeData = Encoding.Unicode.GetBytes(unicodePart);
 
-            var messsageData = new byte[asciiData.Length + unicodeData.Length];
-            Buffer.BlockCopy(asciiData, 0, messsageData, 0, asciiData.Length);
-            Buffer.BlockCopy(unicodeData, 0, messsageData, asciiData.Length, unicodeData.Length);
-            SendMessage(messsageData, IpAddress);
+            var messageData = new byte[asciiData.Length + unicodeData.Length];
+            Buffer.BlockCopy(asciiData, 0, messageData, 0, asciiData.Length);
+            Buffer.BlockCopy(unicodeData, 0, messageData, asciiData.Length, unicodeData.Length);
+            SendMessage(messageData, IpAddress);
         }
 
         /// <summary>

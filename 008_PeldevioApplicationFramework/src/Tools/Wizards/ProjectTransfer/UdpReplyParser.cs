@@ -41,8 +41,8 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer
                     {
                         case "getip":
                             var replyDecoder = m_ReplyDecoderFactory.Value.Create(commands);
-                            var terminaInfo = replyDecoder.GetTerminaInfo(commands);
-                            return new TerminalInfoViewModel(!m_ProjectTargetsCe.Value, terminaInfo);
+                            var terminalInfo = replyDecoder.GetTerminalInfo(commands);
+                            return new TerminalInfoViewModel(!m_ProjectTargetsCe.Value, terminalInfo);
                     }
                 }
             }

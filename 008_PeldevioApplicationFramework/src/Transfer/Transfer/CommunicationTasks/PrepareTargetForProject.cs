@@ -12,10 +12,10 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         private readonly XmlDocument m_FileTransferList;
         private readonly int m_SendFileTransferListTimeOut;
 
-        public PrepareTargetForProject(string address, XmlDocument fileTranferList, int connectToPort = 9994, int timeout = 180000)
+        public PrepareTargetForProject(string address, XmlDocument fileTransferList, int connectToPort = 9994, int timeout = 180000)
             : base(address, connectToPort)
         {
-            m_FileTransferList = fileTranferList;
+            m_FileTransferList = fileTransferList;
             m_SendFileTransferListTimeOut = timeout;
         }
 

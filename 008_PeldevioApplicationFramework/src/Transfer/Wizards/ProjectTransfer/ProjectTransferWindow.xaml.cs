@@ -55,7 +55,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
     private bool m_IsCanceling;
     private static readonly ILog m_Log = LogManager.GetLogger(typeof(ProjectTransferWindow));
     public static readonly string MutexName = "Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.ProjectTransferWindow";
-    private int m_StartUpInterVallForTimer = 100;
+    private int m_StartupTimerInterval = 100;
 
     #endregion
 
@@ -119,7 +119,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
       m_Timer = new DispatcherTimer();
       m_Timer.Tick += OnTimerTick;
-      m_Timer.Interval = TimeSpan.FromMilliseconds(m_StartUpInterVallForTimer);
+      m_Timer.Interval = TimeSpan.FromMilliseconds(m_StartupTimerInterval);
       m_Timer.Start();
     }
 
@@ -134,7 +134,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
       //after request it takes some short time to update the device settings
       // therefore we must wait some times before the next request and then get the updated values
       // quick access to the device list at start avoids waiting of the complete time intervall.
-      if (System.Math.Abs(m_Timer.Interval.TotalMilliseconds - m_StartUpInterVallForTimer) < 0.2)
+      if (System.Math.Abs(m_Timer.Interval.TotalMilliseconds - m_StartupTimerInterval) < 0.2)
       {
         m_Timer.Interval = TimeSpan.FromMilliseconds(5000);
       }

@@ -10,7 +10,7 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecod
     /// </summary>
     internal class CommonReplyDecoder : IReplyDecoder
     {
-        public virtual TerminalInfo GetTerminaInfo(string[] commands)
+        public virtual TerminalInfo GetTerminalInfo(string[] commands)
         {
             return new TerminalInfo
                 {

@@ -4,6 +4,6 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecod
 {
     internal interface IReplyDecoder
     {
-        TerminalInfo GetTerminaInfo(string[] commands);
+        TerminalInfo GetTerminalInfo(string[] commands);
     }
 }

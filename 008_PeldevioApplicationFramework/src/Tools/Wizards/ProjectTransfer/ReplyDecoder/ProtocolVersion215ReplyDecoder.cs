@@ -11,9 +11,9 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecod
         /// </summary>
         /// <param name = "commands">The commands.</param>
         /// <returns>Terminal info from the commands.</returns>
-        public override TerminalInfo GetTerminaInfo(string[] commands)
+        public override TerminalInfo GetTerminalInfo(string[] commands)
         {
-            var terminalInfo = base.GetTerminaInfo(commands);
+            var terminalInfo = base.GetTerminalInfo(commands);
             var platform = DecodeUtility.GetValueFromReply(commands, "platform");
             if (!string.IsNullOrEmpty(platform))
             {

@@ -216,9 +216,9 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
 
                 Application.Current.Dispatcher.Invoke(new Action(() =>
                     {
-                        var projectMananger = ServiceContainerCF.GetService<IProjectManager>();
+                        var projectManager = ServiceContainerCF.GetService<IProjectManager>();
 
-                        if (!projectMananger.OpenProject(filePath))
+                        if (!projectManager.OpenProject(filePath))
                         {
                             m_ProjectTransferWindow.OperationOutCome = false;
 
