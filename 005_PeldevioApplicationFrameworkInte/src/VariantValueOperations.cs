@@ -1393,7 +1393,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
                 // The float is boxed into a VariantValue and read back through VariantValue's bool
                 // conversion. How a fractional value such as 0.5f maps to true or false is decided
                 // there, not here.
-                bool firstBool = (bool)(VariantValue)(float)first;
+                bool firstBool = (bool)(VariantValue)first;
                 switch (binaryOperation)
                 {
                     case BinaryOperations.BitwiseOr:
@@ -1610,7 +1610,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
             {
                 // The double is read back as bool through VariantValue's conversion, and that
                 // conversion alone decides how 0.0, NaN or fractions map.
-                bool firstBool = (bool)(VariantValue)(double)first;
+                bool firstBool = (bool)(VariantValue)first;
                 switch (binaryOperation)
                 {
                     case BinaryOperations.BitwiseOr:
@@ -2556,9 +2556,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
             float secondFloat;
             if (TryGetTypedValue(second, out secondFloat))
             {
-                // The float is cast to float again before boxing, so the bool conversion always
-                // sees a float payload for this branch.
-                bool secondBool = (bool)(VariantValue)(float)secondFloat;
+                bool secondBool = (bool)(VariantValue)secondFloat;
                 switch (binaryOperation)
                 {
                     case BinaryOperations.BitwiseOr:
@@ -2575,7 +2573,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
             double secondDouble;
             if (TryGetTypedValue(second, out secondDouble))
             {
-                bool secondBool = (bool)(VariantValue)(double)secondDouble;
+                bool secondBool = (bool)(VariantValue)secondDouble;
                 switch (binaryOperation)
                 {
                     case BinaryOperations.BitwiseOr:
@@ -2658,9 +2656,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
             bool secondBool1;
             if (TryGetTypedValue(second, out secondBool1))
             {
-                // The bool first operand is boxed and read back through VariantValue, so the logic
-                // below uses VariantValue's view of it.
-                bool firstBool = (bool)(VariantValue)first;
+                bool firstBool = first;
                 switch (binaryOperation)
                 {
                     case BinaryOperations.BitwiseOr:
@@ -2677,9 +2673,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
             DateTime secondDateTime;
             if (TryGetTypedValue(second, out secondDateTime))
             {
-                // Both the bool and the DateTime go through VariantValue's bool conversion, and
-                // what a date converts to is defined there.
-                bool firstBool = (bool)(VariantValue)first;
+                // The DateTime goes through VariantValue's bool conversion, and what a date
+                // converts to is defined there.
+                bool firstBool = first;
                 bool secondBool = (bool)(VariantValue)secondDateTime;
                 switch (binaryOperation)
                 {

@@ -37,9 +37,8 @@ namespace Peldevio.ApplicationFramework.Generated
    public class Languages : Background
    {
       /// <summary>
-      /// Names for the language indices 0 to 8 that end up in Lang_CurrentIndex. The click handlers
-      /// write the same numbers as literals, so renumbering here needs the same change in the
-      /// matching handler. For example, SPANISH is 2, which is the value btnMexico_Click writes.
+      /// Names for the language indices 0 to 8 that the flag click handlers write to
+      /// Lang_CurrentIndex. For example, SPANISH is 2, which is the value btnMexico_Click writes.
       /// </summary>
       private const int ENGLISH = 0;
       private const int RUSSIAN = 1;
@@ -846,53 +845,53 @@ namespace Peldevio.ApplicationFramework.Generated
       {
          // The US flag writes index 0, the same value as ENGLISH. Tapping the same flag again just
          // rewrites the same value.
-         Globals.Tags.Lang_CurrentIndex.Value = 0;
+         Globals.Tags.Lang_CurrentIndex.Value = ENGLISH;
          this.ResizeFonts();
       }
 
       private void btnRussia_Click(object sender, System.EventArgs e)
       {
          // Russia writes 1 (RUSSIAN). Registration order in the constructor differs from index
-         // order, so check each handler's literal, not its position.
-         Globals.Tags.Lang_CurrentIndex.Value = 1;
+         // order, so check each handler's constant, not its position.
+         Globals.Tags.Lang_CurrentIndex.Value = RUSSIAN;
          this.ResizeFonts();
       }
 
       private void btnMexico_Click(object sender, System.EventArgs e)
       {
          // The Mexico flag writes 2, the SPANISH index, not a country-named one.
-         Globals.Tags.Lang_CurrentIndex.Value = 2;
+         Globals.Tags.Lang_CurrentIndex.Value = SPANISH;
          this.ResizeFonts();
       }
 
       private void btnChina_Click(object sender, System.EventArgs e)
       {
-         Globals.Tags.Lang_CurrentIndex.Value = 3;
+         Globals.Tags.Lang_CurrentIndex.Value = CHINESE;
          this.ResizeFonts();
       }
 
       private void btnTurkey_Click(object sender, System.EventArgs e)
       {
-         Globals.Tags.Lang_CurrentIndex.Value = 4;
+         Globals.Tags.Lang_CurrentIndex.Value = TURKISH;
          this.ResizeFonts();
       }
 
       private void btnFrance_Click(object sender, System.EventArgs e)
       {
-         Globals.Tags.Lang_CurrentIndex.Value = 5;
+         Globals.Tags.Lang_CurrentIndex.Value = FRENCH;
          this.ResizeFonts();
       }
 
       private void btnIndonesia_Click(object sender, System.EventArgs e)
       {
-         Globals.Tags.Lang_CurrentIndex.Value = 6;
+         Globals.Tags.Lang_CurrentIndex.Value = INDONESIAN;
          this.ResizeFonts();
       }
 
       private void btnIndia_Click(object sender, System.EventArgs e)
       {
          // India writes 7, matching the constant named INDIAN.
-         Globals.Tags.Lang_CurrentIndex.Value = 7;
+         Globals.Tags.Lang_CurrentIndex.Value = INDIAN;
          this.ResizeFonts();
       }
 
@@ -900,7 +899,7 @@ namespace Peldevio.ApplicationFramework.Generated
       {
          // Poland writes 8, the highest index in use, so the full range written to the tag is 0 to
          // 8.
-         Globals.Tags.Lang_CurrentIndex.Value = 8;
+         Globals.Tags.Lang_CurrentIndex.Value = POLISH;
          this.ResizeFonts();
       }
       #endregion // RT_KEEP_EVENT_HANDLER_METHOD

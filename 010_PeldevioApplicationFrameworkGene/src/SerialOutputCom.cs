@@ -82,7 +82,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 sPort.Write(outData);
                 if (newline == true)
                 {
-                    byte[] buffer = new byte[2] { (byte)0x0D, (byte)0x0A };
+                    byte[] buffer = { 0x0D, 0x0A };
                     SendData(buffer, 2);
                 }
             }
