@@ -164,7 +164,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
     bool SetDynamicTimezoneInformation(ref DYNAMIC_TIME_ZONE_INFORMATION lpDynamicTimeZoneInformation);
 
-    int EnumSystemLocales(SystemLocalesEnumDelegate l, SystemLocalesFlags lf);
+    int EnumSystemLocales(SystemLocalesEnumDelegate lpLocaleEnumProc, SystemLocalesFlags dwFlags);
 
     bool SetLocaleInfo(uint Locale, uint LCType, string lpLCData);
 

@@ -268,7 +268,7 @@ namespace Peldevio.ApplicationFramework.Stubs.PanelDevice
             return default(bool);
         }
 
-        public int EnumSystemLocales(SystemLocalesEnumDelegate l, SystemLocalesFlags lf)
+        public int EnumSystemLocales(SystemLocalesEnumDelegate lpLocaleEnumProc, SystemLocalesFlags dwFlags)
         {
             return default(int);
         }

@@ -30,7 +30,7 @@ namespace Peldevio.Tests.Security
     public class SecurityTests : IDisposable
     {
         private readonly SecurityServiceCF m_SecurityService;
-        private readonly string m_SecurityFile = Path.Combine(Path.GetTempPath(), "i11-security-" + Guid.NewGuid().ToString("N") + ".xml");
+        private readonly string m_SecurityFile = Path.Combine(Path.GetTempPath(), "peldevio-security-" + Guid.NewGuid().ToString("N") + ".xml");
 
         public SecurityTests()
         {

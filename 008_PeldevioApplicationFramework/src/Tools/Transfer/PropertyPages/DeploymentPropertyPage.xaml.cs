@@ -6,7 +6,7 @@ using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Controls.PropertySheet;
 using Peldevio.ApplicationFramework.Interfaces;
-using A = Peldevio.ApplicationFramework.Attributes;
+using TargetEnum = Peldevio.ApplicationFramework.Attributes.TargetEnum;
 
 namespace Peldevio.ApplicationFramework.Tools.Transfer.PropertyPages
 {
@@ -42,7 +42,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.PropertyPages
         {
             get
             {
-                if (ProjectManager.Project.CurrentTargetPlatform == A.TargetEnum.Unknown)
+                if (ProjectManager.Project.CurrentTargetPlatform == TargetEnum.Unknown)
                     return Visibility.Visible;
 
                 return Visibility.Collapsed;
@@ -56,7 +56,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.PropertyPages
                 if (m_PreCommands == null)
                 {
                     m_PreCommands = new PrioritizableGridViewModel();
-                    m_PreCommands.IsEnabled = ProjectManager.Project.CurrentTargetPlatform == A.TargetEnum.Unknown;
+                    m_PreCommands.IsEnabled = ProjectManager.Project.CurrentTargetPlatform == TargetEnum.Unknown;
                     foreach (IPriorityRow preCommand in Project.PreTransferCommands)
                     {
                         m_PreCommands.DataSource.Add((IPriorityRow)
@@ -74,7 +74,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.PropertyPages
                 if (m_PostCommands == null)
                 {
                     m_PostCommands = new PrioritizableGridViewModel();
-                    m_PostCommands.IsEnabled = ProjectManager.Project.CurrentTargetPlatform == A.TargetEnum.Unknown;
+                    m_PostCommands.IsEnabled = ProjectManager.Project.CurrentTargetPlatform == TargetEnum.Unknown;
                     foreach (IPriorityRow postCommand in Project.PostTransferCommands)
                     {
                         m_PostCommands.DataSource.Add((IPriorityRow)
