@@ -65,10 +65,15 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// <exclude/>
     public override int GetHashCode()
     {
-      if (m_Value is short || m_Value is ushort || m_Value is int || m_Value is uint || m_Value is float || m_Value is double || m_Value is long || m_Value is ulong)
+      if (IsNumber(m_Value))
         return Convert.ToDouble(m_Value).GetHashCode();
       return m_Value.GetHashCode();
     }
+
+    /// <summary>
+    /// True for the numeric types that Equals compares by value across types.
+    /// </summary>
+    private static bool IsNumber(object value) => value is short || value is ushort || value is int || value is uint || value is float || value is double || value is long || value is ulong;
 
     /// <summary>
     /// Compares this instance with another instance. Return true if they are the same.
@@ -94,8 +99,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
       if (compareValue == null)
         return false;
 
-      if ((m_Value is short || m_Value is ushort || m_Value is int || m_Value is uint || m_Value is float || m_Value is double || m_Value is long || m_Value is ulong)
-        && (compareValue is short || compareValue is ushort || compareValue is int || compareValue is uint || compareValue is float || compareValue is double || compareValue is long || compareValue is ulong))
+      if (IsNumber(m_Value) && IsNumber(compareValue))
         return Convert.ToDouble(m_Value) == Convert.ToDouble(compareValue);
 
       // Quality not part of equality anymore
