@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using CommunicationServer.Protocols.Interfaces.Events;
 using Peldevio.ApplicationFramework.Transfer.Interfaces;
@@ -107,6 +109,21 @@ namespace Peldevio.Tests.Transfer
 
             Assert.Equal(CommunicationTaskState.Success, result);
             Assert.Contains(@"request=copyprojecttomemorycard;project=\FlashDrive\Project\demo.exe", panel.RequestLog);
+        }
+
+        [Fact]
+        public void AnExecuteRequestThatIsNeverAcknowledgedFailsAfterTheAckTimeout()
+        {
+            using (var silentTarget = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                var port = ((IPEndPoint)silentTarget.Client.LocalEndPoint).Port;
+                var stopwatch = Stopwatch.StartNew();
+
+                var result = Run(new ExecuteOnTarget("127.0.0.1", "notepad.exe", "", false, "", false, sendPort: port, executeAckTimeout: 1000));
+
+                Assert.Equal(CommunicationTaskState.Failed, result);
+                Assert.True(stopwatch.Elapsed < TimeSpan.FromSeconds(10));
+            }
         }
 
         [Fact]

@@ -316,7 +316,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                 return;
             }
 
-            StartTimeOutTimer(m_ExecuteTimeout);
+            StartTimeOutTimer(m_ExecuteAckTimeout);
             UdpSocketClient.SendCommand(requestString, Address);
         }
 
